@@ -1,0 +1,30 @@
+namespace Talnero.report
+{
+    using System;
+    using System.Windows.Forms;
+    using Telerik.Reporting;
+    using Telerik.Reporting.Drawing;
+    using Telerik.Reporting.Data;
+
+    /// <summary>
+    /// Summary description for mulyankan_1_std3_sem1.
+    /// </summary>
+    public partial class mulyankan_1_std3_sem1 : Telerik.Reporting.Report
+    {
+        public mulyankan_1_std3_sem1()
+        {
+            //
+            // Required for telerik Reporting designer support
+            //
+            this.InitializeComponent();
+
+            talnero_info obj_sch = new talnero_info();
+            txt_school_name.Value = globel_variable.school_name;
+            txt_header.Value = "પરિણામ પત્રક (પરિશિષ્ટ-ક) : ધોરણ - " + obj_sch.get_std_from_std_id(globel_variable.std_id.ToString());
+
+            table1.Filters.Add(new Telerik.Reporting.Data.Filter("=Fields.std_id", Telerik.Reporting.Data.FilterOperator.Equal, "=" + globel_variable.std_id));
+            table1.Filters.Add(new Telerik.Reporting.Data.Filter("=Fields.cls_id", Telerik.Reporting.Data.FilterOperator.Equal, "=" + globel_variable.cls_id));
+            table1.Filters.Add(new Telerik.Reporting.Data.Filter("=Fields.ac_year", Telerik.Reporting.Data.FilterOperator.Equal, "='" + globel_variable.ac_year.Trim() + "'"));
+        }
+    }
+}
