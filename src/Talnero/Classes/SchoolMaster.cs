@@ -41,4 +41,11 @@ namespace Talnero
             set { _SchoolLogo = value; }
         }
     }
+
+    [Serializable()]
+    public class SchoolMaster
+    {
+        public string ClientID { get; set; }
+        public string ClientSecret { get; set; }
+    }
 }
