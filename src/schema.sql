@@ -1,0 +1,3 @@
+-- Talnero database schema (SQLite), created by the start when the database file is missing.
+-- Access types mapped: Yes/No -> BOOLEAN, AutoNumber -> INTEGER PRIMARY KEY AUTOINCREMENT, Date/Time -> DATETIME,
+-- Currency -> DECIMAL, Number -> INTEGER or DOUBLE, Text/Memo -> TEXT.

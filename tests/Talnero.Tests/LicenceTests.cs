@@ -1,6 +1,8 @@
 using Talnero;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Talnero.Tests
 {
     public class LicenceTests
@@ -13,5 +15,6 @@ namespace Talnero.Tests
             Assert.Equal(20, id.Length);
             Assert.Equal(id, string.Concat(a.que(id)));
         }
+
     }
 }

@@ -1,0 +1,98 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.OleDb;
+using System.Windows.Forms;
+
+namespace Talnero
+{
+    /// <summary>
+    /// the school's database (connection string "attedance_sheet1"), as connection_temp does for a named file
+    /// </summary>
+    public class connection
+    {
+        public static OleDbConnection dcon;
+        public static OleDbDataAdapter adp;
+        DataSet ds;
+        public static OleDbCommandBuilder cmb;
+        public static OleDbCommand cmd;
+
+        public connection()
+        {
+            dcon = new OleDbConnection(ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString);
+        }
+
+        /// <summary>
+        /// execute a query and return a Datatable, an empty one on error
+        /// </summary>
+        public DataTable select(string query)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                adp = new OleDbDataAdapter(query, dcon);
+                cmb = new OleDbCommandBuilder(adp);
+                ds = new DataSet();
+                adp.Fill(ds, "stud");
+                dt = ds.Tables[0];
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message.ToString());
+            }
+            finally
+            {
+                dcon.Close();
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// insert, update and delete: false on fail or when no row changed, true on success
+        /// </summary>
+        public bool insert(string query)
+        {
+            bool flag = false;
+            try
+            {
+                cmd = new OleDbCommand(query, dcon);
+                dcon.Open();
+                flag = cmd.ExecuteNonQuery() > 0;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message.ToString());
+            }
+            finally
+            {
+                dcon.Close();
+            }
+            return flag;
+        }
+
+        public bool update(string query)
+        {
+            return insert(query);
+        }
+
+        public bool delete(string query)
+        {
+            return insert(query);
+        }
+
+        /// <summary>
+        /// text placed inside '...' of a query
+        /// </summary>
+        public string test_string(string text)
+        {
+            return text.Replace("'", "''");
+        }
+    }
+
+    /// <summary>
+    /// the tables of the SMS and app queues (tkn, message_que, waQueue), in the same database
+    /// </summary>
+    public class d_connection : connection
+    {
+    }
+}

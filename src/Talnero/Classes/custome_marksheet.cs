@@ -1,0 +1,9 @@
+using System;
+using System.Data;
+
+namespace Talnero
+{
+    public class custome_marksheet
+    {
+    }
+}
