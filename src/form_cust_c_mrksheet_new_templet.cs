@@ -1,15 +1,7 @@
 using System;
 using System.Data;
-using System.Management;
-using DevExpress.XtraPrinting;
 using System.IO;
-using Excel = Microsoft.Office.Interop.Excel;
-using Eva;
-using Newtonsoft.Json;
-using Eva.functions;
-using Newtonsoft.Json.Linq;
 using System.Windows.Forms;
-using GenericParsing;
 namespace Talnero
 {
     public partial class frm_cust_c_mrksheet_new_templet : Form
@@ -63,7 +55,7 @@ namespace Talnero
                 else
                 {
                     MessageBox.Show("Please select format type");
-                    cmb_avg_format.Focus();
+                    cmb_pert_format.Focus();
                 }
             }
             else
@@ -161,7 +153,7 @@ namespace Talnero
         private void mnu_number_column_Click(object sender, EventArgs e)
         {
             custome_marksheet g = new custome_marksheet();
-            if (g.convert_datatype_to_string(grd_excell, dt_grid, column_name_for_datatype,false))
+            if (g.convert_datatype_to_string(grd_excell, dt_grid, column_name_for_datatype,false,true))
             {
                 connection c = new connection();
                 c.delete("DELETE FROM cust_marksheet_string_datatype WHERE(cust_marksheet_string_datatype.templete_id=" + templete_id + ") AND (cust_marksheet_string_datatype.col_name = '" + column_name_for_datatype + "')");

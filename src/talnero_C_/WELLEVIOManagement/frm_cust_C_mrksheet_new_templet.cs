@@ -1,16 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using System.Text.RegularExpressions;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.API;
-using Telerik.Reporting;
-using Telerik.Reporting.Processing;
-using dbconnection;
 
 namespace Talnero
 {

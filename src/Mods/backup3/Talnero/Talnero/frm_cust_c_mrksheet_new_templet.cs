@@ -1,14 +1,10 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using System.Data.OleDb;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Design;
 using System.Data;
 using System.Drawing;
 

@@ -749,6 +749,114 @@ namespace Talnero
             }                      
         }
 
+        // Each tab's lists are filled as the wizard reaches it: tab 2 the standards and years, tab 4 the subjects and
+        // the students of the std and classes (once a result is chosen), tab 5 the grid, tab 6 the fields, tab 7 the
+        // reports.
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            fill_combo fc = new fill_combo();
+            if (tabControl1.SelectedIndex == 2 && cmb_copy_std.DataSource == null)
+            {
+                fc.fill_standard(cmb_copy_std);
+                fc.fill_standard(cmb_std);
+                DataTable dt_std = (DataTable)cmb_std.DataSource;
+                dt_std.Rows.InsertAt(dt_std.NewRow(), 0);
+                dt_std.Rows[0][0] = "All";
+                dt_std.Rows[0][1] = 0;
+                cmb_ac_year.DataSource = con.select("SELECT DISTINCT ac_year FROM ac_year ORDER BY ac_year DESC");
+                cmb_ac_year.DisplayMember = "ac_year";
+            }
+            else if (tabControl1.SelectedIndex == 4 && is_ret_test_id_selection)
+            {
+                dt_jatwari_detail = new custome_marksheet().get_students(std_id.ToString(), cls_as_paramiter, ac_year, false);
+                dtv_right.Rows.Clear();
+                foreach (DataRow r in con.select("SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM (result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id) WHERE(result_std_subject.std_id =" + std_id + ") ORDER BY result_std_subject.order_no, subject_mstr.sub_id").Rows)
+                {
+                    dtv_right.Rows.Add(r[0].ToString(), r[1].ToString());
+                }
+                if (edit_mode_status != 0)
+                {
+                    fill_right_grid_for_eidt();
+                }
+            }
+            else if (tabControl1.SelectedIndex == 5)
+            {
+                edit_grid();
+            }
+            else if (tabControl1.SelectedIndex == 6)
+            {
+                is_change = false;
+                cmb_field_name.DataSource = con.select("SELECT DISTINCT column_cat_id FROM column_detail2 ORDER BY column_cat_id");
+                cmb_field_name.DisplayMember = "column_cat_id";
+                cmb_field_name.ValueMember = "column_cat_id";
+                is_change = true;
+                cmb_field_name_SelectedIndexChanged(sender, e);
+                fill_right_gird();
+            }
+            else if (tabControl1.SelectedIndex == 7)
+            {
+                fill_report_grid();
+            }
+        }
+
+        /// <summary>
+        /// shows dt_grid in grd_excell with the formulas, grades, column lists and column info of the result
+        /// </summary>
+        void edit_grid()
+        {
+            dt_for_edit_grid = con.select("SELECT * FROM cust_marksheet_formula WHERE(templete_id=" + templete_id + ") ORDER BY formula_id");
+            dt_grad = con.select("SELECT * FROM grad_range");
+            grd_excell.DataSource = dt_grid;
+            foreach (DataGridViewColumn col in grd_excell.Columns)
+            {
+                col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                col.ReadOnly = col.Index < 5 || dt_grid.Columns[col.DataPropertyName].Expression != string.Empty;
+            }
+            grd_excell.Columns[0].Visible = false;
+            grd_excell.Columns[1].Visible = false;
+            object selected = cmb_column_name.SelectedValue;
+            cmb_column_name.DataSource = dt_column_name.Copy();
+            cmb_column_name.DisplayMember = "column_name";
+            cmb_column_name.ValueMember = "column_name";
+            if (selected != null)
+            {
+                cmb_column_name.SelectedValue = selected;
+            }
+            foreach (ComboBox cmb in new ComboBox[] { cmb_pert_column_name, cmb_rank_plus_column_name, cmb_gred_column_name_plus })
+            {
+                if (cmb.Items.Count == 0)
+                {
+                    for (int i = 5; i < dt_grid.Columns.Count; i++)
+                    {
+                        cmb.Items.Add(dt_grid.Columns[i].ColumnName);
+                    }
+                }
+            }
+            is_fill_indicator_column_no = false;
+            cmb_subject.DataSource = con.select("SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM (result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id) WHERE(result_std_subject.std_id =" + std_id + ") ORDER BY result_std_subject.order_no");
+            cmb_subject.DisplayMember = "sub_name";
+            cmb_subject.ValueMember = "sub_id";
+            cmb_subject.SelectedIndex = -1;
+            is_fill_indicator_column_no = true;
+            new fill_combo().fill_grad_system(cmb_grading_system_plus);
+            DataTable dt_info = con.select("SELECT column_name, column_info, [memo] FROM cust_marksheet_column_info WHERE(templete_id =" + templete_id + ")");
+            grd_column_info.Rows.Clear();
+            for (int i = 5; i < dt_grid.Columns.Count; i++)
+            {
+                DataRow[] info = dt_info.Select("column_name='" + dt_grid.Columns[i].ColumnName + "'");
+                grd_column_info.Rows.Add(dt_grid.Columns[i].ColumnName, info.Length > 0 ? info[0][1] : null, info.Length > 0 ? info[0][2] : null);
+            }
+        }
+
+        private void grd_excell_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right && e.ColumnIndex >= 5)
+            {
+                column_name_for_datatype = grd_excell.Columns[e.ColumnIndex].DataPropertyName;
+                cont_column.Show(grd_excell, grd_excell.PointToClient(Cursor.Position));
+            }
+        }
+
         void fill_right_grid_for_eidt()
         {
             connection con = new connection();
