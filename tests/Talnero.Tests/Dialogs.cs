@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Talnero.Tests
 {
     // Answers the message boxes and modal dialogs that a job opens: while Run's action runs, every form that shows
-    // modally is closed on the next timer tick, and the text of its labels is recorded.
+    // modally is closed on the next timer tick, and its text (a message box's message, the labels and text boxes of a form) is recorded.
     public static class Dialogs
     {
         public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
@@ -37,7 +38,9 @@ namespace Talnero.Tests
 
         static string Texts(Control c)
         {
-            string s = c is Label || c is TextBox ? c.Text + "\n" : "";
+            // a message box draws its text itself: Mono keeps it in the field msgbox_text
+            FieldInfo box = c.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            string s = box != null ? box.GetValue(c) + "\n" : c is Label || c is TextBox ? c.Text + "\n" : "";
             foreach (Control child in c.Controls) s += Texts(child);
             return s;
         }
