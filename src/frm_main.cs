@@ -19,6 +19,7 @@ namespace Talnero
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            add_screen("Custom Result", () => new frm_cust_c_mrksheet_new_templet());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

@@ -381,7 +381,7 @@ namespace Talnero
             {
                 if (cmb_rank_plus_column_name.SelectedIndex >= 0)
                 {
-                    if ((cmb_column_name.SelectedValue.ToString() != cmb_class_rank_plus.Text))
+                    if ((cmb_column_name.SelectedValue.ToString() != cmb_rank_plus_column_name.Text))
                     {
                         if (rank_plus_ref_column != string.Empty)
                         {

@@ -324,6 +324,7 @@ namespace Talnero
                         {
                             foreach (DataRow row in dr)
                             {
+                                if (dt_grid.Select("student_id=" + row["student_id"]).Length == 0) continue;
                                 try
                                 {
                                     dt_grid.Rows[row_index(row["student_id"].ToString())][spilit_test_id[1].ToString()] = row["marks"].ToString();
