@@ -30,5 +30,11 @@ namespace Talnero
             ControlBox = false;
             Text = "Talnero";
         }
+
+        // under Mono, hiding a modal form ends ShowDialog but leaves its owner disabled: closing ends it fully
+        public new void Hide()
+        {
+            Close();
+        }
     }
 }

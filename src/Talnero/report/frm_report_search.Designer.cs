@@ -139,7 +139,7 @@ namespace Talnero
             this.cmb_year.Size = new System.Drawing.Size(70, 21);
             this.cmb_year.TabIndex = 6;
             this.cmb_ac_year.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmb_ac_year.Location = new System.Drawing.Point(720, 92);
+            this.cmb_ac_year.Location = new System.Drawing.Point(750, 92);
             this.cmb_ac_year.Name = "cmb_ac_year";
             this.cmb_ac_year.Size = new System.Drawing.Size(90, 21);
             this.cmb_ac_year.TabIndex = 7;
@@ -157,11 +157,11 @@ namespace Talnero
             this.cmb_year_step8.Size = new System.Drawing.Size(70, 21);
             this.cmb_year_step8.TabIndex = 9;
             this.cmb_ac_year_step8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmb_ac_year_step8.Location = new System.Drawing.Point(720, 118);
+            this.cmb_ac_year_step8.Location = new System.Drawing.Point(750, 118);
             this.cmb_ac_year_step8.Name = "cmb_ac_year_step8";
             this.cmb_ac_year_step8.Size = new System.Drawing.Size(90, 21);
             this.cmb_ac_year_step8.TabIndex = 10;
-            this.num_up_down.Location = new System.Drawing.Point(880, 118);
+            this.num_up_down.Location = new System.Drawing.Point(900, 118);
             this.num_up_down.Maximum = new decimal(new int[] { 366, 0, 0, 0 });
             this.num_up_down.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.num_up_down.Name = "num_up_down";
@@ -172,7 +172,7 @@ namespace Talnero
             // cmb_ac_year_step (reports 7, 8)
             // 
             this.cmb_ac_year_step.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmb_ac_year_step.Location = new System.Drawing.Point(720, 144);
+            this.cmb_ac_year_step.Location = new System.Drawing.Point(750, 144);
             this.cmb_ac_year_step.Name = "cmb_ac_year_step";
             this.cmb_ac_year_step.Size = new System.Drawing.Size(90, 21);
             this.cmb_ac_year_step.TabIndex = 12;
@@ -190,7 +190,7 @@ namespace Talnero
             this.dtp_age_step9.Size = new System.Drawing.Size(110, 20);
             this.dtp_age_step9.TabIndex = 14;
             this.cmb_ac_yearsetp_9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmb_ac_yearsetp_9.Location = new System.Drawing.Point(720, 170);
+            this.cmb_ac_yearsetp_9.Location = new System.Drawing.Point(750, 170);
             this.cmb_ac_yearsetp_9.Name = "cmb_ac_yearsetp_9";
             this.cmb_ac_yearsetp_9.Size = new System.Drawing.Size(90, 21);
             this.cmb_ac_yearsetp_9.TabIndex = 15;
@@ -254,14 +254,14 @@ namespace Talnero
             new_label("1: registered on", 290, 40);
             new_label("2, 3, 4: date", 290, 66);
             new_label("5: month, year", 290, 92);
-            new_label("Academic year", 620, 92);
+            new_label("Academic year", 660, 92);
             new_label("6: month, year", 290, 118);
-            new_label("Academic year", 620, 118);
-            new_label("Days", 820, 118);
+            new_label("Academic year", 660, 118);
+            new_label("Days", 850, 118);
             new_label("7, 8:", 290, 144);
-            new_label("Academic year", 620, 144);
+            new_label("Academic year", 660, 144);
             new_label("9: registered on, born by", 270, 170);
-            new_label("Academic year", 620, 170);
+            new_label("Academic year", 660, 170);
             this.Name = "frm_report_search";
             this.Text = "Student statistics";
             this.Load += new System.EventHandler(this.frm_report_search_Load);
