@@ -181,7 +181,7 @@ namespace Talnero
         {
             if (check_std_selected_for_present())
             {
-                show_count(get_present(cast_codes[0], sexes[0]));
+                show_count(get_present(cast_codes[0], sexes[0])); // a caste and a sex: grouped by sex and cast_id
             }
         }
 
