@@ -5,5 +5,15 @@ namespace Talnero
 {
     public class Gujarati
     {
+        /// <summary>
+        /// the number written with Gujarati digits (as Gujarati_rpt.ToString)
+        /// </summary>
+        public static string ToString(decimal value)
+        {
+            string retval = value.ToString();
+            for (int i = 0; i <= 9; i++)
+                retval = retval.Replace((char)(48 + i), (char)(2790 + i));
+            return retval;
+        }
     }
 }

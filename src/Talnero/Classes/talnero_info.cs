@@ -5,5 +5,37 @@ namespace Talnero
 {
     public class talnero_info
     {
+        connection con = new connection();
+
+        string first(string query)
+        {
+            DataTable dt = con.select(query);
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
+        }
+
+        public string get_std_from_std_id(string std_id)
+        {
+            return first("SELECT std FROM standard WHERE(std_id=" + std_id + ")");
+        }
+
+        public string get_std_eng_from_std_id(string std_id)
+        {
+            return first("SELECT eng_name_digi FROM standard WHERE(std_id=" + std_id + ")");
+        }
+
+        public string get_class_from_class_id(string class_id)
+        {
+            return first("SELECT class FROM class WHERE(class_id=" + class_id + ")");
+        }
+
+        public string get_subject_name_from_sub_id(int sub_id)
+        {
+            return first("SELECT sub_name FROM subject_mstr WHERE(sub_id=" + sub_id + ")");
+        }
+
+        public string get_month_short(int month)
+        {
+            return new DateTime(2000, month, 1).ToString("MMM", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

@@ -1,0 +1,25 @@
+namespace Talnero.report
+{
+    using Telerik.Reporting;
+
+    partial class mulyankan_1_std3_sem1
+    {
+        private PageHeaderSection pageHeader;
+        private DetailSection detail;
+        private TextBox txt_school_name;
+        private TextBox txt_header;
+        private Table table1;
+
+        private void InitializeComponent()
+        {
+            txt_school_name = new TextBox { Name = "txt_school_name" };
+            txt_header = new TextBox { Name = "txt_header" };
+            table1 = new Table { Name = "table1" };
+            pageHeader = new PageHeaderSection { Name = "pageHeader" };
+            pageHeader.Items.AddRange(new ReportItemBase[] { txt_school_name, txt_header });
+            detail = new DetailSection { Name = "detail" };
+            detail.Items.AddRange(new ReportItemBase[] { table1 });
+            Items.AddRange(new ReportItemBase[] { pageHeader, detail });
+        }
+    }
+}
