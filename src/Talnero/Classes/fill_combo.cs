@@ -1,9 +1,33 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 
 namespace Talnero
 {
     public class fill_combo
     {
+        connection con = new connection();
+
+        void fill(ListControl cmb, string query, string display, string value)
+        {
+            cmb.DisplayMember = display;
+            cmb.ValueMember = value;
+            cmb.DataSource = con.select(query);
+        }
+
+        public void fill_ac_year(ComboBox cmb)
+        {
+            fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
+        }
+
+        public void fill_standard(ComboBox cmb)
+        {
+            fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
+        }
+
+        public void fill_class(ListControl cmb)
+        {
+            fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");
+        }
     }
 }
