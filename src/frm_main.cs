@@ -27,7 +27,7 @@ namespace Talnero
             menu.Items.Add(mnu_screens);
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
-            foreach (Control c in new Control[] { new Label { Text = "Year" }, cmb_ac_year, new Label { Text = "Std" }, cmb_std, new Label { Text = "Class" }, cmb_class, new Label { Text = "Student" }, cmb_student, new Label { Text = "Semester" }, dtp_sem_s, dtp_sem_e })
+            foreach (Control c in new Control[] { new Label { Text = "Year", AutoSize = true }, cmb_ac_year, new Label { Text = "Std", AutoSize = true }, cmb_std, new Label { Text = "Class", AutoSize = true }, cmb_class, new Label { Text = "Student", AutoSize = true }, cmb_student, new Label { Text = "Semester", AutoSize = true }, dtp_sem_s, dtp_sem_e })
                 pnl_select.Controls.Add(c);
             Controls.Add(pnl_select);
             Controls.Add(menu);

@@ -92,7 +92,7 @@ namespace Telerik.Reporting.Processing
                 try { Value(p.Value as string); }
                 catch (Exception e) { lines.Add("#ERROR " + p.Name + ": " + e.Message); }
             }
-            else foreach (ReportItemBase child in item.Items) Render(child);
+            else foreach (ReportItemBase child in item.Items.OrderBy(i => (i as ReportItem)?.Location.Y.inches ?? 0).ThenBy(i => (i as ReportItem)?.Location.X.inches ?? 0)) Render(child);
         }
 
         void RenderTable(Table t)

@@ -227,6 +227,8 @@ namespace Telerik.Reporting.Drawing
 
         public Unit(double value, UnitType type) { Value = value; Type = type; }
 
+        internal double inches { get { return Type == UnitType.Inch ? Value : Type == UnitType.Mm ? Value / 25.4 : Value / 72; } }
+
         public static Unit Inch(double v) { return new Unit(v, UnitType.Inch); }
 
         public static Unit Mm(double v) { return new Unit(v, UnitType.Mm); }
