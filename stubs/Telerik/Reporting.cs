@@ -204,12 +204,10 @@ namespace Telerik.Reporting.Processing
     // the report as processed: the sender of NeedDataSource
     public class Report
     {
-        public Telerik.Reporting.Report ItemDefinition { get; }
         public Dictionary<string, Parameter> Parameters { get; } = new Dictionary<string, Parameter>(StringComparer.OrdinalIgnoreCase);
 
         public Report(Telerik.Reporting.Report definition)
         {
-            ItemDefinition = definition;
             foreach (ReportParameter p in definition.ReportParameters)
                 Parameters[p.Name] = new Parameter { Value = p.Value };
         }
