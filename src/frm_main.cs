@@ -19,6 +19,7 @@ namespace Talnero
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            add_screen("Fee Collection", () => new frm_fee_collection_final());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

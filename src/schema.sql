@@ -1,3 +1,187 @@
 -- Talnero database schema (SQLite), created by the start when the database file is missing.
 -- Access types mapped: Yes/No -> BOOLEAN, AutoNumber -> INTEGER PRIMARY KEY AUTOINCREMENT, Date/Time -> DATETIME,
 -- Currency -> DECIMAL, Number -> INTEGER or DOUBLE, Text/Memo -> TEXT.
+
+-- Fee collection (frm_fee_collection_final): fees, receipts, receipt books, accounts and the receipt SMS
+CREATE TABLE fee_bank_cash (
+bank_cash_id INTEGER PRIMARY KEY AUTOINCREMENT,
+bank_cash INTEGER,
+name TEXT,
+account_no TEXT,
+branch_memo TEXT,
+branch_code TEXT
+);
+CREATE TABLE acc_group (
+acc_group_id INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_group_name TEXT,
+acc_group_type INTEGER,
+is_for_student BOOLEAN
+);
+CREATE TABLE acc_sub_group (
+acc_sub_group_id INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_sub_group_name TEXT,
+acc_group_id INTEGER
+);
+CREATE TABLE acc_transaction (
+transaction_id INTEGER PRIMARY KEY AUTOINCREMENT,
+cash_type INTEGER,
+group_id INTEGER,
+sub_group_id INTEGER,
+[date] DATETIME,
+amount_for TEXT,
+amount_inc DECIMAL,
+[memo] TEXT,
+amount_from_id INTEGER,
+amount_from_sub_id INTEGER,
+account_id INTEGER,
+document_type TEXT,
+document_date DATETIME,
+referance_no TEXT,
+receipt_no TEXT,
+from_name TEXT,
+amount_dec DECIMAL,
+head_id INTEGER,
+receipt_bookID INTEGER,
+is_newstudent BOOLEAN,
+document_bank TEXT,
+document_branch_code TEXT,
+varifacation_date DATETIME
+);
+CREATE VIEW acc_transaction_pre_addmission AS SELECT * FROM acc_transaction WHERE is_newstudent = 1;
+CREATE TABLE acc_recepit_book (
+acc_receipt_bookID INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_group_id INTEGER,
+format TEXT
+);
+CREATE TABLE acc_tran_setting (
+tran_settings_id INTEGER PRIMARY KEY AUTOINCREMENT,
+format TEXT,
+next_no INTEGER
+);
+CREATE TABLE fee_type (
+fee_type_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type TEXT
+);
+CREATE TABLE fee_type_detail (
+fee_type_detail_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type_id INTEGER,
+ac_year TEXT
+);
+CREATE TABLE fee_settings (
+fee_setting_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type_detail_id INTEGER,
+std_id INTEGER,
+sex BOOLEAN,
+hapta_no INTEGER,
+hapta_amt DECIMAL,
+hapta_date DATETIME,
+dand_amt DECIMAL,
+dand_date_start DATETIME
+);
+CREATE TABLE fee_student_settings (
+student_id INTEGER,
+fee_type_detail_id INTEGER,
+ac_year TEXT,
+std_id INTEGER,
+status BOOLEAN
+);
+CREATE TABLE fee_head (
+fee_head_id INTEGER PRIMARY KEY AUTOINCREMENT,
+head_text TEXT,
+receipt_path TEXT
+);
+CREATE TABLE fee_head_setting (
+fee_type_id INTEGER,
+fee_head_id INTEGER
+);
+CREATE TABLE fee_receipt_book_detail (
+receipt_book_detailID INTEGER PRIMARY KEY AUTOINCREMENT,
+receipt_bookID INTEGER,
+fee_head_id INTEGER,
+receipt_format TEXT
+);
+CREATE TABLE fee_receipt (
+receipt_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_setting_id INTEGER,
+jama_amt DECIMAL,
+mafi_amt DECIMAL,
+bank_cash_id INTEGER,
+document_type_id TEXT,
+referance_no TEXT,
+document_date DATETIME,
+student_id INTEGER,
+receipt_no TEXT,
+receipt_date DATETIME,
+head_id INTEGER,
+receipt_bookID INTEGER,
+is_newstudent BOOLEAN,
+dand_amt DECIMAL,
+document_bank TEXT,
+document_branch_code TEXT,
+class TEXT
+);
+CREATE TABLE fee_receipt_next_yr_id (
+student_id INTEGER,
+receipt_no TEXT,
+receipt_date DATETIME
+);
+CREATE TABLE fee_acc_check_userID (
+user_id INTEGER,
+account_id INTEGER
+);
+CREATE TABLE report_settings (
+report_type_id INTEGER PRIMARY KEY,
+report_type INTEGER,
+no_of_copy INTEGER,
+print_type INTEGER
+);
+CREATE TABLE pre_addmission (
+id INTEGER PRIMARY KEY AUTOINCREMENT,
+student_name TEXT,
+mobile_no TEXT,
+sex BOOLEAN,
+ac_year TEXT,
+std_id INTEGER
+);
+CREATE TABLE standard (
+std_id INTEGER PRIMARY KEY AUTOINCREMENT,
+std INTEGER,
+faculty_id INTEGER,
+type_id INTEGER,
+guj_name_digi TEXT,
+eng_name_digi TEXT,
+guj_name_word TEXT,
+eng_name_word TEXT,
+SubSchoolMasterId INTEGER,
+StandardMasterId INTEGER
+);
+CREATE TABLE class (
+class_id INTEGER PRIMARY KEY AUTOINCREMENT,
+class TEXT
+);
+CREATE TABLE ac_year (
+ac_year TEXT,
+type_id INTEGER,
+this_year BOOLEAN
+);
+CREATE TABLE school_info (
+type_id INTEGER,
+school_name TEXT,
+logo_banner TEXT
+);
+CREATE TABLE jatwari_last_roll_no (
+student_id INTEGER,
+roll_no INTEGER
+);
+CREATE VIEW FEE_RECEIPT_FOR_SMS AS SELECT fee_receipt.student_id, fee_receipt.receipt_date, fee_receipt.receipt_no, fee_receipt.document_type_id, SUM(fee_receipt.jama_amt) AS jama_amt, standard.std AS Standard, standard.std_id, standard.SubSchoolMasterId, standard.StandardMasterId FROM (fee_receipt INNER JOIN fee_settings ON fee_receipt.fee_setting_id = fee_settings.fee_setting_id) INNER JOIN standard ON fee_settings.std_id = standard.std_id GROUP BY fee_receipt.student_id, fee_receipt.receipt_date, fee_receipt.receipt_no, fee_receipt.document_type_id, standard.std, standard.std_id, standard.SubSchoolMasterId, standard.StandardMasterId;
+CREATE TABLE NoticeBoards (
+ID INTEGER PRIMARY KEY AUTOINCREMENT,
+[Date] DATETIME,
+Detail TEXT,
+IsActive BOOLEAN,
+NoticeTitle TEXT,
+masterid INTEGER,
+studentMasterIDs TEXT,
+SubSchoolMasterId INTEGER,
+StandardMasterId INTEGER
+);

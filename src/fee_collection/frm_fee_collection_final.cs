@@ -6,6 +6,286 @@ namespace Talnero
 
     public partial class frm_fee_collection_final : Form
     {
+        private connection con = new connection();
+        private DataTable dt_current_student = new DataTable();
+        private DataTable dt_head = new DataTable();
+        private string sms_text = string.Empty;
+        private bool is_wa_sms;
+        private bool sms_on;
+        private bool sms_is_ask_before_sent;
+        private bool is_school_change_std;
+        private int group;
+        private int subgroup;
+        private int student_deposit_group;
+
+        public frm_fee_collection_final()
+        {
+            this.InitializeComponent();
+        }
+
+        private void frm_fee_collection_final_Load(object sender, EventArgs e)
+        {
+            this.dt_head = this.con.select("SELECT fee_head_id, head_text, receipt_path FROM fee_head ORDER BY fee_head_id");
+            this.cmb_account_head.DisplayMember = "head_text";
+            this.cmb_account_head.ValueMember = "fee_head_id";
+            this.cmb_account_head.DataSource = this.dt_head;
+            this.cmb_account.DisplayMember = "name";
+            this.cmb_account.ValueMember = "bank_cash_id";
+            this.cmb_account.DataSource = this.con.select("SELECT bank_cash_id, name FROM fee_bank_cash ORDER BY bank_cash_id");
+            DataTable table = this.con.select("SELECT acc_group.acc_group_id, acc_sub_group.acc_sub_group_id FROM (acc_group INNER JOIN acc_sub_group ON acc_group.acc_group_id = acc_sub_group.acc_group_id) WHERE(acc_group.acc_group_name = 'Fee') ORDER BY acc_sub_group.acc_sub_group_id");
+            if (table.Rows.Count > 0)
+            {
+                this.group = int.Parse(table.Rows[0][0].ToString());
+                this.subgroup = int.Parse(table.Rows[0][1].ToString());
+            }
+            table = this.con.select("SELECT acc_group_id FROM acc_group WHERE(is_for_student = True) ORDER BY acc_group_id");
+            if (table.Rows.Count > 0)
+            {
+                this.student_deposit_group = int.Parse(table.Rows[0][0].ToString());
+            }
+            this.cmb_deposit_account.DisplayMember = "acc_sub_group_name";
+            this.cmb_deposit_account.ValueMember = "acc_sub_group_id";
+            this.cmb_deposit_account.DataSource = this.con.select("SELECT acc_sub_group_id, acc_sub_group_name FROM acc_sub_group WHERE(acc_group_id =" + this.student_deposit_group + ") ORDER BY acc_sub_group_id");
+            table = this.con.select("SELECT account_id FROM fee_acc_check_userID WHERE(user_id=" + globel_variable.userId + ")");
+            if (table.Rows.Count > 0)
+            {
+                this.cmb_account.SelectedValue = table.Rows[0][0];
+                this.chk_ischked.Checked = true;
+            }
+            this.sms_variable_ini();
+        }
+
+        private void sms_variable_ini()
+        {
+            // report_settings row 2 is the fee receipt SMS: report_type 0 off, 1 SMS, 2 WhatsApp; print_type 1 asks first
+            DataTable table = this.con.select("SELECT report_type, print_type FROM report_settings WHERE(report_type_id=2)");
+            this.sms_on = table.Rows.Count > 0 && table.Rows[0][0].ToString() != "0" && table.Rows[0][0].ToString() != string.Empty;
+            this.is_wa_sms = this.sms_on && table.Rows[0][0].ToString() == "2";
+            this.sms_is_ask_before_sent = this.sms_on && table.Rows[0][1].ToString() == "1";
+            table = this.con.select("SELECT msg_text FROM message_text WHERE(msg_type = 4)");
+            this.sms_text = table.Rows.Count > 0 ? table.Rows[0][0].ToString() : string.Empty;
+        }
+
+        private void txt_search_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                this.load_student();
+            }
+        }
+
+        private void rdo_new_student_CheckedChanged(object sender, EventArgs e)
+        {
+            this.clear_fee_collection();
+            this.grd_deposite.DataSource = null;
+        }
+
+        private void load_student()
+        {
+            if (this.rdo_new_student.Checked)
+            {
+                int id;
+                int.TryParse(this.txt_search.Text.Trim(), out id);
+                this.dt_current_student = this.con.select("SELECT pre_addmission.id, pre_addmission.student_name, '' AS stud_gr, Cstr(standard.std) AS Expr2, '' AS class, pre_addmission.sex, pre_addmission.std_id AS current_std_id, pre_addmission.ac_year, '' AS roll_no FROM (pre_addmission INNER JOIN standard ON pre_addmission.std_id = standard.std_id) WHERE(pre_addmission.id =" + id + ")");
+            }
+            else
+            {
+                this.dt_current_student = this.con.select("SELECT student_gr.student_id, student_gr.sirname & ' ' & student_gr.student_name & ' ' & student_gr.father_name AS student_name, student_gr.stud_gr, Cstr(standard.std) AS Expr2, class.class, student_gr.sex, student_gr.current_std_id, ac_year.ac_year, jatwari_last_roll_no.roll_no FROM ((((student_gr INNER JOIN standard ON student_gr.current_std_id = standard.std_id) INNER JOIN class ON student_gr.sch_enter_class = class.class_id) INNER JOIN ac_year ON standard.type_id = ac_year.type_id) LEFT OUTER JOIN jatwari_last_roll_no ON student_gr.student_id = jatwari_last_roll_no.student_id) WHERE(student_gr.stud_gr = '" + this.con.test_string(this.txt_search.Text.Trim()) + "') AND (ac_year.this_year = True) AND (student_gr.is_leave = False)");
+            }
+            this.grd_fee_detail.Rows.Clear();
+            this.grd_receipt.Rows.Clear();
+            if (this.dt_current_student.Rows.Count == 0)
+            {
+                MessageBox.Show("Student Not Found...");
+                return;
+            }
+            DataRow row = this.dt_current_student.Rows[0];
+            this.lbl_name.Text = row["student_name"].ToString();
+            this.lbl_roll_no.Text = "Roll No. : " + row["roll_no"];
+            this.lbl_gr_no.Text = "G.R.No. : " + row["stud_gr"];
+            this.lbl_std.Text = "Std : " + row["Expr2"] + " " + row["class"];
+            this.fill_fee_detail();
+            DataTable table = this.con.select("SELECT TOP 1 acc_receipt_bookID, format FROM acc_recepit_book WHERE(acc_group_id =" + this.student_deposit_group + ") ORDER BY acc_receipt_bookID");
+            if (table.Rows.Count > 0)
+            {
+                this.txt_tran_receiptID.Text = table.Rows[0][0].ToString();
+                this.txt_tran_receipt.Text = this.txt_tran_receipt_orig.Text = table.Rows[0][1].ToString();
+                this.txt_tran_receipt_next.Text = next_receipt_no(table.Rows[0][1].ToString());
+            }
+            this.cmb_deposit_account_SelectedIndexChanged(null, null);
+        }
+
+        private void cmb_deposit_account_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.cmb_deposit_account.SelectedIndex < 0 || this.dt_current_student.Rows.Count == 0)
+            {
+                return;
+            }
+            if (this.rdo_new_student.Checked)
+            {
+                this.fill_grid_deposite_pre_addmission();
+            }
+            else
+            {
+                this.fill_grid_deposite();
+            }
+        }
+
+        // the student's instalments still open: 5 fine, 6 amount, 7 paid, 8 waived, 9 fine paid, 10 balance, 12 pay, 13 waive
+        private void fill_fee_detail()
+        {
+            DataRow student = this.dt_current_student.Rows[0];
+            string where = "(fee_settings.std_id =" + student["current_std_id"] + ") AND (fee_settings.sex =" + Convert.ToBoolean(student["sex"].ToString()) + ") AND (fee_type_detail.ac_year = '" + student["ac_year"] + "')";
+            DataTable table;
+            if (this.rdo_new_student.Checked)
+            {
+                table = this.con.select("SELECT fee_settings.fee_setting_id, fee_type.fee_type, fee_settings.hapta_no, fee_settings.hapta_amt, fee_settings.hapta_date, fee_settings.dand_amt, fee_settings.dand_date_start FROM ((fee_type_detail INNER JOIN fee_settings ON fee_type_detail.fee_type_detail_id = fee_settings.fee_type_detail_id) INNER JOIN fee_type ON fee_type_detail.fee_type_id = fee_type.fee_type_id) WHERE" + where + " ORDER BY fee_settings.hapta_date, fee_settings.fee_setting_id");
+            }
+            else
+            {
+                table = this.con.select("SELECT fee_settings.fee_setting_id, fee_type.fee_type, fee_settings.hapta_no, fee_settings.hapta_amt, fee_settings.hapta_date, fee_settings.dand_amt, fee_settings.dand_date_start FROM (((fee_student_settings INNER JOIN fee_type_detail ON fee_student_settings.fee_type_detail_id = fee_type_detail.fee_type_detail_id) INNER JOIN fee_settings ON fee_type_detail.fee_type_detail_id = fee_settings.fee_type_detail_id) INNER JOIN fee_type ON fee_type_detail.fee_type_id = fee_type.fee_type_id) WHERE(fee_student_settings.student_id =" + student[0] + ") AND (fee_student_settings.status = True) AND" + where + " ORDER BY fee_settings.hapta_date, fee_settings.fee_setting_id");
+            }
+            DataTable paid = this.con.select("SELECT fee_setting_id, SUM(jama_amt) AS jama, SUM(mafi_amt) AS mafi, SUM(dand_amt) AS dand FROM fee_receipt WHERE(student_id =" + student[0] + ") AND (is_newstudent =" + this.rdo_new_student.Checked + ") GROUP BY fee_setting_id");
+            foreach (DataRow row in table.Rows)
+            {
+                decimal jama = 0, mafi = 0, dand_paid = 0, fine = 0;
+                DataRow[] rows = paid.Select("fee_setting_id=" + row["fee_setting_id"]);
+                if (rows.Length > 0)
+                {
+                    decimal.TryParse(rows[0]["jama"].ToString(), out jama);
+                    decimal.TryParse(rows[0]["mafi"].ToString(), out mafi);
+                    decimal.TryParse(rows[0]["dand"].ToString(), out dand_paid);
+                }
+                if (row["dand_date_start"].ToString() != string.Empty && Convert.ToDateTime(row["dand_date_start"].ToString()).Date <= this.dtp_recpt_date.Value.Date && dand_paid == 0)
+                {
+                    decimal.TryParse(row["dand_amt"].ToString(), out fine);
+                }
+                decimal balance = decimal.Parse(row["hapta_amt"].ToString()) + fine - jama - mafi;
+                if (balance > 0)
+                {
+                    string due_date = row["hapta_date"].ToString() == string.Empty ? string.Empty : Convert.ToDateTime(row["hapta_date"].ToString()).ToString("dd/MM/yyyy");
+                    this.grd_fee_detail.Rows.Add(row["fee_setting_id"].ToString(), false, row["fee_type"].ToString(), row["hapta_no"].ToString(), this.get_head_text(this.get_fee_type_id_and_headId(int.Parse(row["fee_setting_id"].ToString()))[1]), fine.ToString("0.00"), decimal.Parse(row["hapta_amt"].ToString()).ToString("0.00"), jama.ToString("0.00"), mafi.ToString("0.00"), dand_paid.ToString("0.00"), balance.ToString("0.00"), due_date, "0", "0");
+                }
+            }
+            this.calc_total();
+        }
+
+        private string get_head_text(int head_id)
+        {
+            DataRow[] rows = this.dt_head.Select("fee_head_id=" + head_id);
+            return rows.Length > 0 ? rows[0]["head_text"].ToString() : string.Empty;
+        }
+
+        private int[] get_fee_type_id_and_headId(int fee_setting_id)
+        {
+            int[] result = new int[2];
+            DataTable table = this.con.select("SELECT fee_type_detail.fee_type_id, fee_head_setting.fee_head_id FROM ((fee_settings INNER JOIN fee_type_detail ON fee_settings.fee_type_detail_id = fee_type_detail.fee_type_detail_id) LEFT OUTER JOIN fee_head_setting ON fee_type_detail.fee_type_id = fee_head_setting.fee_type_id) WHERE(fee_settings.fee_setting_id =" + fee_setting_id + ")");
+            if (table.Rows.Count > 0)
+            {
+                int.TryParse(table.Rows[0][0].ToString(), out result[0]);
+                int.TryParse(table.Rows[0][1].ToString(), out result[1]);
+            }
+            return result;
+        }
+
+        private void grd_fee_detail_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (this.grd_fee_detail.IsCurrentCellDirty && this.grd_fee_detail.CurrentCell.ColumnIndex == 1)
+            {
+                this.grd_fee_detail.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        private void grd_fee_detail_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            if (e.ColumnIndex == 1)
+            {
+                DataGridViewRow row = this.grd_fee_detail.Rows[e.RowIndex];
+                bool ticked = Convert.ToBoolean(row.Cells[1].Value);
+                row.Cells[13].Value = "0";
+                row.Cells[12].Value = ticked ? row.Cells[10].Value : "0";
+                this.fill_receipt_grid();
+            }
+            this.calc_total();
+        }
+
+        // one receipt a fee head of the ticked instalments, with the head's receipt book and its next number
+        private void fill_receipt_grid()
+        {
+            this.grd_receipt.Rows.Clear();
+            System.Collections.Generic.List<int> heads = new System.Collections.Generic.List<int>();
+            for (int i = 0; i < this.grd_fee_detail.Rows.Count; i++)
+            {
+                if (Convert.ToBoolean(this.grd_fee_detail.Rows[i].Cells[1].Value))
+                {
+                    int head_id = this.get_fee_type_id_and_headId(int.Parse(this.grd_fee_detail.Rows[i].Cells[0].Value.ToString()))[1];
+                    if (!heads.Contains(head_id))
+                    {
+                        heads.Add(head_id);
+                    }
+                }
+            }
+            if (heads.Count == 0)
+            {
+                return;
+            }
+            if (this.cmb_account_head.Items.Count > 1)
+            {
+                foreach (int head_id in heads)
+                {
+                    DataTable table = this.con.select("SELECT TOP 1 receipt_book_detailID, receipt_format, receipt_bookID FROM fee_receipt_book_detail WHERE(fee_head_id =" + head_id + ") ORDER BY receipt_book_detailID DESC");
+                    if (table.Rows.Count > 0)
+                    {
+                        string no = table.Rows[0]["receipt_format"].ToString();
+                        this.grd_receipt.Rows.Add(table.Rows[0][0].ToString(), head_id.ToString(), this.get_head_text(head_id), no, no, next_receipt_no(no), "0", table.Rows[0][2].ToString());
+                    }
+                }
+            }
+            else
+            {
+                DataTable table = this.con.select("SELECT format & '' & Cstr(next_no + 1) AS Expr1 FROM acc_tran_setting WHERE(tran_settings_id=1)");
+                if (table.Rows.Count > 0)
+                {
+                    string no = table.Rows[0][0].ToString().Trim();
+                    this.grd_receipt.Rows.Add("0", heads[0].ToString(), "Fees", no, no, next_receipt_no(no), "0", "0");
+                }
+            }
+        }
+
+        private void calc_total()
+        {
+            decimal due = 0, payment = 0, waived = 0;
+            for (int i = 0; i < this.grd_fee_detail.Rows.Count; i++)
+            {
+                DataGridViewRow row = this.grd_fee_detail.Rows[i];
+                due += decimal.Parse(row.Cells[10].Value.ToString());
+                if (Convert.ToBoolean(row.Cells[1].Value))
+                {
+                    payment += decimal.Parse(row.Cells[12].Value.ToString());
+                    waived += decimal.Parse(row.Cells[13].Value.ToString());
+                }
+            }
+            this.lbl_due_total.Text = due.ToString("0.00");
+            this.lbl_payment_total.Text = payment.ToString("0.00");
+            this.lbl_waived_total.Text = waived.ToString("0.00");
+            this.lbl_balance_total.Text = (due - payment - waived).ToString("0.00");
+        }
+
+        // the number after a receipt number: its last digits plus one, e.g. A/009 -> A/010
+        internal static string next_receipt_no(string no)
+        {
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(no, @"(\d+)$");
+            if (!m.Success)
+            {
+                return no + "1";
+            }
+            return no.Substring(0, m.Index) + (long.Parse(m.Value) + 1).ToString(new string('0', m.Length));
+        }
+
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
             if (this.chk_ischked.Checked)

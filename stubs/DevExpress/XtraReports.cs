@@ -1,0 +1,71 @@
+// Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, ReportPrintTool), which does not run on
+// Mono. A report keeps its layout path and DataSource; CreateDocument makes one page a data row from the layout's
+// labels (Text and Expression "[field]"); ReportPrintTool shows the pages as text, or prints them to printed.txt.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XtraReport
+    {
+        public string layout_path = "";
+        public object DataSource;
+        public List<string> Pages = new List<string>();
+
+        public void LoadLayout(string path)
+        {
+            layout_path = path;
+        }
+
+        public void CreateDocument()
+        {
+            Pages.Clear();
+            XmlDocument doc = new XmlDocument();
+            doc.Load(layout_path);
+            DataTable dt = DataSource as DataTable ?? new DataTable();
+            foreach (DataRow row in dt.Rows)
+            {
+                string page = "";
+                foreach (XmlElement item in doc.SelectNodes("//*[@ControlType='XRLabel']"))
+                {
+                    string text = item.GetAttribute("Text");
+                    XmlElement binding = item.SelectSingleNode(".//*[@Expression]") as XmlElement;
+                    if (binding != null)
+                    {
+                        Match m = Regex.Match(binding.GetAttribute("Expression"), @"^\[(\w+)\]$");
+                        text += (text == "" ? "" : " ") + (m.Success && dt.Columns.Contains(m.Groups[1].Value) ? row[m.Groups[1].Value].ToString() : "");
+                    }
+                    page += text + Environment.NewLine;
+                }
+                Pages.Add(page);
+            }
+        }
+    }
+
+    public class ReportPrintTool
+    {
+        XtraReport report;
+
+        public ReportPrintTool(XtraReport report)
+        {
+            this.report = report;
+        }
+
+        public void ShowPreviewDialog()
+        {
+            Form f = new Form { Text = "Preview", Width = 600, Height = 500 };
+            f.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = string.Join("----" + Environment.NewLine, report.Pages) });
+            f.ShowDialog();
+        }
+
+        public void Print()
+        {
+            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "printed.txt"), string.Join("----" + Environment.NewLine, report.Pages) + "====" + Environment.NewLine);
+        }
+    }
+}
