@@ -19,6 +19,7 @@ namespace Talnero
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            add_screen("Android application", () => new App_Links());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

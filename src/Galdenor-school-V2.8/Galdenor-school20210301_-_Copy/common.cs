@@ -18,9 +18,9 @@ namespace Talnero
     public static class common
     {
         public static string Token = string.Empty;
-        public static string ClientID = string.Empty;
-        public static string ClientSecret = string.Empty;
-        public static int SchoolMasterId = 0;
+        public static string ClientID = System.Configuration.ConfigurationManager.AppSettings["ClientID"] ?? string.Empty;
+        public static string ClientSecret = System.Configuration.ConfigurationManager.AppSettings["ClientSecret"] ?? string.Empty;
+        public static int SchoolMasterId = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SchoolMasterId"] ?? "0");
         public static bool AttendanceSyn = default(bool);
         public static bool TestSyn = default(bool);
         public static bool App_radio_WebAPP = false;
