@@ -10,6 +10,7 @@ namespace Talnero
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            connection.create_database();
             authore lic = new authore();
             if (!lic.check_valid(lic.GetID(lic.Getlincesday()), lic.is_year()))
             {

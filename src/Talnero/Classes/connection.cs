@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Data.OleDb;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Talnero
@@ -20,6 +21,21 @@ namespace Talnero
         public connection()
         {
             dcon = new OleDbConnection(ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString);
+        }
+
+        /// <summary>
+        /// the start: creates the database file that "attedance_sheet1" names from schema.sql beside the program, when it is missing
+        /// </summary>
+        public static void create_database()
+        {
+            string cs = ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString;
+            if (File.Exists(OleDbConnection.file_of(cs))) return;
+            string schema = File.ReadAllText(Path.Combine(globel_variable.start_up_path, "schema.sql"));
+            Mono.Data.Sqlite.SqliteConnection.CreateFile(OleDbConnection.file_of(cs));
+            OleDbConnection c = new OleDbConnection(cs);
+            c.Open();
+            new OleDbCommand(schema, c).ExecuteNonQuery();
+            c.Close();
         }
 
         /// <summary>

@@ -1,0 +1,106 @@
+// Stands in for System.Data.OleDb with the Jet provider (MS Access), which Mono does not implement: the classes and
+// members the files call, handing the work on to SQLite through Mono.Data.Sqlite. The Access SQL is rewritten by AccessSql.
+using System.Data.Common;
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace System.Data.OleDb
+{
+    public class OleDbConnection : IDisposable
+    {
+        public readonly SqliteConnection sqlite = new SqliteConnection();
+        string connection_string;
+
+        static OleDbConnection()
+        {
+            AccessSql.register();
+        }
+
+        public OleDbConnection(string connection_string)
+        {
+            ConnectionString = connection_string;
+        }
+
+        // Provider and password are ignored; Data Source is the SQLite file, which must exist (as Jet's does)
+        public string ConnectionString
+        {
+            get { return connection_string; }
+            set { connection_string = value; sqlite.ConnectionString = "Data Source=" + file_of(value) + ";FailIfMissing=True"; }
+        }
+
+        public ConnectionState State { get { return sqlite.State; } }
+
+        public void Open()
+        {
+            if (sqlite.State != ConnectionState.Open) sqlite.Open();
+        }
+
+        public void Close()
+        {
+            sqlite.Close();
+        }
+
+        public void Dispose()
+        {
+            sqlite.Dispose();
+        }
+
+        // the file a Jet connection string names: Windows '\' mapped, a relative path taken from the program's folder
+        public static string file_of(string connection_string)
+        {
+            DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = connection_string };
+            string path = b["Data Source"].ToString().Replace('\\', '/');
+            return Path.Combine(Talnero.globel_variable.start_up_path, path);
+        }
+    }
+
+    public class OleDbCommand : IDisposable
+    {
+        public OleDbConnection Connection { get; set; }
+        public string CommandText { get; set; }
+
+        public OleDbCommand(string command_text, OleDbConnection connection)
+        {
+            CommandText = command_text;
+            Connection = connection;
+        }
+
+        public int ExecuteNonQuery()
+        {
+            using (SqliteCommand c = sqlite_command())
+            {
+                int n = c.ExecuteNonQuery();
+                if (AccessSql.is_ddl(CommandText)) AccessSql.after_ddl(Connection.sqlite);
+                return n;
+            }
+        }
+
+        public SqliteCommand sqlite_command()
+        {
+            return new SqliteCommand(AccessSql.translate(CommandText), Connection.sqlite);
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+
+    // DbDataAdapter.Fill does the filling from the SQLite reader
+    public class OleDbDataAdapter : DbDataAdapter
+    {
+        public OleDbDataAdapter(string select_text, OleDbConnection connection)
+        {
+            SelectCommand = new OleDbCommand(select_text, connection).sqlite_command();
+        }
+    }
+
+    public class OleDbCommandBuilder
+    {
+        public OleDbDataAdapter DataAdapter;
+
+        public OleDbCommandBuilder(OleDbDataAdapter adapter)
+        {
+            DataAdapter = adapter;
+        }
+    }
+}
