@@ -85,3 +85,13 @@ CREATE TABLE waQueue (
   MsgType INTEGER,
   Standard TEXT
 );
+
+CREATE TABLE sync_queue (
+  queue_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  table_name TEXT,
+  [action] TEXT,
+  record_id TEXT,
+  is_web BOOLEAN,
+  detail TEXT,
+  queue_type TEXT
+);

@@ -49,7 +49,7 @@ namespace System.Data.OleDb
         // a & b: text joined, Null taken as ""
         static void concatenation(List<string> t)
         {
-            string[] before = new string[t.Count], after = new string[t.Count];
+            bool[] open = new bool[t.Count], close = new bool[t.Count];
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i] != "&") continue;
@@ -65,11 +65,14 @@ namespace System.Data.OleDb
                 if (t[e] == "(") e = match(t, e, 1);
                 else if (is_word(t[e]) && n >= 0 && t[n] == "(") e = match(t, n, 1);
                 else while (e + 2 < t.Count && t[e + 1] == ".") e += 2;
-                before[s] += "ifnull("; after[prev(t, i)] += ",'')";
-                before[next(t, i)] += "ifnull("; after[e] += ",'')";
+                open[s] = close[prev(t, i)] = open[next(t, i)] = close[e] = true;
                 t[i] = "||";
             }
-            for (int i = 0; i < t.Count; i++) t[i] = before[i] + t[i] + after[i];
+            for (int i = t.Count - 1; i >= 0; i--)
+            {
+                if (close[i]) t.Insert(i + 1, ",'')");
+                if (open[i]) t.Insert(i, "ifnull(");
+            }
         }
 
         // a / b divides as real numbers

@@ -14,11 +14,19 @@ namespace Talnero.Tests
         public void the_start_creates_the_missing_database_from_the_schema_before_the_licence_prompt()
         {
             TestDb.ready();
-            File.Delete(TestDb.file);
-            MethodInfo main = typeof(connection).Assembly.GetType("Talnero.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            Dialogs.Run(() => main.Invoke(null, null), DialogResult.Cancel);
-            Assert.True(File.Exists(TestDb.file));
-            Assert.Equal(0, new connection().select("SELECT * FROM waQueue").Rows.Count);
+            File.Move(TestDb.file, TestDb.file + ".kept");
+            try
+            {
+                MethodInfo main = typeof(connection).Assembly.GetType("Talnero.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                Dialogs.Run(() => main.Invoke(null, null), DialogResult.Cancel);
+                Assert.True(File.Exists(TestDb.file));
+                Assert.Equal(0, new connection().select("SELECT * FROM waQueue").Rows.Count);
+            }
+            finally
+            {
+                File.Delete(TestDb.file);
+                File.Move(TestDb.file + ".kept", TestDb.file);
+            }
         }
 
         [Fact]

@@ -97,6 +97,18 @@ namespace Talnero
         }
 
         /// <summary>
+        /// queues a record (table, action Insert/Update/Delete, its id) for the web/Android sync; returns the queue entry's id, 0 on error
+        /// </summary>
+        public int InsertInQueus(string table_name, string action, string record_id, bool is_web, string detail, string queue_type)
+        {
+            if (!insert("INSERT INTO sync_queue(table_name,[action],record_id,is_web,detail,queue_type)VALUES('" + table_name + "','" + action + "','"
+                + test_string(record_id) + "'," + is_web + ",'" + test_string(detail) + "','" + queue_type + "')"))
+                return 0;
+            DataTable dt = select("SELECT TOP 1 queue_id FROM sync_queue ORDER BY queue_id DESC");
+            return dt.Rows.Count > 0 ? int.Parse(dt.Rows[0][0].ToString()) : 0;
+        }
+
+        /// <summary>
         /// text placed inside '...' of a query
         /// </summary>
         public string test_string(string text)
