@@ -27,7 +27,7 @@ namespace System.Data.OleDb
         // rewrites of the SQL text, in this order, on its tokens
         public static readonly List<Action<List<string>>> rules = new List<Action<List<string>>>
         {
-            concatenation, real_division, top_to_limit, ddl_dates, function_calls,
+            fields_by_name, concatenation, real_division, top_to_limit, ddl_dates, function_calls,
         };
 
         static readonly Regex token = new Regex(@"--[^\n]*|'(?:[^']|'')*'|""(?:[^""]|"""")*""|\[[^\]]*\]|[A-Za-z_][A-Za-z0-9_]*|\d+(?:\.\d+)?|\s+|.", RegexOptions.Singleline);
@@ -44,6 +44,24 @@ namespace System.Data.OleDb
         public static bool is_ddl(string sql)
         {
             return Regex.IsMatch(sql, @"\b(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase);
+        }
+
+        // ORDER BY / GROUP BY name: the table's field, as in Access, not a select-list alias of the same name ([date] ... AS [Date])
+        static void fields_by_name(List<string> t)
+        {
+            Regex end = new Regex("^(ASC|DESC|LIMIT|HAVING|ORDER|GROUP|UNION|,|\\)|;)$", RegexOptions.IgnoreCase);
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Equals("BY", StringComparison.OrdinalIgnoreCase)) continue;
+                for (int j = next(t, i), depth = 0, start = j; j >= 0 && depth >= 0; j = next(t, j))
+                {
+                    int n = next(t, j);
+                    if (depth == 0 && j == start && is_word(t[j]) && (n < 0 || end.IsMatch(t[n]))) t[j] = "+" + t[j];
+                    if (depth == 0 && t[j] == ",") start = n;
+                    else if (depth == 0 && end.IsMatch(t[j]) && !Regex.IsMatch(t[j], "^(ASC|DESC)$", RegexOptions.IgnoreCase)) break;
+                    depth += t[j] == "(" ? 1 : t[j] == ")" ? -1 : 0;
+                }
+            }
         }
 
         // a & b: text joined, Null taken as ""

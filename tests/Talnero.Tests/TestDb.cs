@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Data.Common;
 using System.IO;
 using Talnero;
@@ -16,7 +15,7 @@ namespace Talnero.Tests
         {
             get
             {
-                DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString };
+                DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = connection.connection_string() };
                 return Path.Combine(globel_variable.start_up_path, b["Data Source"].ToString().Replace('\\', '/'));
             }
         }

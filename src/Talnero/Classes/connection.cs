@@ -20,7 +20,15 @@ namespace Talnero
 
         public connection()
         {
-            dcon = new OleDbConnection(ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString);
+            dcon = new OleDbConnection(connection_string());
+        }
+
+        /// <summary>
+        /// "attedance_sheet1" as the config file holds it now (authore.set_connectoin_string_set_change rewrites it; Mono's RefreshSection does not reload it)
+        /// </summary>
+        public static string connection_string()
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["attedance_sheet1"].ConnectionString;
         }
 
         /// <summary>
@@ -28,7 +36,7 @@ namespace Talnero
         /// </summary>
         public static void create_database()
         {
-            string cs = ConfigurationManager.ConnectionStrings["attedance_sheet1"].ConnectionString;
+            string cs = connection_string();
             if (File.Exists(OleDbConnection.file_of(cs))) return;
             string schema = File.ReadAllText(Path.Combine(globel_variable.start_up_path, "schema.sql"));
             Mono.Data.Sqlite.SqliteConnection.CreateFile(OleDbConnection.file_of(cs));
