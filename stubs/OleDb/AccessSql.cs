@@ -27,7 +27,7 @@ namespace System.Data.OleDb
         // rewrites of the SQL text, in this order, on its tokens
         public static readonly List<Action<List<string>>> rules = new List<Action<List<string>>>
         {
-            fields_by_name, concatenation, real_division, top_to_limit, ddl_dates, function_calls,
+            fields_by_name, concatenation, real_division, top_to_limit, ddl_types, function_calls,
         };
 
         static readonly Regex token = new Regex(@"--[^\n]*|'(?:[^']|'')*'|""(?:[^""]|"""")*""|\[[^\]]*\]|[A-Za-z_][A-Za-z0-9_]*|\d+(?:\.\d+)?|\s+|.", RegexOptions.Singleline);
@@ -114,11 +114,16 @@ namespace System.Data.OleDb
             }
         }
 
-        // Date/Time columns of CREATE/ALTER TABLE compare and sort as dates, also against text such as '05/03/2021'
-        static void ddl_dates(List<string> t)
+        // columns of CREATE/ALTER TABLE: Date/Time compare and sort as dates, also against text such as '05/03/2021';
+        // Text compares without regard to case, as Access does
+        static void ddl_types(List<string> t)
         {
             if (!is_ddl(string.Concat(t))) return;
-            for (int i = 0; i < t.Count; i++) if (t[i].Equals("DATETIME", StringComparison.OrdinalIgnoreCase)) t[i] = "DATETIME COLLATE acc_date";
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Equals("DATETIME", StringComparison.OrdinalIgnoreCase)) t[i] = "DATETIME COLLATE acc_date";
+                else if (t[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase)) t[i] = "TEXT COLLATE NOCASE";
+            }
         }
 
         // name(args) -> acc('name', args) for the Access functions above

@@ -40,7 +40,8 @@ namespace Talnero.Tests
             Assert.True(c.insert("INSERT INTO message_que(mobile_no,[date],[text],is_mobile,is_sent,user_name) VALUES('9000000001',format('05/03/2021','dd/MM/yyyy'),'" + c.test_string("it's") + "',0,True,'admin')"));
             Assert.True(c.update("UPDATE message_que SET is_mobile = True WHERE mobile_no = '9000000001'"));
             Assert.False(c.update("UPDATE message_que SET is_mobile = True WHERE mobile_no = 'none'"));
-            DataTable dt = c.select("SELECT TOP 1 [date], [text], is_mobile, format([date],'dd/MMM/yyyy') AS d FROM message_que WHERE (mobile_no = '9000000001') AND ([date] >= '01/03/2021') AND ([date] <= '31/03/2021') AND (is_sent = True)");
+            Assert.True(c.InsertInQueus("NoticeBoard", common.ActionInsert, "12", true, string.Empty, "Notice") < c.InsertInQueus("NoticeBoard", common.ActionDelete, "12", true, "", "Notice"));
+            DataTable dt = c.select("SELECT TOP 1 [date], [text], is_mobile, format([date],'dd/MMM/yyyy') AS d FROM message_que WHERE (user_name = 'ADMIN') AND ([date] >= '01/03/2021') AND ([date] <= '31/03/2021') AND (is_sent = True)");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(new DateTime(2021, 3, 5), dt.Rows[0][0]);
             Assert.Equal("it's", dt.Rows[0][1]);
