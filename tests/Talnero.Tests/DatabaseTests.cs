@@ -83,12 +83,13 @@ namespace Talnero.Tests
             bool inserted = true;
             List<string> seen = Dialogs.Run(() =>
             {
-                dt = c.select("SELECT nothing FROM no_such_table");
+                dt = c.select("SELECT student_id FROM no_such_table");
                 inserted = c.insert("INSERT INTO no_such_table VALUES(1)");
             });
             Assert.Equal(0, dt.Rows.Count);
             Assert.False(inserted);
             Assert.Equal(2, seen.Count);
+            Assert.Contains("no such table: no_such_table", seen[0]);
         }
 
         // SQL of the screens as written (frmfeecollection, frm_student_gen_report, form_cust_c_mrksheet_new_templet)
