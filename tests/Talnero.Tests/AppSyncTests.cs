@@ -13,7 +13,7 @@ namespace Talnero.Tests
 
         public AppSyncTests()
         {
-            TestDb.Ensure();
+            TestDb.ready();
             new d_connection().delete("DELETE FROM tkn");
             common.Token = string.Empty;
             common.ClientID = "school-7";
@@ -37,7 +37,7 @@ namespace Talnero.Tests
             common.GetApiToken();
             Assert.Equal(1, tkn().Rows.Count);
             Assert.Equal(server.tokens[0], tkn().Rows[0]["token"].ToString());
-            Assert.Equal("true", tkn().Rows[0]["is_entry"].ToString());
+            Assert.True((bool)tkn().Rows[0]["is_entry"]);
             common.GetApiToken();
             Assert.Equal(1, tkn().Rows.Count);
             Assert.Equal(server.tokens[1], tkn().Rows[0]["token"].ToString());
