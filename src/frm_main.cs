@@ -20,6 +20,7 @@ namespace Talnero
             MainMenuStrip = menu;
             Controls.Add(menu);
             add_screen("Fee Collection", () => new frm_fee_collection_final());
+            add_screen("Android application", () => new App_Links());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

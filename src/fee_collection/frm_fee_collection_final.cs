@@ -198,7 +198,7 @@ namespace Talnero
 
         private void grd_fee_detail_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || this.grd_fee_detail.Rows[e.RowIndex].Cells[13].Value == null)
             {
                 return;
             }
