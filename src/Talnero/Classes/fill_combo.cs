@@ -6,14 +6,28 @@ namespace Talnero
 {
     public class fill_combo
     {
-        /// <summary>
-        /// the academic years ("2024-25") of table ac_year, latest first
-        /// </summary>
+        connection con = new connection();
+
+        void fill(ListControl cmb, string query, string display, string value)
+        {
+            cmb.DisplayMember = display;
+            cmb.ValueMember = value;
+            cmb.DataSource = con.select(query);
+        }
+
         public void fill_ac_year(ComboBox cmb)
         {
-            cmb.DataSource = new connection().select("SELECT DISTINCT ac_year FROM ac_year ORDER BY ac_year DESC");
-            cmb.DisplayMember = "ac_year";
-            cmb.ValueMember = "ac_year";
+            fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
+        }
+
+        public void fill_standard(ComboBox cmb)
+        {
+            fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
+        }
+
+        public void fill_class(ListControl cmb)
+        {
+            fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");
         }
     }
 }
