@@ -21,6 +21,7 @@ namespace Talnero
             Controls.Add(menu);
             add_screen("Fee Collection", () => new frm_fee_collection_final());
             add_screen("Android application", () => new App_Links());
+            add_screen("Account DataView", () => new frm_acc_dataview());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

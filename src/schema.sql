@@ -285,3 +285,18 @@ studentMasterIDs TEXT,
 SubSchoolMasterId INTEGER,
 StandardMasterId INTEGER
 );
+
+-- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection
+CREATE TABLE faculty (
+faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
+faculty_code TEXT
+);
+CREATE TABLE jatwari (
+student_id INTEGER,
+std_id INTEGER,
+class_id INTEGER,
+class_enter_date DATETIME,
+class_leave_date DATETIME
+);
+CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
+
