@@ -286,17 +286,40 @@ SubSchoolMasterId INTEGER,
 StandardMasterId INTEGER
 );
 
--- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection
-CREATE TABLE faculty (
-faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
-faculty_code TEXT
+-- Reports (print_preview and the Reports menu): certificate prints, the library, a class's students, subject names
+CREATE TABLE report_print_detail (
+student_id INTEGER,
+pinrt_date DATETIME,
+rpt_cat INTEGER
+);
+CREATE TABLE libary_book (
+book_id INTEGER PRIMARY KEY AUTOINCREMENT,
+book_code TEXT,
+title TEXT
+);
+CREATE TABLE libary_book_issue (
+issue_id INTEGER PRIMARY KEY AUTOINCREMENT,
+book_id INTEGER,
+student_id INTEGER,
+issue_date DATETIME,
+return_last_date DATETIME
+);
+CREATE TABLE subject_mstr (
+sub_id INTEGER PRIMARY KEY AUTOINCREMENT,
+sub_name TEXT
 );
 CREATE TABLE jatwari (
 student_id INTEGER,
 std_id INTEGER,
 class_id INTEGER,
+ac_year TEXT,
 class_enter_date DATETIME,
 class_leave_date DATETIME
 );
-CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
 
+-- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
+CREATE TABLE faculty (
+faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
+faculty_code TEXT
+);
+CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;

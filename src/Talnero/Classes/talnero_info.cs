@@ -5,13 +5,21 @@ namespace Talnero
 {
     public class talnero_info
     {
+        connection con = new connection();
+
+        string first(string query)
+        {
+            DataTable dt = con.select(query);
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
+        }
+
         /// <summary>
         /// the school's type (school_info.type_id), 0 when none is set
         /// </summary>
         public int get_type_id()
         {
-            DataTable dt = new connection().select("SELECT type_id FROM school_info");
-            return dt.Rows.Count > 0 ? int.Parse(dt.Rows[0][0].ToString()) : 0;
+            string type_id = first("SELECT type_id FROM school_info");
+            return type_id == "" ? 0 : int.Parse(type_id);
         }
 
         /// <summary>
@@ -19,8 +27,32 @@ namespace Talnero
         /// </summary>
         public string get_current_ac_year(string type_id)
         {
-            DataTable dt = new connection().select("SELECT ac_year FROM ac_year WHERE(type_id =" + type_id + ") AND (this_year = True)");
-            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
+            return first("SELECT ac_year FROM ac_year WHERE(type_id =" + type_id + ") AND (this_year = True)");
+        }
+
+        public string get_std_from_std_id(string std_id)
+        {
+            return first("SELECT std FROM standard WHERE(std_id=" + std_id + ")");
+        }
+
+        public string get_std_eng_from_std_id(string std_id)
+        {
+            return first("SELECT eng_name_digi FROM standard WHERE(std_id=" + std_id + ")");
+        }
+
+        public string get_class_from_class_id(string class_id)
+        {
+            return first("SELECT class FROM class WHERE(class_id=" + class_id + ")");
+        }
+
+        public string get_subject_name_from_sub_id(int sub_id)
+        {
+            return first("SELECT sub_name FROM subject_mstr WHERE(sub_id=" + sub_id + ")");
+        }
+
+        public string get_month_short(int month)
+        {
+            return new DateTime(2000, month, 1).ToString("MMM", System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }
