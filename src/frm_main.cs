@@ -34,6 +34,7 @@ namespace Talnero
             add_screen("Fee Collection", () => new frm_fee_collection_final());
             add_screen("Android application", () => new App_Links());
             add_screen("Account DataView", () => new frm_acc_dataview());
+            add_screen("Masik Patrak", () => new frm_masik_patrak());
             Load += frm_main_Load;
             add_report("Fee receipt", () => open_child(new frm_receipt_pick()));
             add_report("Library books issued", "libary_book_issued");

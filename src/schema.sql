@@ -14,6 +14,11 @@ CREATE TABLE student_gr (
   current_std_id INTEGER,
   sch_enter_class INTEGER,
   is_leave BOOLEAN,
+  cast_id INTEGER,
+  sch_enter_date DATETIME,
+  sch_enter_std INTEGER,
+  leave_dete DATETIME,
+  leave_std_id INTEGER,
   StudentMasterId INTEGER
 );
 
@@ -323,3 +328,55 @@ faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
 faculty_code TEXT
 );
 CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
+
+-- Monthly return (frm_masik_patrak); also student_gr, jatwari, ac_year
+CREATE TABLE temp_sem_1 (
+student_id INTEGER,
+sub1 INTEGER
+);
+CREATE TABLE attendance_std (
+student_id INTEGER,
+std_id INTEGER,
+class_id INTEGER,
+[month] INTEGER,
+[year] INTEGER,
+ac_year TEXT,
+p_day INTEGER,
+pre_att INTEGER,
+[1] TEXT,
+[2] TEXT,
+[3] TEXT,
+[4] TEXT,
+[5] TEXT,
+[6] TEXT,
+[7] TEXT,
+[8] TEXT,
+[9] TEXT,
+[10] TEXT,
+[11] TEXT,
+[12] TEXT,
+[13] TEXT,
+[14] TEXT,
+[15] TEXT,
+[16] TEXT,
+[17] TEXT,
+[18] TEXT,
+[19] TEXT,
+[20] TEXT,
+[21] TEXT,
+[22] TEXT,
+[23] TEXT,
+[24] TEXT,
+[25] TEXT,
+[26] TEXT,
+[27] TEXT,
+[28] TEXT,
+[29] TEXT,
+[30] TEXT,
+[31] TEXT
+);
+CREATE TABLE holiday (
+holiday_id INTEGER PRIMARY KEY AUTOINCREMENT,
+category_id INTEGER,
+[date] DATETIME
+);
