@@ -17,7 +17,9 @@ CREATE TABLE student_gr (
   StudentMasterId INTEGER,
   cast_id INTEGER,
   sch_enter_date DATETIME,
-  leave_dete DATETIME
+  sch_enter_std INTEGER,
+  leave_dete DATETIME,
+  leave_std_id INTEGER
 );
 
 CREATE TABLE student_gr_eng (
@@ -330,6 +332,8 @@ CREATE TABLE attendance_std (
   class_id INTEGER,
   [month] INTEGER,
   [year] INTEGER,
+  p_day INTEGER,
+  pre_att INTEGER,
   [1] TEXT,
   [2] TEXT,
   [3] TEXT,
@@ -367,4 +371,22 @@ CREATE TABLE attendance_std (
 CREATE TABLE [cast] (
   cast_id INTEGER PRIMARY KEY AUTOINCREMENT,
   cast_code TEXT
+);
+
+-- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
+CREATE TABLE faculty (
+faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
+faculty_code TEXT
+);
+CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
+
+-- Monthly return (frm_masik_patrak); also student_gr, jatwari, ac_year
+CREATE TABLE temp_sem_1 (
+student_id INTEGER,
+sub1 INTEGER
+);
+CREATE TABLE holiday (
+holiday_id INTEGER PRIMARY KEY AUTOINCREMENT,
+category_id INTEGER,
+[date] DATETIME
 );

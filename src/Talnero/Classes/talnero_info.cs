@@ -13,6 +13,23 @@ namespace Talnero
             return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
         }
 
+        /// <summary>
+        /// the school's type (school_info.type_id), 0 when none is set
+        /// </summary>
+        public int get_type_id()
+        {
+            string type_id = first("SELECT type_id FROM school_info");
+            return type_id == "" ? 0 : int.Parse(type_id);
+        }
+
+        /// <summary>
+        /// the academic year marked this_year for a school type
+        /// </summary>
+        public string get_current_ac_year(string type_id)
+        {
+            return first("SELECT ac_year FROM ac_year WHERE(type_id =" + type_id + ") AND (this_year = True)");
+        }
+
         public string get_std_from_std_id(string std_id)
         {
             return first("SELECT std FROM standard WHERE(std_id=" + std_id + ")");
