@@ -17,6 +17,7 @@ namespace Talnero
             Button ok = new Button { Left = 12, Top = 88, Text = "Activate", DialogResult = DialogResult.OK };
             Controls.Add(ok);
             AcceptButton = ok;
+            ActiveControl = txt_key;
         }
 
         public static string ask(string[] machine_code)
