@@ -8,49 +8,6 @@ namespace Talnero
     // The dialogs the custom marksheet wizard (frm_cust_c_mrksheet_new_templet) opens.
 
     /// <summary>
-    /// a message shown in a box of its own (Gujarati text)
-    /// </summary>
-    public class msg_box : Form
-    {
-        public string msg = string.Empty;
-        Label lbl_msg = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
-
-        public msg_box()
-        {
-            Text = "Talnero";
-            Size = new Size(420, 160);
-            StartPosition = FormStartPosition.CenterParent;
-            Button btn_ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-            Controls.Add(lbl_msg);
-            Controls.Add(btn_ok);
-            AcceptButton = btn_ok;
-            Load += (s, e) => lbl_msg.Text = msg;
-        }
-    }
-
-    /// <summary>
-    /// shows globel_variable.progress_status while a worker runs; Cancel asks the worker to stop
-    /// </summary>
-    public class progress_bar : Form
-    {
-        public bool Cancel = false;
-        Label lbl_status = new Label { Dock = DockStyle.Top, Height = 40 };
-
-        public progress_bar()
-        {
-            Text = "Talnero";
-            Size = new Size(400, 140);
-            StartPosition = FormStartPosition.CenterParent;
-            Button btn_cancel = new Button { Text = "Cancel", Dock = DockStyle.Bottom };
-            btn_cancel.Click += (s, e) => Cancel = true;
-            Controls.Add(new ProgressBar { Dock = DockStyle.Top, Style = ProgressBarStyle.Marquee });
-            Controls.Add(lbl_status);
-            Controls.Add(btn_cancel);
-            Load += (s, e) => lbl_status.Text = globel_variable.progress_status;
-        }
-    }
-
-    /// <summary>
     /// edits one value: the heading tells what, previous_value is shown, new_value is the text given on OK
     /// </summary>
     public class frm_cust_marksheet_edit : Form

@@ -4,8 +4,8 @@ using DevExpress.XtraReports.UserDesigner;
 
 namespace Talnero
 {
-    // Compile-only until their issues land: the report generation of the marksheet wizard (issue 10 writes these
-    // types and deletes them here) and print_preview (issue 4 brings the first-commit file into the build).
+    // Compile-only until issue 10 lands: the report generation of the marksheet wizard (issue 10 writes these
+    // types and deletes them here).
     public class frm_cust_c_mrksheet_designar : Form
     {
         public DataTable dts;
@@ -34,14 +34,6 @@ namespace Talnero
     public static class custome_report_class_mail_merge
     {
         public static string[] display_name = new string[169];
-    }
-
-    public class XtraReport1 : DevExpress.XtraReports.UI.XtraReport
-    {
-    }
-
-    public class print_preview : Form
-    {
     }
 
     public partial class frm_cust_c_mrksheet_new_templet

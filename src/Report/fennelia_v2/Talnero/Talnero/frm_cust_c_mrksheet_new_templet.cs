@@ -759,11 +759,13 @@ namespace Talnero
             if (tabControl1.SelectedIndex == 2 && cmb_copy_std.DataSource == null)
             {
                 fc.fill_standard(cmb_copy_std);
-                fc.fill_standard(cmb_std);
-                DataTable dt_std = (DataTable)cmb_std.DataSource;
+                DataTable dt_std = con.select("SELECT Cstr(std) AS std, std_id FROM standard ORDER BY std");
                 dt_std.Rows.InsertAt(dt_std.NewRow(), 0);
                 dt_std.Rows[0][0] = "All";
                 dt_std.Rows[0][1] = 0;
+                cmb_std.DisplayMember = "std";
+                cmb_std.ValueMember = "std_id";
+                cmb_std.DataSource = dt_std;
                 cmb_ac_year.DataSource = con.select("SELECT DISTINCT ac_year FROM ac_year ORDER BY ac_year DESC");
                 cmb_ac_year.DisplayMember = "ac_year";
             }
