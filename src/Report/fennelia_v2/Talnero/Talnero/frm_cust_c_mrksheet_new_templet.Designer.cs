@@ -24,7 +24,7 @@ namespace Talnero
             this.tabPage3 = new TabPage { Text = "Copy Result" };
             this.tabPage4 = new TabPage { Text = "New Result" };
             this.tabPage5 = new TabPage { Text = "Test IDs" };
-            this.tabPage6 = new TabPage { Text = "Marks & Formulas" };
+            this.tabPage6 = new TabPage { Text = "Marks and Formulas" };
             this.tabPage7 = new TabPage { Text = "Display Fields" };
             this.tabPage8 = new TabPage { Text = "Reports" };
             this.rdo_new_templete = new RadioButton { Text = "New Result", Location = new Point(20, 20), Size = new Size(200, 24), Checked = true };
