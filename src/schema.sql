@@ -2,6 +2,395 @@
 -- Access types mapped: Yes/No -> BOOLEAN, AutoNumber -> INTEGER PRIMARY KEY AUTOINCREMENT, Date/Time -> DATETIME,
 -- Currency -> DECIMAL, Number -> INTEGER or DOUBLE, Text/Memo -> TEXT.
 
+-- Students (shared; sms_text reads these columns)
+CREATE TABLE student_gr (
+  student_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  sirname TEXT,
+  student_name TEXT,
+  father_name TEXT,
+  dob DATETIME,
+  stud_gr TEXT,
+  sex BOOLEAN,
+  current_std_id INTEGER,
+  sch_enter_class INTEGER,
+  is_leave BOOLEAN,
+  StudentMasterId INTEGER,
+  cast_id INTEGER,
+  sch_enter_date DATETIME,
+  sch_enter_std INTEGER,
+  leave_dete DATETIME,
+  leave_std_id INTEGER
+);
+
+CREATE TABLE student_gr_eng (
+  student_id INTEGER,
+  sirname TEXT,
+  student_name TEXT,
+  father_name TEXT
+);
+
+CREATE TABLE pro_student_prent (
+  student_id INTEGER,
+  mobile1 TEXT,
+  mobile2 TEXT
+);
+
+-- SMS texts (sms_text)
+CREATE TABLE message_text (
+  message_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  msg_text TEXT,
+  msg_type INTEGER
+);
+
+CREATE TABLE message_for_std (
+  message_id INTEGER,
+  std_id INTEGER
+);
+
+-- Database updates (update_database; design.mdb holds update_date and update_detail)
+CREATE TABLE update_date (
+  update_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  update_date DATETIME
+);
+
+CREATE TABLE [user] (
+  user_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  is_admin BOOLEAN
+);
+
+CREATE TABLE child_manu (
+  child_manu_id INTEGER PRIMARY KEY AUTOINCREMENT
+);
+
+CREATE TABLE user_right (
+  user_id INTEGER,
+  main_manu_id INTEGER,
+  child_manu_id INTEGER,
+  is_right BOOLEAN
+);
+
+-- Web/Android API token and message queues (common, d_connection, connection.InsertInQueus)
+CREATE TABLE tkn (
+  token TEXT,
+  is_entry BOOLEAN
+);
+
+CREATE TABLE message_que (
+  message_que_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  mobile_no TEXT,
+  [date] DATETIME,
+  [text] TEXT,
+  is_mobile BOOLEAN,
+  is_sent BOOLEAN,
+  user_name TEXT
+);
+
+CREATE TABLE waQueue (
+  wa_queue_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  mobile_no TEXT,
+  [date] DATETIME,
+  [text] TEXT,
+  is_sent BOOLEAN,
+  student_name TEXT,
+  db_filename TEXT,
+  MsgType INTEGER,
+  Standard TEXT
+);
+
+CREATE TABLE sync_queue (
+  queue_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  table_name TEXT,
+  [action] TEXT,
+  record_id TEXT,
+  is_web BOOLEAN,
+  detail TEXT,
+  queue_type TEXT
+);
+
+-- Fee collection (frm_fee_collection_final): fees, receipts, receipt books, accounts and the receipt SMS
+CREATE TABLE fee_bank_cash (
+bank_cash_id INTEGER PRIMARY KEY AUTOINCREMENT,
+bank_cash INTEGER,
+name TEXT,
+account_no TEXT,
+branch_memo TEXT,
+branch_code TEXT
+);
+CREATE TABLE acc_group (
+acc_group_id INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_group_name TEXT,
+acc_group_type INTEGER,
+is_for_student BOOLEAN
+);
+CREATE TABLE acc_sub_group (
+acc_sub_group_id INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_sub_group_name TEXT,
+acc_group_id INTEGER
+);
+CREATE TABLE acc_transaction (
+transaction_id INTEGER PRIMARY KEY AUTOINCREMENT,
+cash_type INTEGER,
+group_id INTEGER,
+sub_group_id INTEGER,
+[date] DATETIME,
+amount_for TEXT,
+amount_inc DECIMAL,
+[memo] TEXT,
+amount_from_id INTEGER,
+amount_from_sub_id INTEGER,
+account_id INTEGER,
+document_type TEXT,
+document_date DATETIME,
+referance_no TEXT,
+receipt_no TEXT,
+from_name TEXT,
+amount_dec DECIMAL,
+head_id INTEGER,
+receipt_bookID INTEGER,
+is_newstudent BOOLEAN,
+document_bank TEXT,
+document_branch_code TEXT,
+varifacation_date DATETIME
+);
+CREATE VIEW acc_transaction_pre_addmission AS SELECT * FROM acc_transaction WHERE is_newstudent = 1;
+CREATE TABLE acc_recepit_book (
+acc_receipt_bookID INTEGER PRIMARY KEY AUTOINCREMENT,
+acc_group_id INTEGER,
+format TEXT
+);
+CREATE TABLE acc_tran_setting (
+tran_settings_id INTEGER PRIMARY KEY AUTOINCREMENT,
+format TEXT,
+next_no INTEGER
+);
+CREATE TABLE fee_type (
+fee_type_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type TEXT
+);
+CREATE TABLE fee_type_detail (
+fee_type_detail_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type_id INTEGER,
+ac_year TEXT
+);
+CREATE TABLE fee_settings (
+fee_setting_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_type_detail_id INTEGER,
+std_id INTEGER,
+sex BOOLEAN,
+hapta_no INTEGER,
+hapta_amt DECIMAL,
+hapta_date DATETIME,
+dand_amt DECIMAL,
+dand_date_start DATETIME
+);
+CREATE TABLE fee_student_settings (
+student_id INTEGER,
+fee_type_detail_id INTEGER,
+ac_year TEXT,
+std_id INTEGER,
+status BOOLEAN
+);
+CREATE TABLE fee_head (
+fee_head_id INTEGER PRIMARY KEY AUTOINCREMENT,
+head_text TEXT,
+receipt_path TEXT
+);
+CREATE TABLE fee_head_setting (
+fee_type_id INTEGER,
+fee_head_id INTEGER
+);
+CREATE TABLE fee_receipt_book_detail (
+receipt_book_detailID INTEGER PRIMARY KEY AUTOINCREMENT,
+receipt_bookID INTEGER,
+fee_head_id INTEGER,
+receipt_format TEXT
+);
+CREATE TABLE fee_receipt (
+receipt_id INTEGER PRIMARY KEY AUTOINCREMENT,
+fee_setting_id INTEGER,
+jama_amt DECIMAL,
+mafi_amt DECIMAL,
+bank_cash_id INTEGER,
+document_type_id TEXT,
+referance_no TEXT,
+document_date DATETIME,
+student_id INTEGER,
+receipt_no TEXT,
+receipt_date DATETIME,
+head_id INTEGER,
+receipt_bookID INTEGER,
+is_newstudent BOOLEAN,
+dand_amt DECIMAL,
+document_bank TEXT,
+document_branch_code TEXT,
+class TEXT
+);
+CREATE TABLE fee_receipt_next_yr_id (
+student_id INTEGER,
+receipt_no TEXT,
+receipt_date DATETIME
+);
+CREATE TABLE fee_acc_check_userID (
+user_id INTEGER,
+account_id INTEGER
+);
+CREATE TABLE report_settings (
+report_type_id INTEGER PRIMARY KEY,
+report_type INTEGER,
+no_of_copy INTEGER,
+print_type INTEGER
+);
+CREATE TABLE pre_addmission (
+id INTEGER PRIMARY KEY AUTOINCREMENT,
+student_name TEXT,
+mobile_no TEXT,
+sex BOOLEAN,
+ac_year TEXT,
+std_id INTEGER
+);
+CREATE TABLE standard (
+std_id INTEGER PRIMARY KEY AUTOINCREMENT,
+std INTEGER,
+faculty_id INTEGER,
+type_id INTEGER,
+guj_name_digi TEXT,
+eng_name_digi TEXT,
+guj_name_word TEXT,
+eng_name_word TEXT,
+SubSchoolMasterId INTEGER,
+StandardMasterId INTEGER
+);
+CREATE TABLE class (
+class_id INTEGER PRIMARY KEY AUTOINCREMENT,
+class TEXT
+);
+CREATE TABLE ac_year (
+ac_year TEXT,
+type_id INTEGER,
+this_year BOOLEAN,
+s_date DATETIME,
+e_date DATETIME
+);
+CREATE TABLE school_info (
+type_id INTEGER,
+school_name TEXT,
+logo_banner TEXT
+);
+CREATE TABLE jatwari_last_roll_no (
+student_id INTEGER,
+roll_no INTEGER
+);
+CREATE VIEW FEE_RECEIPT_FOR_SMS AS SELECT fee_receipt.student_id, fee_receipt.receipt_date, fee_receipt.receipt_no, fee_receipt.document_type_id, SUM(fee_receipt.jama_amt) AS jama_amt, standard.std AS Standard, standard.std_id, standard.SubSchoolMasterId, standard.StandardMasterId FROM (fee_receipt INNER JOIN fee_settings ON fee_receipt.fee_setting_id = fee_settings.fee_setting_id) INNER JOIN standard ON fee_settings.std_id = standard.std_id GROUP BY fee_receipt.student_id, fee_receipt.receipt_date, fee_receipt.receipt_no, fee_receipt.document_type_id, standard.std, standard.std_id, standard.SubSchoolMasterId, standard.StandardMasterId;
+CREATE TABLE NoticeBoards (
+ID INTEGER PRIMARY KEY AUTOINCREMENT,
+[Date] DATETIME,
+Detail TEXT,
+IsActive BOOLEAN,
+NoticeTitle TEXT,
+masterid INTEGER,
+studentMasterIDs TEXT,
+SubSchoolMasterId INTEGER,
+StandardMasterId INTEGER
+);
+
+-- Reports (print_preview and the Reports menu): certificate prints, the library, a class's students, subject names
+CREATE TABLE report_print_detail (
+student_id INTEGER,
+pinrt_date DATETIME,
+rpt_cat INTEGER
+);
+CREATE TABLE libary_book (
+book_id INTEGER PRIMARY KEY AUTOINCREMENT,
+book_code TEXT,
+title TEXT
+);
+CREATE TABLE libary_book_issue (
+issue_id INTEGER PRIMARY KEY AUTOINCREMENT,
+book_id INTEGER,
+student_id INTEGER,
+issue_date DATETIME,
+return_last_date DATETIME
+);
+CREATE TABLE subject_mstr (
+sub_id INTEGER PRIMARY KEY AUTOINCREMENT,
+sub_name TEXT
+);
+CREATE TABLE jatwari (
+student_id INTEGER,
+std_id INTEGER,
+class_id INTEGER,
+ac_year TEXT,
+roll_no INTEGER,
+class_enter_date DATETIME,
+class_leave_date DATETIME
+);
+
+-- Student statistics search (frm_report_search); also student_gr, jatwari, standard, class and ac_year
+CREATE TABLE attendance_std (
+  student_id INTEGER,
+  std_id INTEGER,
+  class_id INTEGER,
+  [month] INTEGER,
+  [year] INTEGER,
+  p_day INTEGER,
+  pre_att INTEGER,
+  [1] TEXT,
+  [2] TEXT,
+  [3] TEXT,
+  [4] TEXT,
+  [5] TEXT,
+  [6] TEXT,
+  [7] TEXT,
+  [8] TEXT,
+  [9] TEXT,
+  [10] TEXT,
+  [11] TEXT,
+  [12] TEXT,
+  [13] TEXT,
+  [14] TEXT,
+  [15] TEXT,
+  [16] TEXT,
+  [17] TEXT,
+  [18] TEXT,
+  [19] TEXT,
+  [20] TEXT,
+  [21] TEXT,
+  [22] TEXT,
+  [23] TEXT,
+  [24] TEXT,
+  [25] TEXT,
+  [26] TEXT,
+  [27] TEXT,
+  [28] TEXT,
+  [29] TEXT,
+  [30] TEXT,
+  [31] TEXT,
+  ac_year TEXT
+);
+
+CREATE TABLE [cast] (
+  cast_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cast_code TEXT
+);
+
+-- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
+CREATE TABLE faculty (
+faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
+faculty_code TEXT
+);
+CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
+
+-- Monthly return (frm_masik_patrak); also student_gr, jatwari, ac_year
+CREATE TABLE temp_sem_1 (
+student_id INTEGER,
+sub1 INTEGER
+);
+CREATE TABLE holiday (
+holiday_id INTEGER PRIMARY KEY AUTOINCREMENT,
+category_id INTEGER,
+[date] DATETIME
+);
+
 -- Custom marksheet templates: the wizard (frm_cust_c_mrksheet_new_templet)
 CREATE TABLE cust_marksheet_templete (
 templet_id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -87,10 +476,6 @@ CREATE TABLE cust_test_mstr (
 test_id INTEGER PRIMARY KEY AUTOINCREMENT,
 test_name TEXT
 );
-CREATE TABLE subject_mstr (
-sub_id INTEGER PRIMARY KEY AUTOINCREMENT,
-sub_name TEXT
-);
 CREATE TABLE result_std_subject (
 std_id INTEGER,
 sub_id INTEGER,
@@ -127,91 +512,14 @@ column_id INTEGER PRIMARY KEY AUTOINCREMENT,
 column_name TEXT,
 column_cat_id INTEGER
 );
-CREATE TABLE standard (
-std_id INTEGER PRIMARY KEY AUTOINCREMENT,
-std INTEGER,
-faculty_id INTEGER,
-type_id INTEGER
-);
-CREATE TABLE faculty (
-faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
-faculty_code TEXT
-);
-CREATE TABLE class (
-class_id INTEGER PRIMARY KEY AUTOINCREMENT,
-class TEXT
-);
-CREATE TABLE ac_year (
-ac_year TEXT,
-type_id INTEGER,
-this_year BOOLEAN
-);
 CREATE TABLE user_std_right (
 user_id INTEGER,
 form_name TEXT,
 std_id INTEGER
 );
-CREATE TABLE student_gr (
-student_id INTEGER PRIMARY KEY AUTOINCREMENT,
-stud_gr INTEGER,
-sirname TEXT,
-student_name TEXT,
-father_name TEXT,
-is_leave BOOLEAN
-);
-CREATE TABLE jatwari (
-student_id INTEGER,
-std_id INTEGER,
-class_id INTEGER,
-roll_no INTEGER,
-ac_year TEXT,
-class_leave_date DATETIME
-);
-CREATE VIEW live_student AS SELECT jatwari.student_id, jatwari.std_id, jatwari.class_id FROM jatwari INNER JOIN student_gr ON jatwari.student_id = student_gr.student_id WHERE student_gr.is_leave = 0 AND jatwari.class_leave_date IS NULL;
 CREATE TABLE sci_student_group (
 student_id INTEGER,
 groupA BOOLEAN,
 groupB BOOLEAN,
 groupAB BOOLEAN
-);
-CREATE TABLE attendance_std (
-student_id INTEGER,
-std_id INTEGER,
-class_id INTEGER,
-month INTEGER,
-year INTEGER,
-ac_year TEXT,
-p_day INTEGER,
-pre_att INTEGER,
-"1" TEXT,
-"2" TEXT,
-"3" TEXT,
-"4" TEXT,
-"5" TEXT,
-"6" TEXT,
-"7" TEXT,
-"8" TEXT,
-"9" TEXT,
-"10" TEXT,
-"11" TEXT,
-"12" TEXT,
-"13" TEXT,
-"14" TEXT,
-"15" TEXT,
-"16" TEXT,
-"17" TEXT,
-"18" TEXT,
-"19" TEXT,
-"20" TEXT,
-"21" TEXT,
-"22" TEXT,
-"23" TEXT,
-"24" TEXT,
-"25" TEXT,
-"26" TEXT,
-"27" TEXT,
-"28" TEXT,
-"29" TEXT,
-"30" TEXT,
-"31" TEXT
 );

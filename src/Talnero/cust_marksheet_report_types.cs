@@ -36,14 +36,6 @@ namespace Talnero
         public static string[] display_name = new string[169];
     }
 
-    public class XtraReport1 : DevExpress.XtraReports.UI.XtraReport
-    {
-    }
-
-    public class print_preview : Form
-    {
-    }
-
     public partial class frm_cust_c_mrksheet_new_templet
     {
         XRDesignMdiController mdiController;
