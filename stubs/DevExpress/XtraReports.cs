@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, ReportPrintTool), which does not run on
 // Mono. A report keeps its layout path and DataSource; CreateDocument makes one page a data row from the layout's
 // labels (Text and Expression "[field]"); ReportPrintTool shows the pages as text, or prints them to printed.txt.
+// The report designer (UserDesigner: XRDesignForm) shows the open report's data rows and its pages.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -74,15 +75,17 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     public enum DesignDockPanelType { ReportExplorer }
 
-    public class DesignerLoadedEventArgs : System.EventArgs
+    public class DesignerLoadedEventArgs : EventArgs
     {
     }
 
     public delegate void DesignerLoadedEventHandler(object sender, DesignerLoadedEventArgs e);
 
+    // the report open in the designer: FileName is the layout file its Save writes
     public class XRDesignPanel
     {
         public DevExpress.XtraReports.UI.XtraReport Report;
+        public string FileName = "";
 
         public void CloseReport()
         {
@@ -98,13 +101,33 @@ namespace DevExpress.XtraReports.UserDesigner
         public void OpenReport(DevExpress.XtraReports.UI.XtraReport report)
         {
             ActiveDesignPanel = new XRDesignPanel { Report = report };
-            DesignPanelLoaded?.Invoke(this, new DesignerLoadedEventArgs());
+            DesignPanelLoaded?.Invoke(ActiveDesignPanel, new DesignerLoadedEventArgs());
         }
     }
 
+    // the report designer, shown plainly: the rows of the open report's data, and its pages made from the layout
     public class XRDesignForm : Form
     {
         public XRDesignMdiController DesignMdiController = new XRDesignMdiController();
+        public DataGridView grd_data = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+        public TextBox txt_pages = new TextBox { Dock = DockStyle.Bottom, Height = 200, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both };
+
+        public XRDesignForm()
+        {
+            Text = "Report Designer";
+            Size = new System.Drawing.Size(800, 600);
+            Controls.Add(grd_data);
+            Controls.Add(txt_pages);
+            Load += (s, e) =>
+            {
+                XRDesignPanel panel = DesignMdiController.ActiveDesignPanel;
+                if (panel == null || panel.Report == null) return;
+                Text = "Report Designer - " + Path.GetFileName(panel.FileName);
+                grd_data.DataSource = panel.Report.DataSource;
+                panel.Report.CreateDocument();
+                txt_pages.Text = string.Join("----" + Environment.NewLine, panel.Report.Pages);
+            };
+        }
 
         public void SetWindowVisibility(DesignDockPanelType panel, bool visible)
         {

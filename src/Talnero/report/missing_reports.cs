@@ -72,7 +72,6 @@ namespace Talnero.report
     public class rpt_birth_cerfificate : Telerik.Reporting.Report { }
     public class rpt_birth_certificate_custome : Telerik.Reporting.Report { }
     public class rpt_bonafide_certi : Telerik.Reporting.Report { }
-    public class rpt_cust_c_marksheet_templete : Telerik.Reporting.Report { }
     public class rpt_cust_progress_report : Telerik.Reporting.Report { }
     public class rpt_cust_progress_report_advance : Telerik.Reporting.Report { }
     public class rpt_custome_i_card_h : Telerik.Reporting.Report { }

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Talnero.Tests
+{
+    // A custom result (template 1001, std 1001, class 1) with marks for three students in test 50001 (column C1) and
+    // their rank (C2); the student fields 41 (student_name) and 137 (roll_no). Its reports are generated from the
+    // wizard's report list (Screens > Custom Result, edit the result, report list, Generate).
+    public class MarksheetReportTests
+    {
+        static bool made;
+        static string report_image = Path.Combine(globel_variable.start_up_path, "report_image");
+
+        static void sql(params string[] commands)
+        {
+            connection con = new connection();
+            foreach (string c in commands) Assert.True(con.insert(c), c);
+        }
+
+        static void template()
+        {
+            TestDb.ready();
+            if (made) return;
+            connection con = new connection();
+            foreach (string field in new[] { "41,'student_name'", "137,'roll_no'" })
+                if (con.select("SELECT column_id FROM column_detail2 WHERE(column_id=" + field.Split(',')[0] + ")").Rows.Count == 0)
+                    sql("INSERT INTO column_detail2(column_id,column_name,column_cat_id) VALUES(" + field + ",1)");
+            sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(1001,'G')",
+                "INSERT INTO standard(std_id,std,faculty_id,type_id) VALUES(1001,7,1001,1001)",
+                "INSERT INTO subject_mstr(sub_id,sub_name) VALUES(1001,'Maths')",
+                "INSERT INTO result_std_subject(std_id,sub_id,order_no) VALUES(1001,1001,1)",
+                "INSERT INTO cust_marksheet_templete(templet_id,templet_name,std_id,cls_id,ac_year) VALUES(1001,'Unit test',1001,'1','2024-25')",
+                "INSERT INTO cust_marksheet_testdetail(templete_id,sub_id,test_detail) VALUES(1001,1001,'50001/C1')",
+                "INSERT INTO cust_marksheet_formula(templete_id,formula,input_column,output_column,from_class_or_all) VALUES(1001,4,'C1','C2',0)",
+                "INSERT INTO cust_marksheet_column(column_id,templete_id) VALUES(41,1001)",
+                "INSERT INTO cust_marksheet_column(column_id,templete_id) VALUES(137,1001)");
+            string[] names = { "Asha", "Bhavin", "Chirag" };
+            int[] marks = { 45, 38, 50 };
+            for (int i = 0; i < 3; i++)
+                sql("INSERT INTO student_gr(student_id,sirname,student_name,father_name) VALUES(" + (10101 + i) + ",'Patel','" + names[i] + "','Ramesh')",
+                    "INSERT INTO jatwari(student_id,std_id,class_id,ac_year,roll_no) VALUES(" + (10101 + i) + ",1001,1,'2024-25'," + (i + 1) + ")",
+                    "INSERT INTO cust_evo_marks(test_id,student_id,marks) VALUES(50001," + (10101 + i) + "," + marks[i] + ")");
+            made = true;
+        }
+
+        // a report of the result: tool 0 simple, 1 advanced, 2 Excel; its file copied from the template file given
+        static int report(int project_id, int rpt_tool, string rpt_path, string copy_of)
+        {
+            template();
+            if (copy_of != null) File.Copy(copy_of, Path.Combine(report_image, rpt_path), true);
+            sql("INSERT INTO cust_marksheet_mstr(project_id,project_name,templete_id,rpt_path,is_individual,rpt_tool) VALUES(" + project_id + ",'Report " + project_id + "',1001,'" + rpt_path + "',False," + rpt_tool + ")");
+            return project_id;
+        }
+
+        // a control of a form, by its field
+        static T ctl<T>(object f, string name)
+        {
+            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
+        }
+
+        static void call(object f, string handler)
+        {
+            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        // while the job runs, every modal form it opens is handed to look, then closed with the answer
+        static void run(Action job, Action<Form> look, DialogResult answer = DialogResult.Yes)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !seen.Add(f)) continue;
+                    look(f);
+                    f.BeginInvoke(new Action(() => { f.DialogResult = answer; f.Close(); }));
+                }
+            };
+            timer.Start();
+            try { job(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        // Screens > Custom Result; edit result 1001 up to its grid (tab 5); then, with a project id, the report list
+        // and Generate on that report
+        static frm_cust_c_mrksheet_new_templet open_result(frm_main main, int project_id = 0)
+        {
+            main.Show();
+            main.mnu_screens.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Custom Result").PerformClick();
+            frm_cust_c_mrksheet_new_templet f = main.MdiChildren.OfType<frm_cust_c_mrksheet_new_templet>().Single();
+            ctl<RadioButton>(f, "rdo_edit_templete").Checked = true;
+            call(f, "button2_Click");
+            ctl<ListView>(f, "listView1").Items.Cast<ListViewItem>().Single(i => i.SubItems[0].Text == "1001").Selected = true;
+            call(f, "button2_Click_2");
+            call(f, "button3_Click");
+            if (project_id == 0) return f;
+            call(f, "button29_Click_1");
+            DataGridView list = ctl<DataGridView>(f, "dtv_report_list");
+            list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == project_id.ToString()).Cells[0];
+            call(f, "toolStripMenuItem1_Click");
+            return f;
+        }
+
+        [Fact]
+        public void simple_marksheet_merges_a_page_a_student_and_saves_the_document()
+        {
+            string file = Path.Combine(report_image, "smpl_test1.rtf");
+            File.WriteAllText(Path.Combine(report_image, "smpl_test1_src.rtf"), @"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\pard Name: {\field{\*\fldinst MERGEFIELD 41}{\fldrslt «41»}} Roll: {\field{\*\fldinst MERGEFIELD 137}{\fldrslt «137»}} Maths: {\field{\*\fldinst MERGEFIELD C1}{\fldrslt «C1»}} Rank: {\field{\*\fldinst MERGEFIELD C2}{\fldrslt «C2»}}\par}");
+            report(2001, 0, "smpl_test1.rtf", Path.Combine(report_image, "smpl_test1_src.rtf"));
+            string merged = null, title = null;
+            List<string> asked = new List<string>();
+            using (frm_main main = new frm_main())
+                run(() => open_result(main, 2001), f =>
+                {
+                    if (!(f is frm_cust_c_mrksheet_designar)) { asked.Add(f.Text); return; }
+                    DevExpress.XtraRichEdit.RichEditControl rich = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1");
+                    merged = rich.Text;
+                    title = f.Text;
+                    rich.Options.MailMerge.ViewMergedData = false;
+                    RichTextBox rtb = rich.Controls.OfType<RichTextBox>().Single();
+                    rtb.SelectionStart = rtb.Text.LastIndexOf(@"\par");
+                    rtb.SelectedText = " Signature";
+                });
+            Assert.Equal("Report 2001", title);
+            string[] pages = merged.Split(new[] { "Name: " }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[] { "Asha Roll: 1 Maths: 45 Rank: 2", "Bhavin Roll: 2 Maths: 38 Rank: 3", "Chirag Roll: 3 Maths: 50 Rank: 1" }, pages.Select(p => p.Trim()).ToArray());
+            Assert.Contains("Save", asked);
+            string saved = File.ReadAllText(file);
+            Assert.Contains(@"MERGEFIELD C2}{\fldrslt «C2»}} Signature\par}", saved);
+            Assert.DoesNotContain("Asha", saved);
+        }
+    }
+}
