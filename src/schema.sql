@@ -29,7 +29,127 @@ CREATE TABLE jatwari (
 student_id INTEGER,
 std_id INTEGER,
 class_id INTEGER,
-ac_year TEXT
+ac_year TEXT,
+roll_no INTEGER
+);
+
+-- Attendance and result reports (monthly_present_days, rpt_salant_praman_patra, fa_std9, the result sheets)
+CREATE TABLE attendance_std (
+student_id INTEGER,
+std_id INTEGER,
+class_id INTEGER,
+[month] INTEGER,
+[year] INTEGER,
+ac_year TEXT,
+[1] TEXT,
+[2] TEXT,
+[3] TEXT,
+[4] TEXT,
+[5] TEXT,
+[6] TEXT,
+[7] TEXT,
+[8] TEXT,
+[9] TEXT,
+[10] TEXT,
+[11] TEXT,
+[12] TEXT,
+[13] TEXT,
+[14] TEXT,
+[15] TEXT,
+[16] TEXT,
+[17] TEXT,
+[18] TEXT,
+[19] TEXT,
+[20] TEXT,
+[21] TEXT,
+[22] TEXT,
+[23] TEXT,
+[24] TEXT,
+[25] TEXT,
+[26] TEXT,
+[27] TEXT,
+[28] TEXT,
+[29] TEXT,
+[30] TEXT,
+[31] TEXT,
+p_day INTEGER,
+pre_att INTEGER
+);
+CREATE TABLE result_regu_oupcharik_muliyankan (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+marks INTEGER
+);
+CREATE TABLE result_regu_unoupcharik_total (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_sw_detail (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+total_marks INTEGER
+);
+CREATE TABLE result_regu_chhetra1 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra2 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra3 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra4 (
+student_id INTEGER,
+std_id INTEGER
+);
+CREATE TABLE result_fa_mstr (
+fa_kram INTEGER,
+fa_detail TEXT
+);
+CREATE TABLE result_pravidhi (
+pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+pravidhi_name TEXT
+);
+CREATE TABLE result_pravidhi_detail (
+result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+pravidhi_id INTEGER,
+pravidhi_max_marks INTEGER,
+pravidhi_kram INTEGER,
+std_id INTEGER,
+clas_id INTEGER,
+ac_year TEXT,
+sub_id INTEGER,
+fa_kram INTEGER
+);
+CREATE TABLE result_report_fa (
+student_id INTEGER,
+std_id INTEGER,
+cls_id INTEGER,
+sub_id INTEGER,
+ac_year TEXT,
+fa_kram INTEGER,
+fa_1 TEXT,
+fa_2 TEXT,
+fa_3 TEXT,
+fa_4 TEXT,
+fa_5 TEXT,
+fa_6 TEXT,
+fa_7 TEXT,
+fa_8 TEXT,
+fa_9 TEXT,
+fa_10 TEXT,
+total DOUBLE,
+out_of_10 DOUBLE
 );
 
 -- Students (shared; sms_text reads these columns)
@@ -44,7 +164,8 @@ CREATE TABLE student_gr (
   current_std_id INTEGER,
   sch_enter_class INTEGER,
   is_leave BOOLEAN,
-  StudentMasterId INTEGER
+  StudentMasterId INTEGER,
+  reg_code TEXT
 );
 
 CREATE TABLE student_gr_eng (

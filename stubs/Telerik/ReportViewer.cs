@@ -2,7 +2,8 @@
 // RefreshReport raises NeedDataSource, takes the rows from DataSource (a DataTable, or a SqlDataSource whose
 // ConnectionString names an App.config connection string, read through System.Data.OleDb), applies Filters,
 // evaluates the items' expressions and lists each item's text, row by row, in a plain list. No page layout.
-// The Print button raises Print.
+// The Print button raises Print. A visible report parameter with available values gets a list to pick its value
+// from; a pick processes the report again.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,6 +23,7 @@ namespace Telerik.ReportViewer.WinForms
     {
         public ListBox output = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         public Button btn_print = new Button { Text = "Print", Dock = DockStyle.Top };
+        public FlowLayoutPanel parameters = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
         public object Report { get; set; }
         public event CancelEventHandler Print;
 
@@ -29,6 +31,7 @@ namespace Telerik.ReportViewer.WinForms
         {
             Controls.Add(output);
             Controls.Add(btn_print);
+            Controls.Add(parameters);
             btn_print.Click += (s, e) => Print?.Invoke(this, new CancelEventArgs());
         }
 
@@ -36,8 +39,25 @@ namespace Telerik.ReportViewer.WinForms
         {
             output.Items.Clear();
             List<Telerik.Reporting.Report> reports = Report is ReportBook book ? book.Reports : new List<Telerik.Reporting.Report> { (Telerik.Reporting.Report)Report };
+            if (parameters.Controls.Count == 0)
+                foreach (Telerik.Reporting.Report r in reports)
+                    foreach (ReportParameter p in r.ReportParameters.Where(x => x.Visible && x.AvailableValues.DataSource != null))
+                        add_parameter(r, p);
             foreach (Telerik.Reporting.Report r in reports)
                 foreach (string line in new ReportProcessor(r).Process()) output.Items.Add(line);
+        }
+
+        void add_parameter(Telerik.Reporting.Report r, ReportParameter p)
+        {
+            ComboBox cmb = new ComboBox { Name = p.Name, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Key" };
+            cmb.Items.AddRange(new ReportProcessor(r).Values(p.AvailableValues).Cast<object>().ToArray());
+            cmb.SelectedIndexChanged += (s, e) =>
+            {
+                p.Value = ((KeyValuePair<string, object>)cmb.SelectedItem).Value;
+                RefreshReport();
+            };
+            parameters.Controls.Add(new Label { Text = p.Text, AutoSize = true });
+            parameters.Controls.Add(cmb);
         }
     }
 }
@@ -123,6 +143,19 @@ namespace Telerik.Reporting.Processing
                 return string.IsNullOrEmpty(t.Format) ? Convert.ToString(v) : string.Format(t.Format, v);
             }
             catch (Exception e) { return "#ERROR " + t.Name + ": " + e.Message; }
+        }
+
+        // a parameter's available values: display text and value of each row of their data source
+        internal List<KeyValuePair<string, object>> Values(ParameterValues values)
+        {
+            proc = new Report(def);
+            List<KeyValuePair<string, object>> list = new List<KeyValuePair<string, object>>();
+            foreach (DataRow dr in Rows(values.DataSource, new FilterCollection()))
+            {
+                row = dr;
+                list.Add(new KeyValuePair<string, object>(Convert.ToString(Value(values.DisplayMember)), Value(values.ValueMember)));
+            }
+            return list;
         }
 
         // rows of a DataTable or of a SqlDataSource, those that pass every filter
