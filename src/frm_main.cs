@@ -31,9 +31,9 @@ namespace Talnero
                 pnl_select.Controls.Add(c);
             Controls.Add(pnl_select);
             Controls.Add(menu);
-            Load += frm_main_Load;
             add_screen("Fee Collection", () => new frm_fee_collection_final());
             add_screen("Android application", () => new App_Links());
+            Load += frm_main_Load;
             add_report("Fee receipt", () => open_child(new frm_receipt_pick()));
             add_report("Library books issued", "libary_book_issued");
             add_report("Birth certificate", "birth_certific");
