@@ -14,7 +14,7 @@ namespace Talnero.report
         {
             txt_school_name = new TextBox { Name = "txt_school_name" };
             txt_header = new TextBox { Name = "txt_header" };
-            table1 = new Table { Name = "table1" };
+            table1 = result_sheet.table("table1", result_sheet.marks("result_regu_oupcharik_muliyankan", "marks"), result_sheet.marks_headings, result_sheet.marks_values);
             pageHeader = new PageHeaderSection { Name = "pageHeader" };
             pageHeader.Items.AddRange(new ReportItemBase[] { txt_school_name, txt_header });
             detail = new DetailSection { Name = "detail" };

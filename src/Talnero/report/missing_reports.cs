@@ -71,7 +71,7 @@ namespace Talnero.report
     public class rpt_att_type2 : Telerik.Reporting.Report { }
     public class rpt_birth_cerfificate : Telerik.Reporting.Report { }
     public class rpt_birth_certificate_custome : Telerik.Reporting.Report { }
-    public class rpt_bonafide_certi : Telerik.Reporting.Report { }
+    public class rpt_bonafide_certi : rpt_bonafide_certi_custome { }
     public class rpt_cust_c_marksheet_templete : Telerik.Reporting.Report { }
     public class rpt_cust_progress_report : Telerik.Reporting.Report { }
     public class rpt_cust_progress_report_advance : Telerik.Reporting.Report { }

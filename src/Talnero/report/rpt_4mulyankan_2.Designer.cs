@@ -12,7 +12,7 @@ namespace Talnero.report
         private void InitializeComponent()
         {
             txt_school = new TextBox { Name = "txt_school" };
-            table1 = new Table { Name = "table1" };
+            table1 = result_sheet.table("table1", result_sheet.marks("result_regu_unoupcharik_total", "total"), result_sheet.marks_headings, result_sheet.marks_values);
             pageHeader = new PageHeaderSection { Name = "pageHeader" };
             pageHeader.Items.AddRange(new ReportItemBase[] { txt_school });
             detail = new DetailSection { Name = "detail" };
