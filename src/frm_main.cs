@@ -19,6 +19,7 @@ namespace Talnero
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            add_screen("Student General Report", () => new frm_student_gen_report());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

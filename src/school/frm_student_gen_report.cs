@@ -30,6 +30,8 @@ namespace Talnero
         bool tab_7_combo_flag = false;
         int cmb_tab_index = 0;
         bool tool_display = true;
+        GraphPane myPane, myPane1;
+        int student_id = 0;
         #endregion
         public frm_student_gen_report()
         {
@@ -166,6 +168,7 @@ namespace Talnero
             {
                 dt_tab7.Columns.Add(a.ToString());
             }
+            dtv_tab7.DataSource = dt_tab7;
             fill_combo cmb = new fill_combo();
             cmb.fill_ac_year(cmb_ac_year);
             cmb.fill_ac_year(cmb_tab_6);
@@ -202,6 +205,85 @@ namespace Talnero
         } 
         #endregion
 
+        #region Student search and tabs
+        private void btn_search_Click(object sender, EventArgs e)
+        {
+            string name = "student_gr.sirname & ' ' & student_gr.student_name & ' ' & student_gr.father_name";
+            string find = comboBox1.SelectedIndex == 0 ? name + " LIKE '%" + con.test_string(txt_search.Text) + "%'" : "(Cstr(student_gr.stud_gr) = '" + con.test_string(txt_search.Text) + "' OR '" + con.test_string(txt_search.Text) + "' = '')";
+            dtv_student.DataSource = con.select("SELECT student_gr.student_id, student_gr.stud_gr AS GR, " + name + " AS full_name FROM (student_gr INNER JOIN jatwari ON student_gr.student_id = jatwari.student_id) WHERE(jatwari.std_id =" + cmb_standard.SelectedValue + ") AND (jatwari.class_id =" + cmb_class.SelectedValue + ") AND (jatwari.ac_year = '" + con.test_string(cmb_ac_year.Text) + "') AND " + find + " ORDER BY student_gr.stud_gr");
+            dtv_student.Columns[0].Visible = false;
+        }
+
+        private void dtv_student_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dtv_student.CurrentRow == null)
+            {
+                return;
+            }
+            student_id = int.Parse(dtv_student.CurrentRow.Cells[0].Value.ToString());
+            lbl_name.Text = "નામ :" + dtv_student.CurrentRow.Cells[2].Value.ToString();
+            tabControl1_SelectedIndexChanged(sender, e);
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tabPage1)
+            {
+                fill_tab1();
+            }
+            else if (tabControl1.SelectedTab == tabPage2)
+            {
+                fill_tab2();
+            }
+            else if (tabControl1.SelectedTab == tabPage5)
+            {
+                fill_tab5();
+                CreateChart_all_std();
+            }
+            else if (tabControl1.SelectedTab == tabPage9)
+            {
+                if (rdo_suchan.Checked)
+                {
+                    fill_suchan();
+                }
+                else
+                {
+                    fill_bhalamn();
+                }
+            }
+        }
+
+        /// <summary>
+        /// a row a month of the year: month, days marked (P or A) and days present, from the month's attendance row
+        /// </summary>
+        private void fill_tab5()
+        {
+            dtv_tab5.Rows.Clear();
+            DataTable dt = con.select("SELECT * FROM attendance_std WHERE(student_id =" + student_id + ") AND (ac_year = '" + con.test_string(cmb_ac_year.Text) + "') ORDER BY [year], [month]");
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                int total = 0, present = 0;
+                for (int d = 1; d <= 31; d++)
+                {
+                    string mark = dt.Rows[i][d.ToString()].ToString();
+                    total += (mark == "P" || mark == "A") ? 1 : 0;
+                    present += mark == "P" ? 1 : 0;
+                }
+                DateTime month = new DateTime(int.Parse(dt.Rows[i]["year"].ToString()), int.Parse(dt.Rows[i]["month"].ToString()), 1);
+                dtv_tab5.Rows.Add(month.ToString("MMM-yy"), total, present);
+            }
+        }
+
+        private void fill_suchan()
+        {
+            dataGridView2.DataSource = con.select("SELECT id, [date], suchan FROM sala_suchan WHERE(student_id =" + student_id + ") ORDER BY id");
+        }
+
+        private void fill_bhalamn()
+        {
+            dataGridView2.DataSource = con.select("SELECT id, [date], bhalaman FROM bhalaman_parents WHERE(student_id =" + student_id + ") ORDER BY id");
+        }
+        #endregion
 
         private void fill_tab2()
         {

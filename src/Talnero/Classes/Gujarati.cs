@@ -5,5 +5,17 @@ namespace Talnero
 {
     public class Gujarati
     {
+        /// <summary>
+        /// the number written with Gujarati digits (૦-૯), as Gujarati_rpt.ToString does
+        /// </summary>
+        public static string ToString(decimal value)
+        {
+            string retval = value.ToString();
+            for (int i = 0; i <= 9; i++)
+            {
+                retval = retval.Replace((char)(48 + i), (char)(2790 + i));
+            }
+            return retval;
+        }
     }
 }

@@ -1,9 +1,31 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 
 namespace Talnero
 {
     public class frm_desing
     {
+        /// <summary>
+        /// typing in the field goes in Gujarati: the Gujarati input language when the machine has one
+        /// </summary>
+        public void language(object sender)
+        {
+            foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
+            {
+                if (l.Culture.TwoLetterISOLanguageName == "gu")
+                {
+                    InputLanguage.CurrentInputLanguage = l;
+                }
+            }
+        }
+
+        /// <summary>
+        /// back to the machine's default input language
+        /// </summary>
+        public void language_default()
+        {
+            InputLanguage.CurrentInputLanguage = InputLanguage.DefaultInputLanguage;
+        }
     }
 }

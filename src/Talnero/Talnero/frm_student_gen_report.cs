@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using ZedGraph;
-using Ai.Control;
 namespace Talnero
 {
     public partial class frm_student_gen_report : Form
