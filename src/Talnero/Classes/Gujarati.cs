@@ -6,16 +6,27 @@ namespace Talnero
     public class Gujarati
     {
         /// <summary>
-        /// the number written with Gujarati digits (૦-૯), as Gujarati_rpt.ToString does
+        /// the number written with Gujarati digits (as Gujarati_rpt.ToString)
         /// </summary>
         public static string ToString(decimal value)
         {
             string retval = value.ToString();
             for (int i = 0; i <= 9; i++)
-            {
                 retval = retval.Replace((char)(48 + i), (char)(2790 + i));
-            }
             return retval;
+        }
+
+        /// <summary>
+        /// a number typed with Gujarati digits (૦-૯) or ASCII ones
+        /// </summary>
+        public static decimal Parse(string text)
+        {
+            char[] c = text.Trim().ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                if (c[i] >= '\u0AE6' && c[i] <= '\u0AEF') c[i] = (char)('0' + (c[i] - '\u0AE6'));
+            }
+            return decimal.Parse(new string(c));
         }
     }
 }

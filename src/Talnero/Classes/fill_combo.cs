@@ -8,34 +8,26 @@ namespace Talnero
     {
         connection con = new connection();
 
-        /// <summary>
-        /// the academic years, newest first
-        /// </summary>
+        void fill(ListControl cmb, string query, string display, string value)
+        {
+            cmb.DisplayMember = display;
+            cmb.ValueMember = value;
+            cmb.DataSource = con.select(query);
+        }
+
         public void fill_ac_year(ComboBox cmb)
         {
-            cmb.DataSource = con.select("SELECT DISTINCT ac_year FROM ac_year ORDER BY ac_year DESC");
-            cmb.DisplayMember = "ac_year";
-            cmb.ValueMember = "ac_year";
+            fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
         }
 
-        /// <summary>
-        /// the standards ("std faculty"), value std_id
-        /// </summary>
         public void fill_standard(ComboBox cmb)
         {
-            cmb.DataSource = con.select("SELECT Cstr(standard.std) & ' ' & faculty.faculty_code AS std_name, standard.std_id FROM standard INNER JOIN faculty ON standard.faculty_id = faculty.faculty_id ORDER BY standard.std_id");
-            cmb.DisplayMember = "std_name";
-            cmb.ValueMember = "std_id";
+            fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
         }
 
-        /// <summary>
-        /// the classes, value class_id
-        /// </summary>
-        public void fill_class(ComboBox cmb)
+        public void fill_class(ListControl cmb)
         {
-            cmb.DataSource = con.select("SELECT class, class_id FROM class ORDER BY class_id");
-            cmb.DisplayMember = "class";
-            cmb.ValueMember = "class_id";
+            fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");
         }
 
         /// <summary>
@@ -43,9 +35,7 @@ namespace Talnero
         /// </summary>
         public void fill_standard_right(ComboBox cmb, string form_name, int user_id)
         {
-            cmb.DataSource = con.select("SELECT DISTINCT Cstr(standard.std) & ' ' & faculty.faculty_code AS std_name, standard.std_id FROM (standard INNER JOIN faculty ON standard.faculty_id = faculty.faculty_id) INNER JOIN user_form_right ON standard.std_id = user_form_right.std_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY standard.std_id");
-            cmb.DisplayMember = "std_name";
-            cmb.ValueMember = "std_id";
+            fill(cmb, "SELECT DISTINCT standard.std, standard.std_id FROM standard INNER JOIN user_form_right ON standard.std_id = user_form_right.std_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY standard.std", "std", "std_id");
         }
 
         /// <summary>
@@ -53,9 +43,7 @@ namespace Talnero
         /// </summary>
         public void fill_class_right(ComboBox cmb, string form_name, int user_id)
         {
-            cmb.DataSource = con.select("SELECT DISTINCT class.class, class.class_id FROM class INNER JOIN user_form_right ON class.class_id = user_form_right.class_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY class.class_id");
-            cmb.DisplayMember = "class";
-            cmb.ValueMember = "class_id";
+            fill(cmb, "SELECT DISTINCT class.class, class.class_id FROM class INNER JOIN user_form_right ON class.class_id = user_form_right.class_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY class.class", "class", "class_id");
         }
     }
 }
