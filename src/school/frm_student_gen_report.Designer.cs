@@ -126,7 +126,7 @@ namespace Talnero
             this.dtv_student.RowHeadersVisible = false;
             this.dtv_student.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dtv_student.Width = 280;
-            this.dtv_student.SelectionChanged += new System.EventHandler(this.dtv_student_SelectionChanged);
+            this.dtv_student.CurrentCellChanged += new System.EventHandler(this.dtv_student_CurrentCellChanged);
             // 
             // tabControl1
             // 

@@ -214,7 +214,7 @@ namespace Talnero
             dtv_student.Columns[0].Visible = false;
         }
 
-        private void dtv_student_SelectionChanged(object sender, EventArgs e)
+        private void dtv_student_CurrentCellChanged(object sender, EventArgs e)
         {
             if (dtv_student.CurrentRow == null)
             {
