@@ -29,6 +29,7 @@ namespace Talnero
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.rdo_tab1_gujarati = new System.Windows.Forms.RadioButton();
             this.rdo_tab1_english = new System.Windows.Forms.RadioButton();
+            this.pnl_tab1 = new System.Windows.Forms.Panel();
             this.dtv_tab1 = new System.Windows.Forms.DataGridView();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tbl_address = new System.Windows.Forms.TableLayoutPanel();
@@ -137,7 +138,10 @@ namespace Talnero
             // 
             // tabPage1: general information
             // 
-            this.tabPage1.Controls.AddRange(new System.Windows.Forms.Control[] { this.dtv_tab1, this.rdo_tab1_gujarati, this.rdo_tab1_english });
+            this.tabPage1.Controls.AddRange(new System.Windows.Forms.Control[] { this.dtv_tab1, this.pnl_tab1 });
+            this.pnl_tab1.Controls.AddRange(new System.Windows.Forms.Control[] { this.rdo_tab1_gujarati, this.rdo_tab1_english });
+            this.pnl_tab1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_tab1.Height = 32;
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Text = "સામાન્ય માહિતી";
             this.rdo_tab1_gujarati.AutoSize = true;
@@ -147,18 +151,18 @@ namespace Talnero
             this.rdo_tab1_gujarati.Text = "ગુજરાતી";
             this.rdo_tab1_gujarati.CheckedChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             this.rdo_tab1_english.AutoSize = true;
-            this.rdo_tab1_english.Location = new System.Drawing.Point(110, 6);
+            this.rdo_tab1_english.Location = new System.Drawing.Point(160, 6);
             this.rdo_tab1_english.Name = "rdo_tab1_english";
             this.rdo_tab1_english.Text = "English";
             this.dtv_tab1.AllowUserToAddRows = false;
-            this.dtv_tab1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dtv_tab1.ColumnCount = 2;
+            this.dtv_tab1.Columns[1].Width = 500;
             this.dtv_tab1.ColumnHeadersVisible = false;
-            this.dtv_tab1.Location = new System.Drawing.Point(6, 32);
+            this.dtv_tab1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dtv_tab1.Name = "dtv_tab1";
             this.dtv_tab1.ReadOnly = true;
             this.dtv_tab1.RowHeadersVisible = false;
-            this.dtv_tab1.Size = new System.Drawing.Size(680, 520);
+            this.dtv_tab1.RowTemplate.Height = 32;
             // 
             // tabPage2: addresses of the student (current, permanent) and the parents
             // 
@@ -167,7 +171,9 @@ namespace Talnero
             this.tabPage2.Text = "સરનામું";
             this.tbl_address.ColumnCount = 5;
             this.tbl_address.RowCount = 8;
+            this.tbl_address.AutoScroll = true;
             this.tbl_address.Dock = System.Windows.Forms.DockStyle.Fill;
+            for (int c = 0; c < 5; c++) this.tbl_address.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tbl_address.Name = "tbl_address";
             string[] heads = { "", "હાલનું સરનામું", "કાયમી સરનામું", "પિતા", "માતા" };
             string[] rows = { "નામ", "સરનામું ૧", "સરનામું ૨", "ગામ", "તાલુકો", "પિન", "જિલ્લો" };
@@ -242,7 +248,7 @@ namespace Talnero
             this.rdo_suchan.Text = "શાળા સૂચન";
             this.rdo_suchan.CheckedChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             this.rdo_bhalaman.AutoSize = true;
-            this.rdo_bhalaman.Location = new System.Drawing.Point(130, 6);
+            this.rdo_bhalaman.Location = new System.Drawing.Point(160, 6);
             this.rdo_bhalaman.Name = "rdo_bhalaman";
             this.rdo_bhalaman.Text = "વાલી ભલામણ";
             this.txt_tab9.Location = new System.Drawing.Point(8, 32);
@@ -284,7 +290,7 @@ namespace Talnero
 
         #endregion
 
-        private System.Windows.Forms.Panel pnl_top;
+        private System.Windows.Forms.Panel pnl_top, pnl_tab1;
         private System.Windows.Forms.ComboBox cmb_ac_year, cmb_standard, cmb_class, comboBox1, cmb_tab_6, cmb_tab7_ac_year;
         private System.Windows.Forms.TextBox txt_search, txt_tab9;
         private System.Windows.Forms.Button btn_search;

@@ -442,7 +442,7 @@ namespace Talnero
                     dtv_tab1.Rows.Add("Date of Birth", dt.Rows[0]["b_date"].ToString() + "  " + util.convertDateToword(Convert.ToDateTime(dt.Rows[0]["b_date"].ToString())));
                     dtv_tab1.Rows.Add("Age (Current)", info.age(Convert.ToDateTime(dt.Rows[0]["b_date"].ToString())).ToString() + "yrs");
                     dtv_tab1.Rows.Add("Date of Admission", dt.Rows[0]["s_enter_dt"].ToString());
-                    dtv_tab1.Rows.Add("Class in Which Admitted", info.get_student_current_std_and_class(student_id.ToString()));
+                    dtv_tab1.Rows.Add("Class in Which Admitted", dt.Rows[0]["enter_std"].ToString());
                     dtv_tab1.Rows.Add("Last School Attended", dt.Rows[0]["pre_sch"].ToString());
                     dtv_tab1.Rows.Add("Date of leaving school", dt.Rows[0]["l_date"].ToString());
                     dtv_tab1.Rows.Add("Progress and Conduct", dt.Rows[0]["pragati"].ToString());

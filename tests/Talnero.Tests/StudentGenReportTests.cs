@@ -86,7 +86,7 @@ namespace Talnero.Tests
             Assert.Equal("૫/૩/૨૦૧૫, ", values[7]);
             Assert.Equal("5 F A", values[10]);
             Assert.Equal(Color.IndianRed, g.Columns[1].DefaultCellStyle.ForeColor);
-            get<RadioButton>(f, "rdo_tab1_english").Checked = true;
+            Assert.Empty(Dialogs.Run(() => get<RadioButton>(f, "rdo_tab1_english").Checked = true));
             values = column(g, 1);
             Assert.Equal("901", values[0]);
             Assert.Equal("Patel Ravi Mahesh", values[2]);
@@ -96,7 +96,7 @@ namespace Talnero.Tests
         }
 
         [Fact]
-        public void A_student_still_at_school_shows_in_black_with_an_empty_current_class_once_left_the_class()
+        public void A_student_at_school_shows_in_black_with_no_current_class_once_out_of_it_and_the_class_admitted_to_in_english()
         {
             student(802, false);
             con.update("UPDATE jatwari SET class_leave_date = format('01/04/2027','dd/MM/yyyy') WHERE student_id = 802");
@@ -104,6 +104,8 @@ namespace Talnero.Tests
             DataGridView g = get<DataGridView>(f, "dtv_tab1");
             Assert.Equal(Color.Black, g.Columns[1].DefaultCellStyle.ForeColor);
             Assert.Equal("", column(g, 1)[11]);
+            Assert.Empty(Dialogs.Run(() => get<RadioButton>(f, "rdo_tab1_english").Checked = true));
+            Assert.Equal("5 F A", column(g, 1)[10]);
             f.MdiParent.Close();
         }
 
