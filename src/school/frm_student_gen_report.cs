@@ -209,7 +209,7 @@ namespace Talnero
         private void btn_search_Click(object sender, EventArgs e)
         {
             string name = "student_gr.sirname & ' ' & student_gr.student_name & ' ' & student_gr.father_name";
-            string find = comboBox1.SelectedIndex == 0 ? name + " LIKE '%" + con.test_string(txt_search.Text) + "%'" : "(Cstr(student_gr.stud_gr) = '" + con.test_string(txt_search.Text) + "' OR '" + con.test_string(txt_search.Text) + "' = '')";
+            string find = (comboBox1.SelectedIndex == 0 ? name : "Cstr(student_gr.stud_gr)") + " LIKE '%" + con.test_string(txt_search.Text) + "%'";
             dtv_student.DataSource = con.select("SELECT student_gr.student_id, student_gr.stud_gr AS GR, " + name + " AS full_name FROM (student_gr INNER JOIN jatwari ON student_gr.student_id = jatwari.student_id) WHERE(jatwari.std_id =" + cmb_standard.SelectedValue + ") AND (jatwari.class_id =" + cmb_class.SelectedValue + ") AND (jatwari.ac_year = '" + con.test_string(cmb_ac_year.Text) + "') AND " + find + " ORDER BY student_gr.stud_gr");
             dtv_student.Columns[0].Visible = false;
         }
