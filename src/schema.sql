@@ -8,7 +8,8 @@ CREATE TABLE student_gr (
   sirname TEXT,
   student_name TEXT,
   father_name TEXT,
-  dob DATETIME
+  dob DATETIME,
+  is_leave BOOLEAN
 );
 
 CREATE TABLE student_gr_eng (
@@ -94,4 +95,99 @@ CREATE TABLE sync_queue (
   is_web BOOLEAN,
   detail TEXT,
   queue_type TEXT
+);
+
+-- FA marks entry (frm_result_fa, frm_result_pravidhi)
+CREATE TABLE standard (
+  std_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  std INTEGER
+);
+
+CREATE TABLE jatwari (
+  student_id INTEGER,
+  std_id INTEGER,
+  class_id INTEGER,
+  roll_no INTEGER,
+  ac_year TEXT
+);
+
+CREATE TABLE subject_mstr (
+  sub_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  sub_name TEXT
+);
+
+CREATE TABLE result_std_subject (
+  std_id INTEGER,
+  sub_id INTEGER,
+  order_no INTEGER
+);
+
+CREATE TABLE sub_classification (
+  sub_id INTEGER,
+  std_id INTEGER,
+  is_main_sub INTEGER
+);
+
+CREATE TABLE result_fa_mstr (
+  fa_kram INTEGER,
+  fa_detail TEXT
+);
+
+CREATE TABLE result_pravidhi (
+  pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_name TEXT
+);
+
+CREATE TABLE result_pravidhi_detail (
+  result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_id INTEGER,
+  pravidhi_max_marks INTEGER,
+  pravidhi_kram INTEGER,
+  std_id INTEGER,
+  clas_id INTEGER,
+  ac_year TEXT,
+  sub_id INTEGER,
+  fa_kram INTEGER
+);
+
+CREATE TABLE result_fa_detail (
+  student_id INTEGER,
+  std_id INTEGER,
+  result_pravidhi_id INTEGER,
+  cls_id INTEGER,
+  marks INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER
+);
+
+CREATE TABLE result_fa_detail_total (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER,
+  per DOUBLE
+);
+
+CREATE TABLE result_report_fa (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  sub_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  fa_1 TEXT,
+  fa_2 TEXT,
+  fa_3 TEXT,
+  fa_4 TEXT,
+  fa_5 TEXT,
+  fa_6 TEXT,
+  fa_7 TEXT,
+  fa_8 TEXT,
+  fa_9 TEXT,
+  fa_10 TEXT,
+  total INTEGER,
+  out_of_10 DOUBLE
 );

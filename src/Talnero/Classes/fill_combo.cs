@@ -1,9 +1,26 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 
 namespace Talnero
 {
     public class fill_combo
     {
+        connection con = new connection();
+
+        void fill(ListControl cmb, string query, string display, string value)
+        {
+            cmb.DisplayMember = display;
+            cmb.ValueMember = value;
+            cmb.DataSource = con.select(query);
+        }
+
+        /// <summary>
+        /// the subjects of a std (result_std_subject), in their order
+        /// </summary>
+        public void fill_subject_std9(ComboBox cmb, int std_id)
+        {
+            fill(cmb, "SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id WHERE(result_std_subject.std_id=" + std_id + ") ORDER BY result_std_subject.order_no", "sub_name", "sub_id");
+        }
     }
 }

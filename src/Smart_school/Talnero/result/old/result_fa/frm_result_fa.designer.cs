@@ -199,7 +199,7 @@ namespace Talnero
             this.panel4.Location = new System.Drawing.Point(0, 39);
             this.panel4.Name = "panel4";
             this.panel4.Size = new System.Drawing.Size(918, 391);
-            this.panel4.TabIndex = 46;
+            this.panel4.TabIndex = 43;
             // 
             // frm_result_fa
             // 
