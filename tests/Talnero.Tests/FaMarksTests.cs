@@ -9,7 +9,7 @@ using Xunit;
 namespace Talnero.Tests
 {
     // FA marks entry (frm_result_fa), opened from Screens > FA marks entry on the main window's selection.
-    // Test n: std 1500+n, class 1500+n, year "15-n", subject 1500+n, students n*100+1..3, pravidhi 1500+10n+1..2, FA "FA 15-n".
+    // Test n: std 1500+n, class 1500+n, year "15-n", subject 1500+n, students 15000+10n+1..3, pravidhi 15000+10n+1..2, FA "FA 15-n".
     public class FaMarksTests
     {
         static connection con = new connection();
@@ -19,13 +19,15 @@ namespace Talnero.Tests
             TestDb.ready();
             int id = 1500 + n;
             con.insert("INSERT INTO standard(std_id, std) VALUES(" + std_id + ", 9)");
+            con.insert("INSERT INTO class(class_id, class) VALUES(" + id + ", 'A')");
+            con.insert("INSERT INTO ac_year(ac_year) VALUES('15-" + n + "')");
             con.insert("INSERT INTO subject_mstr(sub_id, sub_name) VALUES(" + id + ", 'Maths')");
             con.insert("INSERT INTO result_std_subject(std_id, sub_id, order_no) VALUES(" + std_id + ", " + id + ", 1)");
             con.insert("INSERT INTO result_fa_mstr(fa_kram, fa_detail) VALUES(1, 'FA 15-" + n + "')");
             for (int s = 1; s <= 3; s++)
             {
-                con.insert("INSERT INTO student_gr(student_id, sirname, student_name, father_name, is_leave) VALUES(" + (n * 100 + s) + ", 'Patel', 'S" + s + "', 'F', False)");
-                con.insert("INSERT INTO jatwari(student_id, std_id, class_id, roll_no, ac_year) VALUES(" + (n * 100 + s) + ", " + std_id + ", " + id + ", " + s + ", '15-" + n + "')");
+                con.insert("INSERT INTO student_gr(student_id, sirname, student_name, father_name, is_leave) VALUES(" + (15000 + n * 10 + s) + ", 'Patel', 'S" + s + "', 'F', False)");
+                con.insert("INSERT INTO jatwari(student_id, std_id, class_id, roll_no, ac_year) VALUES(" + (15000 + n * 10 + s) + ", " + std_id + ", " + id + ", " + s + ", '15-" + n + "')");
             }
             for (int p = 1; p <= 2; p++)
             {
@@ -36,13 +38,13 @@ namespace Talnero.Tests
             }
         }
 
-        // the selection of the main window, then Screens > FA marks entry > the FA
+        // the main window's selection (year, std, class), then Screens > FA marks entry > the FA
         static frm_result_fa open(frm_main main, int n, int std_id)
         {
-            globel_variable.ac_year = "15-" + n;
-            globel_variable.std_id = std_id;
-            globel_variable.cls_id = 1500 + n;
             if (!main.Visible) main.Show();
+            main.cmb_ac_year.SelectedValue = "15-" + n;
+            main.cmb_std.SelectedValue = (long)std_id;
+            main.cmb_class.SelectedValue = 1500L + n;
             main.mnu_screens.ShowDropDown();
             ToolStripItem item = main.mnu_fa.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "FA 15-" + n);
             main.mnu_screens.HideDropDown();
@@ -150,9 +152,9 @@ namespace Talnero.Tests
                 type(g, 4, 1, "6", 3, 2);
                 get<Button>(f, "btn_save").PerformClick();
 
-                Assert.Equal("6", value("SELECT marks FROM result_fa_detail WHERE student_id = 301 AND result_pravidhi_id = 15032 AND fa_kram = 1 AND sub_id = 1503"));
-                Assert.Equal("3.8", value("SELECT per FROM result_fa_detail_total WHERE student_id = 301 AND fa_kram = 1 AND sub_id = 1503"));
-                Assert.Equal("9|6|15|3.8", value("SELECT fa_1 & '|' & fa_2 & '|' & total & '|' & out_of_10 FROM result_report_fa WHERE student_id = 301 AND fa_kram = 1 AND sub_id = 1503"));
+                Assert.Equal("6", value("SELECT marks FROM result_fa_detail WHERE student_id = 15031 AND result_pravidhi_id = 15032 AND fa_kram = 1 AND sub_id = 1503"));
+                Assert.Equal("3.8", value("SELECT per FROM result_fa_detail_total WHERE student_id = 15031 AND fa_kram = 1 AND sub_id = 1503"));
+                Assert.Equal("9|6|15|3.8", value("SELECT fa_1 & '|' & fa_2 & '|' & total & '|' & out_of_10 FROM result_report_fa WHERE student_id = 15031 AND fa_kram = 1 AND sub_id = 1503"));
                 Assert.Equal("3", value("SELECT COUNT(*) FROM result_report_fa WHERE std_id = 1503"));
                 Assert.Empty(Dialogs.Run(() => f.Close()));
 
@@ -161,7 +163,7 @@ namespace Talnero.Tests
                 Assert.Equal(new[] { "9", "6", "15", "3.8" }, Enumerable.Range(3, 4).Select(c => g[c, 1].Value.ToString()));
                 type(g, 3, 2, "5", 4, 2);
                 Assert.Contains("Do you wan to Save the changes ?\n", Dialogs.Run(() => f.Close(), DialogResult.No));
-                Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 302 AND result_pravidhi_id = 15031"));
+                Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 15032 AND result_pravidhi_id = 15031"));
             }
         }
 
@@ -179,8 +181,8 @@ namespace Talnero.Tests
                 DataGridView g = show(f);
                 type(g, 3, 1, "", 4, 1);
                 get<Button>(f, "btn_save").PerformClick();
-                Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 401 AND result_pravidhi_id = 15041"));
-                Assert.Equal("4", value("SELECT marks FROM result_fa_detail WHERE student_id = 401 AND result_pravidhi_id = 15042"));
+                Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15041"));
+                Assert.Equal("4", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15042"));
             }
         }
 

@@ -22,5 +22,20 @@ namespace Talnero
         {
             fill(cmb, "SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id WHERE(result_std_subject.std_id=" + std_id + ") ORDER BY result_std_subject.order_no", "sub_name", "sub_id");
         }
+
+        public void fill_ac_year(ComboBox cmb)
+        {
+            fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
+        }
+
+        public void fill_standard(ComboBox cmb)
+        {
+            fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
+        }
+
+        public void fill_class(ListControl cmb)
+        {
+            fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");
+        }
     }
 }
