@@ -15,20 +15,73 @@ CREATE TABLE student_gr (
   sch_enter_class INTEGER,
   is_leave BOOLEAN,
   StudentMasterId INTEGER,
-  reg_code TEXT
+  cast_id INTEGER,
+  sch_enter_date DATETIME,
+  sch_enter_std INTEGER,
+  leave_dete DATETIME,
+  leave_std_id INTEGER,
+  reg_code TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  religion_id INTEGER,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  dob_in_words TEXT,
+  pre_school TEXT,
+  leave_pragati TEXT,
+  leave_vartanuk TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  lc_given_date DATETIME,
+  lc_no TEXT,
+  uid_no TEXT,
+  adhar_card_no TEXT,
+  name_as_adhar TEXT,
+  dob_as_adhar TEXT,
+  PEN TEXT,
+  apaarId TEXT
 );
 
 CREATE TABLE student_gr_eng (
   student_id INTEGER,
   sirname TEXT,
   student_name TEXT,
-  father_name TEXT
+  father_name TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  pre_school TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  pragati TEXT,
+  vartanuk TEXT
 );
 
 CREATE TABLE pro_student_prent (
   student_id INTEGER,
   mobile1 TEXT,
-  mobile2 TEXT
+  mobile2 TEXT,
+  sirname TEXT,
+  name TEXT,
+  father TEXT,
+  m_sirname TEXT,
+  m_name TEXT,
+  m_father TEXT,
+  add_line1 TEXT,
+  add_line2 TEXT,
+  city TEXT,
+  taluko TEXT,
+  dist TEXT,
+  pin TEXT,
+  m_add_line1 TEXT,
+  m_add_line2 TEXT,
+  m_city TEXT,
+  m_taluko TEXT,
+  m_dist TEXT,
+  m_pin TEXT
 );
 
 -- SMS texts (sms_text)
@@ -263,7 +316,9 @@ class TEXT
 CREATE TABLE ac_year (
 ac_year TEXT,
 type_id INTEGER,
-this_year BOOLEAN
+this_year BOOLEAN,
+s_date DATETIME,
+e_date DATETIME
 );
 CREATE TABLE school_info (
 type_id INTEGER,
@@ -314,51 +369,212 @@ student_id INTEGER,
 std_id INTEGER,
 class_id INTEGER,
 ac_year TEXT,
-roll_no INTEGER
+roll_no INTEGER,
+class_enter_date DATETIME,
+class_leave_date DATETIME
 );
 
--- Attendance and result reports (monthly_present_days, rpt_salant_praman_patra, fa_std9, the result sheets)
+-- Student statistics search (frm_report_search); also student_gr, jatwari, standard, class and ac_year
 CREATE TABLE attendance_std (
-student_id INTEGER,
-std_id INTEGER,
-class_id INTEGER,
-[month] INTEGER,
-[year] INTEGER,
-ac_year TEXT,
-[1] TEXT,
-[2] TEXT,
-[3] TEXT,
-[4] TEXT,
-[5] TEXT,
-[6] TEXT,
-[7] TEXT,
-[8] TEXT,
-[9] TEXT,
-[10] TEXT,
-[11] TEXT,
-[12] TEXT,
-[13] TEXT,
-[14] TEXT,
-[15] TEXT,
-[16] TEXT,
-[17] TEXT,
-[18] TEXT,
-[19] TEXT,
-[20] TEXT,
-[21] TEXT,
-[22] TEXT,
-[23] TEXT,
-[24] TEXT,
-[25] TEXT,
-[26] TEXT,
-[27] TEXT,
-[28] TEXT,
-[29] TEXT,
-[30] TEXT,
-[31] TEXT,
-p_day INTEGER,
-pre_att INTEGER
+  student_id INTEGER,
+  std_id INTEGER,
+  class_id INTEGER,
+  [month] INTEGER,
+  [year] INTEGER,
+  p_day INTEGER,
+  pre_att INTEGER,
+  [1] TEXT,
+  [2] TEXT,
+  [3] TEXT,
+  [4] TEXT,
+  [5] TEXT,
+  [6] TEXT,
+  [7] TEXT,
+  [8] TEXT,
+  [9] TEXT,
+  [10] TEXT,
+  [11] TEXT,
+  [12] TEXT,
+  [13] TEXT,
+  [14] TEXT,
+  [15] TEXT,
+  [16] TEXT,
+  [17] TEXT,
+  [18] TEXT,
+  [19] TEXT,
+  [20] TEXT,
+  [21] TEXT,
+  [22] TEXT,
+  [23] TEXT,
+  [24] TEXT,
+  [25] TEXT,
+  [26] TEXT,
+  [27] TEXT,
+  [28] TEXT,
+  [29] TEXT,
+  [30] TEXT,
+  [31] TEXT,
+  ac_year TEXT
 );
+
+CREATE TABLE [cast] (
+  cast_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cast_code TEXT,
+  cast_eng TEXT
+);
+
+-- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
+CREATE TABLE faculty (
+faculty_id INTEGER PRIMARY KEY AUTOINCREMENT,
+faculty_code TEXT
+);
+CREATE VIEW live_student AS SELECT student_id, std_id, class_id FROM jatwari WHERE class_leave_date IS NULL;
+
+-- Monthly return (frm_masik_patrak); also student_gr, jatwari, ac_year
+CREATE TABLE temp_sem_1 (
+student_id INTEGER,
+sub1 INTEGER
+);
+CREATE TABLE holiday (
+holiday_id INTEGER PRIMARY KEY AUTOINCREMENT,
+category_id INTEGER,
+[date] DATETIME
+);
+
+-- Student general report (frm_student_gen_report)
+CREATE TABLE religion (
+    religion_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    religion TEXT,
+    religion_eng TEXT
+);
+CREATE TABLE bank (
+    bank_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    bank_name TEXT
+);
+CREATE TABLE pro_stud_info_bank (
+    student_id INTEGER,
+    bank_id INTEGER,
+    branch_name TEXT,
+    branch_code TEXT,
+    acc_no TEXT,
+    AcRelation TEXT,
+    rteApplicationNo TEXT,
+    acc_name TEXT
+);
+CREATE TABLE pro_student_contact (
+    student_id INTEGER,
+    p_add_line1 TEXT,
+    p_add_line2 TEXT,
+    p_village TEXT,
+    p_taluko TEXT,
+    p_city TEXT,
+    p_pin TEXT,
+    ka_add_line1 TEXT,
+    ka_add_line2 TEXT,
+    ka_village TEXT,
+    ka_taluko TEXT,
+    ka_city TEXT,
+    ka_pin TEXT
+);
+CREATE TABLE sala_suchan (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    suchan TEXT
+);
+CREATE TABLE bhalaman_parents (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    bhalaman TEXT
+);
+CREATE TABLE user_form_right (
+    user_id INTEGER,
+    form_name TEXT,
+    std_id INTEGER,
+    class_id INTEGER,
+    is_search BOOLEAN
+
+);
+
+-- FA marks entry (frm_result_fa, frm_result_pravidhi); also student_gr, standard, jatwari, subject_mstr
+CREATE TABLE result_std_subject (
+  std_id INTEGER,
+  sub_id INTEGER,
+  order_no INTEGER
+);
+
+CREATE TABLE sub_classification (
+  sub_id INTEGER,
+  std_id INTEGER,
+  is_main_sub INTEGER
+);
+
+CREATE TABLE result_fa_mstr (
+  fa_kram INTEGER,
+  fa_detail TEXT
+);
+
+CREATE TABLE result_pravidhi (
+  pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_name TEXT
+);
+
+CREATE TABLE result_pravidhi_detail (
+  result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_id INTEGER,
+  pravidhi_max_marks INTEGER,
+  pravidhi_kram INTEGER,
+  std_id INTEGER,
+  clas_id INTEGER,
+  ac_year TEXT,
+  sub_id INTEGER,
+  fa_kram INTEGER
+);
+
+CREATE TABLE result_fa_detail (
+  student_id INTEGER,
+  std_id INTEGER,
+  result_pravidhi_id INTEGER,
+  cls_id INTEGER,
+  marks INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER
+);
+
+CREATE TABLE result_fa_detail_total (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER,
+  per DOUBLE
+);
+
+CREATE TABLE result_report_fa (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  sub_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  fa_1 TEXT,
+  fa_2 TEXT,
+  fa_3 TEXT,
+  fa_4 TEXT,
+  fa_5 TEXT,
+  fa_6 TEXT,
+  fa_7 TEXT,
+  fa_8 TEXT,
+  fa_9 TEXT,
+  fa_10 TEXT,
+  total INTEGER,
+  out_of_10 DOUBLE
+);
+
+-- Attendance and result reports (rpt_salant_praman_patra, the result sheets); also attendance_std, jatwari, subject_mstr and the FA tables
 CREATE TABLE result_regu_oupcharik_muliyankan (
 student_id INTEGER,
 std_id INTEGER,
@@ -395,43 +611,4 @@ total INTEGER
 CREATE TABLE result_regu_chhetra4 (
 student_id INTEGER,
 std_id INTEGER
-);
-CREATE TABLE result_fa_mstr (
-fa_kram INTEGER,
-fa_detail TEXT
-);
-CREATE TABLE result_pravidhi (
-pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
-pravidhi_name TEXT
-);
-CREATE TABLE result_pravidhi_detail (
-result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
-pravidhi_id INTEGER,
-pravidhi_max_marks INTEGER,
-pravidhi_kram INTEGER,
-std_id INTEGER,
-clas_id INTEGER,
-ac_year TEXT,
-sub_id INTEGER,
-fa_kram INTEGER
-);
-CREATE TABLE result_report_fa (
-student_id INTEGER,
-std_id INTEGER,
-cls_id INTEGER,
-sub_id INTEGER,
-ac_year TEXT,
-fa_kram INTEGER,
-fa_1 TEXT,
-fa_2 TEXT,
-fa_3 TEXT,
-fa_4 TEXT,
-fa_5 TEXT,
-fa_6 TEXT,
-fa_7 TEXT,
-fa_8 TEXT,
-fa_9 TEXT,
-fa_10 TEXT,
-total DOUBLE,
-out_of_10 DOUBLE
 );

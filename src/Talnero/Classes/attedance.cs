@@ -5,23 +5,26 @@ namespace Talnero
 {
     public class attedance
     {
-        connection con = new connection();
-
         /// <summary>
-        /// working days from..to within the semester: the days of those months on which a student of the std (std_id) was marked present ('P')
+        /// working days of a std (its std_id as text) from one date to another, within the semester sem_s_date..sem_e_date:
+        /// the days on which some student of the std is marked present ('P') in attendance_std for the academic year
         /// </summary>
         public int current_month_working_days(DateTime from, DateTime to, string std, string ac_year, DateTime sem_s_date, DateTime sem_e_date)
         {
-            DateTime s = (from < sem_s_date ? sem_s_date : from).Date, e = (to > sem_e_date ? sem_e_date : to).Date;
-            int working_days = 0;
-            for (DateTime m = new DateTime(s.Year, s.Month, 1); m <= e; m = m.AddMonths(1))
+            if (from < sem_s_date) from = sem_s_date;
+            if (to > sem_e_date) to = sem_e_date;
+            connection con = new connection();
+            int days = 0;
+            for (DateTime m = new DateTime(from.Year, from.Month, 1); m <= to; m = m.AddMonths(1))
             {
-                DataTable dt = con.select("SELECT * FROM attendance_std WHERE(std_id =" + std + ") AND ([month] =" + m.Month + ") AND ([year] =" + m.Year + ") AND (ac_year = '" + con.test_string(ac_year) + "')");
-                for (DateTime d = m < s ? s : m; d <= e && d.Month == m.Month; d = d.AddDays(1))
-                    foreach (DataRow dr in dt.Rows)
-                        if (dr[d.Day.ToString()].ToString() == "P") { working_days++; break; }
+                DataTable dt = con.select("SELECT * FROM attendance_std WHERE(std_id =" + std + ") AND (ac_year = '" + con.test_string(ac_year) + "') AND ([month] =" + m.Month + ") AND ([year] =" + m.Year + ")");
+                for (DateTime d = m < from ? from : m; d <= to && d.Month == m.Month; d = d.AddDays(1))
+                {
+                    if (dt.Select("[" + d.Day + "] = 'P'").Length > 0)
+                        days++;
+                }
             }
-            return working_days;
+            return days;
         }
     }
 }
