@@ -19,20 +19,69 @@ CREATE TABLE student_gr (
   sch_enter_date DATETIME,
   sch_enter_std INTEGER,
   leave_dete DATETIME,
-  leave_std_id INTEGER
+  leave_std_id INTEGER,
+  reg_code TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  religion_id INTEGER,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  dob_in_words TEXT,
+  pre_school TEXT,
+  leave_pragati TEXT,
+  leave_vartanuk TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  lc_given_date DATETIME,
+  lc_no TEXT,
+  uid_no TEXT,
+  adhar_card_no TEXT,
+  name_as_adhar TEXT,
+  dob_as_adhar TEXT,
+  PEN TEXT,
+  apaarId TEXT
 );
 
 CREATE TABLE student_gr_eng (
   student_id INTEGER,
   sirname TEXT,
   student_name TEXT,
-  father_name TEXT
+  father_name TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  pre_school TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  pragati TEXT,
+  vartanuk TEXT
 );
 
 CREATE TABLE pro_student_prent (
   student_id INTEGER,
   mobile1 TEXT,
-  mobile2 TEXT
+  mobile2 TEXT,
+  sirname TEXT,
+  name TEXT,
+  father TEXT,
+  m_sirname TEXT,
+  m_name TEXT,
+  m_father TEXT,
+  add_line1 TEXT,
+  add_line2 TEXT,
+  city TEXT,
+  taluko TEXT,
+  dist TEXT,
+  pin TEXT,
+  m_add_line1 TEXT,
+  m_add_line2 TEXT,
+  m_city TEXT,
+  m_taluko TEXT,
+  m_dist TEXT,
+  m_pin TEXT
 );
 
 -- SMS texts (sms_text)
@@ -370,7 +419,8 @@ CREATE TABLE attendance_std (
 
 CREATE TABLE [cast] (
   cast_id INTEGER PRIMARY KEY AUTOINCREMENT,
-  cast_code TEXT
+  cast_code TEXT,
+  cast_eng TEXT
 );
 
 -- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
@@ -389,6 +439,178 @@ CREATE TABLE holiday (
 holiday_id INTEGER PRIMARY KEY AUTOINCREMENT,
 category_id INTEGER,
 [date] DATETIME
+);
+
+-- Student general report (frm_student_gen_report)
+CREATE TABLE religion (
+    religion_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    religion TEXT,
+    religion_eng TEXT
+);
+CREATE TABLE bank (
+    bank_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    bank_name TEXT
+);
+CREATE TABLE pro_stud_info_bank (
+    student_id INTEGER,
+    bank_id INTEGER,
+    branch_name TEXT,
+    branch_code TEXT,
+    acc_no TEXT,
+    AcRelation TEXT,
+    rteApplicationNo TEXT,
+    acc_name TEXT
+);
+CREATE TABLE pro_student_contact (
+    student_id INTEGER,
+    p_add_line1 TEXT,
+    p_add_line2 TEXT,
+    p_village TEXT,
+    p_taluko TEXT,
+    p_city TEXT,
+    p_pin TEXT,
+    ka_add_line1 TEXT,
+    ka_add_line2 TEXT,
+    ka_village TEXT,
+    ka_taluko TEXT,
+    ka_city TEXT,
+    ka_pin TEXT
+);
+CREATE TABLE sala_suchan (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    suchan TEXT
+);
+CREATE TABLE bhalaman_parents (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    bhalaman TEXT
+);
+CREATE TABLE user_form_right (
+    user_id INTEGER,
+    form_name TEXT,
+    std_id INTEGER,
+    class_id INTEGER,
+    is_search BOOLEAN
+
+);
+
+-- FA marks entry (frm_result_fa, frm_result_pravidhi); also student_gr, standard, jatwari, subject_mstr
+CREATE TABLE result_std_subject (
+  std_id INTEGER,
+  sub_id INTEGER,
+  order_no INTEGER
+);
+
+CREATE TABLE sub_classification (
+  sub_id INTEGER,
+  std_id INTEGER,
+  is_main_sub INTEGER
+);
+
+CREATE TABLE result_fa_mstr (
+  fa_kram INTEGER,
+  fa_detail TEXT
+);
+
+CREATE TABLE result_pravidhi (
+  pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_name TEXT
+);
+
+CREATE TABLE result_pravidhi_detail (
+  result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_id INTEGER,
+  pravidhi_max_marks INTEGER,
+  pravidhi_kram INTEGER,
+  std_id INTEGER,
+  clas_id INTEGER,
+  ac_year TEXT,
+  sub_id INTEGER,
+  fa_kram INTEGER
+);
+
+CREATE TABLE result_fa_detail (
+  student_id INTEGER,
+  std_id INTEGER,
+  result_pravidhi_id INTEGER,
+  cls_id INTEGER,
+  marks INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER
+);
+
+CREATE TABLE result_fa_detail_total (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER,
+  per DOUBLE
+);
+
+CREATE TABLE result_report_fa (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  sub_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  fa_1 TEXT,
+  fa_2 TEXT,
+  fa_3 TEXT,
+  fa_4 TEXT,
+  fa_5 TEXT,
+  fa_6 TEXT,
+  fa_7 TEXT,
+  fa_8 TEXT,
+  fa_9 TEXT,
+  fa_10 TEXT,
+  total INTEGER,
+  out_of_10 DOUBLE
+);
+
+-- Attendance and result reports (rpt_salant_praman_patra, the result sheets); also attendance_std, jatwari, subject_mstr and the FA tables
+CREATE TABLE result_regu_oupcharik_muliyankan (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+marks INTEGER
+);
+CREATE TABLE result_regu_unoupcharik_total (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_sw_detail (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+total_marks INTEGER
+);
+CREATE TABLE result_regu_chhetra1 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra2 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra3 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
+);
+CREATE TABLE result_regu_chhetra4 (
+student_id INTEGER,
+std_id INTEGER
 );
 
 -- Custom marksheet templates: the wizard (frm_cust_c_mrksheet_new_templet)
@@ -476,11 +698,6 @@ CREATE TABLE cust_test_mstr (
 test_id INTEGER PRIMARY KEY AUTOINCREMENT,
 test_name TEXT
 );
-CREATE TABLE result_std_subject (
-std_id INTEGER,
-sub_id INTEGER,
-order_no INTEGER
-);
 CREATE TABLE result_indicator (
 ID INTEGER PRIMARY KEY AUTOINCREMENT,
 indicator TEXT
@@ -511,11 +728,6 @@ CREATE TABLE column_detail2 (
 column_id INTEGER PRIMARY KEY AUTOINCREMENT,
 column_name TEXT,
 column_cat_id INTEGER
-);
-CREATE TABLE user_std_right (
-user_id INTEGER,
-form_name TEXT,
-std_id INTEGER
 );
 CREATE TABLE sci_student_group (
 student_id INTEGER,
