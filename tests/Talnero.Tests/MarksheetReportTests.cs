@@ -138,5 +138,102 @@ namespace Talnero.Tests
             Assert.Contains(@"MERGEFIELD C2}{\fldrslt «C2»}} Signature\par}", saved);
             Assert.DoesNotContain("Asha", saved);
         }
+
+        [Fact]
+        public void advanced_report_opens_the_layout_with_every_students_row()
+        {
+            File.WriteAllText(Path.Combine(report_image, "adv_test2_src.repx"), "<XtraReportsLayoutSerializer Name=\"lbl5\"><Bands><Item1 ControlType=\"DetailBand\" Name=\"Detail\"><Controls>"
+                + "<Item1 ControlType=\"XRLabel\" Name=\"label1\" Text=\"\"><ExpressionBindings><Item1 PropertyName=\"Text\" Expression=\"[student_name]\" /></ExpressionBindings></Item1>"
+                + "<Item2 ControlType=\"XRLabel\" Name=\"label2\" Text=\"Maths\"><ExpressionBindings><Item1 PropertyName=\"Text\" Expression=\"[C1]\" /></ExpressionBindings></Item2></Controls></Item1></Bands></XtraReportsLayoutSerializer>");
+            report(2002, 1, "adv_test2.repx", Path.Combine(report_image, "adv_test2_src.repx"));
+            string title = null, pages = null;
+            List<string> rows = null;
+            using (frm_main main = new frm_main())
+                run(() => open_result(main, 2002), f =>
+                {
+                    DevExpress.XtraReports.UserDesigner.XRDesignForm d = (DevExpress.XtraReports.UserDesigner.XRDesignForm)f;
+                    title = d.Text;
+                    pages = d.txt_pages.Text;
+                    rows = d.grd_data.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["student_name"].Value + " " + r.Cells["roll_no"].Value + " " + r.Cells["C1"].Value).ToList();
+                });
+            Assert.Equal("Report Designer - adv_test2.repx", title);
+            Assert.Equal(new[] { "Asha 1 45", "Bhavin 2 38", "Chirag 3 50" }, rows);
+            string nl = Environment.NewLine;
+            Assert.Equal("Asha" + nl + "Maths 45" + nl + "----" + nl + "Bhavin" + nl + "Maths 38" + nl + "----" + nl + "Chirag" + nl + "Maths 50" + nl, pages);
+        }
+
+        static string book = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book1.xls");
+
+        static string cell(ISheet sheet, string address)
+        {
+            NPOI.SS.Util.CellReference r = new NPOI.SS.Util.CellReference(address);
+            ICell c = sheet.GetRow(r.Row)?.GetCell(r.Col);
+            return c == null ? null : c.CellType == CellType.Numeric ? c.NumericCellValue.ToString() : c.StringCellValue;
+        }
+
+        static ISheet sheet()
+        {
+            using (FileStream f = File.OpenRead(book)) return new HSSFWorkbook(f).GetSheetAt(0);
+        }
+
+        [Fact]
+        public void excel_design_keeps_the_columns_and_writes_each_students_row()
+        {
+            report(2003, 2, "", null);
+            File.Delete(book);
+            List<string> asked = new List<string>();
+            using (frm_main main = new frm_main())
+                run(() => open_result(main, 2003), f =>
+                {
+                    if (!(f is frm_cust_c_mrksheet_excel_design)) { asked.Add(f.Text); return; }
+                    DataTable map = (DataTable)ctl<DataGridView>(f, "grd_excel_colum").DataSource;
+                    map.Rows.Add("41", "a", 2);
+                    map.Rows.Add("C1", "C", 2);
+                    f.BeginInvoke(new Action(() => { call(f, "btn_save_Click"); call(f, "btn_excel_Click"); }));
+                });
+            Assert.Single(asked);
+            Assert.Equal(2, new connection().select("SELECT * FROM cust_marksheet_excel_colum WHERE(project_id=2003)").Rows.Count);
+            ISheet s = sheet();
+            Assert.Equal(new[] { "student_name", "Asha", "Bhavin", "Chirag" }, new[] { "A2", "A3", "A4", "A5" }.Select(a => cell(s, a)));
+            Assert.Equal(new[] { "C1", "45", "38", "50" }, new[] { "C2", "C3", "C4", "C5" }.Select(a => cell(s, a)));
+        }
+
+        [Fact]
+        public void column_info_is_exported_to_excel_and_the_structure_printed()
+        {
+            File.Delete(book);
+            List<string> lines = null;
+            using (frm_main main = new frm_main())
+            {
+                template();
+                run(() =>
+                {
+                    frm_cust_c_mrksheet_new_templet f = open_result(main);
+                    DataGridView info = ctl<DataGridView>(f, "grd_column_info");
+                    info.Rows[0].Cells[1].Value = "Maths marks";
+                    info.Rows[1].Cells[1].Value = "Rank in class";
+                    info.Rows[1].Cells[2].Value = "out of the class";
+                    call(f, "button34_Click_1");
+                    call(f, "button20_Click");
+                }, f => lines = ctl<Telerik.ReportViewer.WinForms.ReportViewer>(f, "reportViewer1").output.Items.Cast<string>().ToList());
+            }
+            ISheet s = sheet();
+            Assert.Equal(new[] { "C1", "Maths marks", "C2", "Rank in class", "out of the class" }, new[] { "A1", "B1", "A2", "B2", "C2" }.Select(a => cell(s, a)));
+            Assert.Equal("Unit test", lines[0]);
+            Assert.Contains("C1 | Test 50001 Maths | Maths marks | ", lines);
+            Assert.Contains("C2 | Rank C1  | Rank in class | out of the class", lines);
+        }
+
+        [Fact]
+        public void merge_fields_1_to_169_show_their_display_names_and_the_ids_are_blanked()
+        {
+            template();
+            string[] names = { "1", "41", "137", "169", "170", "0", "C1", "class_id", "student_id" };
+            DevExpress.XtraRichEdit.CustomizeMergeFieldsEventArgs e = new DevExpress.XtraRichEdit.CustomizeMergeFieldsEventArgs { MergeFieldsNames = names.Select(n => new DevExpress.XtraRichEdit.MergeFieldName(n, n)).ToArray() };
+            using (frm_cust_c_mrksheet_designar f = new frm_cust_c_mrksheet_designar())
+                f.GetType().GetMethod("richEditControl1_CustomizeMergeFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e });
+            string[] display = custome_report_class_mail_merge.display_name;
+            Assert.Equal(new[] { display[0], "student_name", "roll_no", display[168], "170", "0", "C1", "    ", "    " }, e.MergeFieldsNames.Select(m => m.DisplayName));
+        }
     }
 }
