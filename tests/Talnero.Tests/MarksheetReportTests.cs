@@ -63,7 +63,8 @@ namespace Talnero.Tests
         // a control of a form, by its field
         static T ctl<T>(object f, string name)
         {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
+            for (Type t = f.GetType(); ; t = t.BaseType)
+                if (t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) is FieldInfo i) return (T)i.GetValue(f);
         }
 
         static void call(object f, string handler)
@@ -234,6 +235,33 @@ namespace Talnero.Tests
                 f.GetType().GetMethod("richEditControl1_CustomizeMergeFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e });
             string[] display = custome_report_class_mail_merge.display_name;
             Assert.Equal(new[] { display[0], "student_name", "roll_no", display[168], "170", "0", "C1", "    ", "    " }, e.MergeFieldsNames.Select(m => m.DisplayName));
+        }
+
+        [Fact]
+        public void a_new_template_chosen_is_copied_recorded_and_loaded()
+        {
+            string chosen = Path.Combine(Path.GetTempPath(), "new_marksheet.rtf");
+            File.WriteAllText(chosen, @"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\pard Student: {\field{\*\fldinst MERGEFIELD 41}{\fldrslt «41»}}\par}");
+            report(2004, 0, "smpl_test4.rtf", Path.Combine(globel_variable.start_up_path, "tmp.rtf"));
+            string merged = null;
+            OpenFileDialog dialog = null;
+            using (frm_main main = new frm_main())
+                run(() => open_result(main, 2004), f =>
+                {
+                    if (!(f is frm_cust_c_mrksheet_designar))
+                    {
+                        // the file dialog: the file name typed and Open pressed
+                        ctl<ComboBox>(dialog, "fileNameComboBox").Text = chosen;
+                        ctl<Button>(dialog, "openSaveButton").PerformClick();
+                        return;
+                    }
+                    dialog = ctl<OpenFileDialog>(f, "openFileDialog1");
+                    f.BeginInvoke(new Action(() => { ctl<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItem1").PerformClick(); merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Text; }));
+                }, DialogResult.OK);
+            string rpt_path = new connection().select("SELECT rpt_path FROM cust_marksheet_mstr WHERE(project_id=2004)").Rows[0][0].ToString();
+            Assert.Matches(@"^\d+_cust_mrksheet\.rtf$", rpt_path);
+            Assert.Equal(File.ReadAllText(chosen), File.ReadAllText(Path.Combine(report_image, rpt_path)));
+            Assert.Equal("Student: Asha\n\nStudent: Bhavin\n\nStudent: Chirag", merged.Trim());
         }
     }
 }
