@@ -64,8 +64,8 @@ namespace DevExpress.XtraRichEdit
 
     public class MergeFieldName
     {
-        public string Name;
-        public string DisplayName;
+        public string Name { get; set; }
+        public string DisplayName { get; set; }
 
         public MergeFieldName(string name, string display_name)
         {
