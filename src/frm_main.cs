@@ -20,6 +20,7 @@ namespace Talnero
             MainMenuStrip = menu;
             Controls.Add(menu);
             add_screen("Custom Result", () => new frm_cust_c_mrksheet_new_templet());
+            add_screen("Result SMS", () => new frm_cust_c_SMS_new_templet());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

@@ -215,3 +215,11 @@ pre_att INTEGER,
 "30" TEXT,
 "31" TEXT
 );
+
+-- SMS from a result (frm_cust_c_SMS_new_templet): the saved SMS templetes
+CREATE TABLE sms_templete (
+templete_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_name TEXT,
+templete TEXT,
+sms_type_id INTEGER
+);

@@ -14,7 +14,7 @@ namespace Talnero
             {
                 if (this.cmb_rank_column_name.SelectedIndex >= 0)
                 {
-                    if (this.cmb_column_name.SelectedValue.ToString() != this.cmb_rank_class.Text)
+                    if (this.cmb_column_name.SelectedValue.ToString() != this.cmb_rank_column_name.Text)
                     {
 
                         try

@@ -30,6 +30,22 @@ namespace Talnero
         }
 
         /// <summary>
+        /// the template's students (get_student_for_marksheet) with what a message to them takes (SMS from a result):
+        /// Name, Father, Mobile (the parents' first mobile) and StudentMasterId (the student in the school's app)
+        /// </summary>
+        public DataTable get_student_for_sms(int templete_id)
+        {
+            DataTable dt = get_student_for_marksheet(templete_id, false);
+            foreach (string column in new string[] { "Name", "Father", "Mobile", "StudentMasterId" }) dt.Columns.Add(column);
+            foreach (DataRow r in dt.Rows)
+            {
+                DataTable s = con.select("SELECT student_gr.student_name, student_gr.father_name, pro_student_prent.mobile1, student_gr.StudentMasterId FROM (student_gr LEFT OUTER JOIN pro_student_prent ON student_gr.student_id = pro_student_prent.student_id) WHERE(student_gr.student_id =" + r["student_id"] + ")");
+                for (int i = 0; i < 4 && s.Rows.Count > 0; i++) r[dt.Columns.Count - 4 + i] = s.Rows[0][i];
+            }
+            return dt;
+        }
+
+        /// <summary>
         /// the test IDs the template's columns take their marks from, as a comma list
         /// </summary>
         public string get_test_ids_from_school_result(int templete_id)
