@@ -504,7 +504,7 @@ namespace Talnero
                 for (int j = 0; j < str_fun.Length; j++)
                 {
                     bool res = double.TryParse(str_fun[j], out number);
-                    if (res == true)
+                    if (res == true && i > 0 && j == 0)
                     {
                         if (grd_excell.Rows[row_index].Cells[get_column_name(int.Parse(str_fun[j]))].Value.ToString() == "0.0001")
                         {

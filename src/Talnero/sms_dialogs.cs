@@ -101,9 +101,9 @@ namespace Talnero
                 {
                     MessageBox.Show("Please Enter Templete Name...");
                 }
-                else if (con.insert("INSERT INTO sms_templete(templete_name,templete,sms_type_id)VALUES('" + con.test_string(txt_name.Text.Trim()) + "','" + con.test_string(templete) + "'," + int.Parse(sms_type_id) + ")"))
+                else
                 {
-                    MessageBox.Show("Templete Saved...");
+                    con.insert("INSERT INTO sms_templete(templete_name,templete,sms_type_id)VALUES('" + con.test_string(txt_name.Text.Trim()) + "','" + con.test_string(templete) + "'," + int.Parse(sms_type_id) + ")");
                 }
             }
         }
