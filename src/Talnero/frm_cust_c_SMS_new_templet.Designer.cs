@@ -59,10 +59,10 @@ namespace Talnero
             this.grd_excell = new DataGridView { AllowUserToAddRows = false, AllowUserToDeleteRows = false, Location = new Point(10, 10), Size = new Size(760, 190) };
             this.checkBox1 = new CheckBox { Text = "Rank Column", Location = new Point(10, 205), Size = new Size(150, 24) };
             this.panel7 = new Panel { Location = new Point(10, 230), Size = new Size(500, 0) };
-            this.cmb_rank_class = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(10, 10), Size = new Size(110, 24) };
-            this.cmb_rank_column_name = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 10), Size = new Size(150, 24) };
-            this.cmb_column_name = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(290, 10), Size = new Size(100, 24) };
-            this.button9 = new Button { Text = "Add Rank", Location = new Point(400, 8), Size = new Size(100, 28) };
+            this.cmb_rank_class = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(10, 30), Size = new Size(110, 24) };
+            this.cmb_rank_column_name = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 30), Size = new Size(150, 24) };
+            this.cmb_column_name = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(290, 30), Size = new Size(100, 24) };
+            this.button9 = new Button { Text = "Add Rank", Location = new Point(400, 28), Size = new Size(100, 28) };
             this.tabControl2 = new TabControl { Location = new Point(520, 205), Size = new Size(250, 110) };
             this.tabPage9 = new TabPage { Text = "Percentile" };
             this.tabPage10 = new TabPage { Text = "Indicator" };
@@ -144,7 +144,7 @@ namespace Talnero
             this.checkBox1.MouseLeave += new EventHandler(this.checkBox1_MouseLeave);
             this.cmb_rank_class.Items.AddRange(new object[] { "Own Class", "All Class" });
             this.button9.Click += new EventHandler(this.button9_Click);
-            this.panel7.Controls.AddRange(new Control[] { this.cmb_rank_class, this.cmb_rank_column_name, this.cmb_column_name, this.button9 });
+            this.panel7.Controls.AddRange(new Control[] { new Label { Text = "Class", Location = new Point(10, 8), Size = new Size(110, 20) }, new Label { Text = "Rank of", Location = new Point(130, 8), Size = new Size(150, 20) }, new Label { Text = "In Column", Location = new Point(290, 8), Size = new Size(100, 20) }, this.cmb_rank_class, this.cmb_rank_column_name, this.cmb_column_name, this.button9 });
             this.tabControl2.SelectedIndexChanged += new EventHandler(this.tabControl2_SelectedIndexChanged);
             this.tabControl2.Controls.AddRange(new Control[] { this.tabPage9, this.tabPage10 });
             this.btn_pert_exe.Click += new EventHandler(this.btn_pert_exe_Click);
