@@ -47,7 +47,6 @@ namespace Talnero
             {
                 return;
             }
-            connection con = new connection();
             d_connection d_con = new d_connection();
             foreach (DataRow r in dt_to_to_sms.Rows)
             {
@@ -59,11 +58,11 @@ namespace Talnero
                     }
                     if (chk_whatsapp.Checked)
                     {
-                        d_con.insert("INSERT INTO waQueue (mobile_no, [date], [text], is_sent, student_name, db_filename, MsgType, Standard)VALUES('" + con.test_string(r["Mobile No."].ToString()) + "', format(NOW(), 'dd/MM/yyyy'), '" + con.test_string(msg) + "', 1, '" + con.test_string(r["Name"].ToString()) + "', '" + globel_variable.db_file_name + "', " + msg_type_id + ", '')");
+                        d_con.insert("INSERT INTO waQueue (mobile_no, [date], [text], is_sent, student_name, db_filename, MsgType, Standard)VALUES('" + d_con.test_string(r["Mobile No."].ToString()) + "', format(NOW(), 'dd/MM/yyyy'), '" + d_con.test_string(msg) + "', 1, '" + d_con.test_string(r["Name"].ToString()) + "', '" + globel_variable.db_file_name + "', " + msg_type_id + ", '')");
                     }
                     else
                     {
-                        d_con.insert("INSERT INTO message_que(mobile_no,[date],[text],is_mobile,is_sent,user_name) VALUES('" + con.test_string(r["Mobile No."].ToString()) + "',format(NOW(), 'dd/MM/yyyy'), '" + con.test_string(msg) + "',0,1,'" + globel_variable.name + "')");
+                        d_con.insert("INSERT INTO message_que(mobile_no,[date],[text],is_mobile,is_sent,user_name) VALUES('" + d_con.test_string(r["Mobile No."].ToString()) + "',format(NOW(), 'dd/MM/yyyy'), '" + d_con.test_string(msg) + "',0,1,'" + globel_variable.name + "')");
                     }
                 }
             }

@@ -188,6 +188,24 @@ namespace Talnero.Tests
         }
 
         [Fact]
+        public void sending_by_whatsapp_queues_in_the_whatsapp_queue_as_message_type_15()
+        {
+            seed(118);
+            run(118, f =>
+            {
+                ctl<Button>(f, "button11").PerformClick();
+                compose(f, "Maths ", "C1");
+                answer(() => ctl<Button>(f, "button2").PerformClick(), m => ctl<CheckBox>(m, "chk_whatsapp").Checked = true);
+                DataTable q = con.select("SELECT mobile_no, [text], MsgType, student_name FROM waQueue WHERE mobile_no LIKE '98765118%' ORDER BY mobile_no");
+                Assert.Equal(3, q.Rows.Count);
+                Assert.Equal("Maths 45", q.Rows[0]["text"]);
+                Assert.Equal(15, Convert.ToInt32(q.Rows[0]["MsgType"]));
+                Assert.Equal("Ravi Mohan", q.Rows[0]["student_name"]);
+                Assert.Equal(0, con.select("SELECT * FROM message_que WHERE mobile_no LIKE '98765118%'").Rows.Count);
+            });
+        }
+
+        [Fact]
         public void a_saved_templete_loads_back_into_the_message()
         {
             seed(113);
