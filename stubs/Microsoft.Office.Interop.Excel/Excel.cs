@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel is a host program): a workbook opened from a file keeps the cells
 // the code writes, and when the application is made visible each workbook it opened is written, through NPOI, to
-// "<file name>_out<extension>" beside the file it was opened from, for the user to open; a workbook added with no
-// template is written as Book<n>.xls in the program's folder.
+// "<file name>_out<extension>" beside the file it was opened from, for the user to open.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,9 +44,11 @@ namespace Microsoft.Office.Interop.Excel
             return b;
         }
 
+        // a new workbook of one sheet, shown as Book<n>_out.xls beside the program
         public Workbook Add(object Template)
         {
-            Workbook b = new Workbook(Template as string ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book" + (open.Count + 1) + ".xls"), !(Template is string));
+            Workbook b = new Workbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book" + (open.Count + 1) + ".xls"), new HSSFWorkbook());
+            b.book.CreateSheet("Sheet1");
             open.Add(b);
             return b;
         }
@@ -56,15 +57,19 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         internal string path;
-        internal HSSFWorkbook book = new HSSFWorkbook();
-        bool is_new;
+        internal HSSFWorkbook book;
 
-        internal Workbook(string path, bool is_new = false)
+        internal Workbook(string path, HSSFWorkbook book)
         {
-            this.path = path.Replace('\\', Path.DirectorySeparatorChar);
-            this.is_new = is_new;
-            if (!is_new) using (FileStream f = File.OpenRead(this.path)) book = new HSSFWorkbook(f);
-            else book.CreateSheet("Sheet1");
+            this.path = path;
+            this.book = book;
+            Worksheets = new Sheets(this);
+        }
+
+        internal Workbook(string path)
+        {
+            this.path = path;
+            using (FileStream f = File.OpenRead(path)) book = new HSSFWorkbook(f);
             Worksheets = new Sheets(this);
         }
 
@@ -78,7 +83,7 @@ namespace Microsoft.Office.Interop.Excel
 
         internal void show()
         {
-            using (FileStream f = File.Create(is_new ? path : shown_path(path))) book.Write(f);
+            using (FileStream f = File.Create(shown_path(path))) book.Write(f);
         }
     }
 
@@ -88,7 +93,7 @@ namespace Microsoft.Office.Interop.Excel
 
         internal Sheets(Workbook b) { this.b = b; }
 
-        [System.Runtime.CompilerServices.IndexerName("Items")]
+        [System.Runtime.CompilerServices.IndexerName("Sheet")]
         public object this[object Index] { get { return get_Item(Index); } }
 
         public object get_Item(object Index)
@@ -148,7 +153,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public object AutoFit()
         {
-            for (int c = area.FirstColumn; c <= area.LastColumn; c++) ws.sheet.AutoSizeColumn(c);
             return true;
         }
 

@@ -163,7 +163,7 @@ namespace Talnero.Tests
             Assert.Equal("Asha" + nl + "Maths 45" + nl + "----" + nl + "Bhavin" + nl + "Maths 38" + nl + "----" + nl + "Chirag" + nl + "Maths 50" + nl, pages);
         }
 
-        static string book = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book1.xls");
+        static string book = Microsoft.Office.Interop.Excel.Workbook.shown_path(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book1.xls"));
 
         static string cell(ISheet sheet, string address)
         {

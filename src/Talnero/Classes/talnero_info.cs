@@ -60,19 +60,19 @@ namespace Talnero
         }
 
         /// <summary>
-        /// the current academic year (this_year) of the standard's type
-        /// </summary>
-        public string get_current_ac_year_for_std(string std_id)
-        {
-            return first("SELECT ac_year.ac_year FROM (standard INNER JOIN ac_year ON standard.type_id = ac_year.type_id) WHERE (standard.std_id = " + std_id + ") AND (ac_year.this_year = True)");
-        }
-
-        /// <summary>
         /// the academic year marked this_year for a school type
         /// </summary>
         public string get_current_ac_year(string type_id)
         {
             return first("SELECT ac_year FROM ac_year WHERE(type_id =" + type_id + ") AND (this_year = True)");
+        }
+
+        /// <summary>
+        /// the current academic year (this_year) of the standard's type
+        /// </summary>
+        public string get_current_ac_year_for_std(string std_id)
+        {
+            return first("SELECT ac_year.ac_year FROM (standard INNER JOIN ac_year ON standard.type_id = ac_year.type_id) WHERE (standard.std_id = " + std_id + ") AND (ac_year.this_year = True)");
         }
 
         public string get_std_from_std_id(string std_id)
