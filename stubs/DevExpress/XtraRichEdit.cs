@@ -173,7 +173,7 @@ namespace DevExpress.XtraRichEdit
         }
 
         // the document once a row, each after a page break, its fields holding the row's values
-        public static string merge(string document, DataTable dt)
+        static string merge(string document, DataTable dt)
         {
             int body = document.IndexOf(@"\pard", StringComparison.Ordinal), end = document.LastIndexOf('}');
             if (body < 0 || end < body) { body = 0; end = document.Length; }
