@@ -19,6 +19,7 @@ namespace Talnero
             menu.Items.Add(mnu_reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
+            add_screen("Student GR Settings", () => new frm_stud_gr_settings());
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

@@ -619,6 +619,87 @@ namespace Talnero
             dtp_enter.Value = DateTime.Now;
             dtp_leave.Value = DateTime.Now;
         }
-        
+        private void fill_detail()
+        {
+            DataTable dt = con.select("SELECT dise_code, pre_school_name, add_line1, add_line2, city, taluko, dist, pin, mobile, email, sch_enter_date, sch_leave_date, sch_enter_std, sch_leave_std, gr_no, tc_no, leave_reason, remark FROM pro_stud_pre_school WHERE(student_id =" + student_id + ")");
+            if (dt.Rows.Count > 0)
+            {
+                txt_disc_code.Text = dt.Rows[0]["dise_code"].ToString();
+                txt_pre_school.Text = dt.Rows[0]["pre_school_name"].ToString();
+                txt_add_line1.Text = dt.Rows[0]["add_line1"].ToString();
+                txt_add_line2.Text = dt.Rows[0]["add_line2"].ToString();
+                txt_pre_city.Text = dt.Rows[0]["city"].ToString();
+                txt_pre_taluko.Text = dt.Rows[0]["taluko"].ToString();
+                txt_pre_dist.Text = dt.Rows[0]["dist"].ToString();
+                txt_pre_pincode.Text = dt.Rows[0]["pin"].ToString();
+                txt_mobile.Text = dt.Rows[0]["mobile"].ToString();
+                txt_pre_email.Text = dt.Rows[0]["email"].ToString();
+                txt_enter_std.Text = dt.Rows[0]["sch_enter_std"].ToString();
+                txt_leave_std.Text = dt.Rows[0]["sch_leave_std"].ToString();
+                txt_gr_no.Text = dt.Rows[0]["gr_no"].ToString();
+                txt_tc_no.Text = dt.Rows[0]["tc_no"].ToString();
+                txt_pre_leave_reason.Text = dt.Rows[0]["leave_reason"].ToString();
+                txt_remark.Text = dt.Rows[0]["remark"].ToString();
+                if (dt.Rows[0]["sch_enter_date"] != DBNull.Value)
+                {
+                    dtp_enter.Value = Convert.ToDateTime(dt.Rows[0]["sch_enter_date"]);
+                }
+                if (dt.Rows[0]["sch_leave_date"] != DBNull.Value)
+                {
+                    dtp_leave.Value = Convert.ToDateTime(dt.Rows[0]["sch_leave_date"]);
+                }
+            }
+        }
+        private void fill_parent_profile()
+        {
+            DataTable dt = con.select("SELECT TOP 1 add_line1, add_line2, city, taluko, dist, pin, mobile2, occupation_id, language_id FROM pro_student_prent WHERE(student_id =" + student_id + ")ORDER BY student_cont_id DESC");
+            if (dt.Rows.Count > 0)
+            {
+                txt_add_line_1.Text = dt.Rows[0]["add_line1"].ToString();
+                txt_add_line_2.Text = dt.Rows[0]["add_line2"].ToString();
+                txt_f_city.Text = dt.Rows[0]["city"].ToString();
+                txt_f_taluko.Text = dt.Rows[0]["taluko"].ToString();
+                txt_dist.Text = dt.Rows[0]["dist"].ToString();
+                txt_pin.Text = dt.Rows[0]["pin"].ToString();
+                txt_mobile2.Text = dt.Rows[0]["mobile2"].ToString();
+                cmb_occupation.SelectedValue = dt.Rows[0]["occupation_id"];
+                cmb_language.SelectedValue = dt.Rows[0]["language_id"];
+            }
+            else
+            {
+                txt_add_line_1.Text = txt_add_line_2.Text = txt_f_city.Text = txt_f_taluko.Text = txt_dist.Text = txt_pin.Text = txt_mobile2.Text = string.Empty;
+                cmb_occupation.SelectedIndex = cmb_language.SelectedIndex = -1;
+            }
+        }
+        /// <summary>
+        /// the days present at the previous school, as pre_att of the student's first month in this year
+        /// </summary>
+        private void insert_attedance()
+        {
+            decimal pre_att;
+            try
+            {
+                pre_att = Gujarati.Parse(txt_pre_school_att.Text);
+            }
+            catch
+            {
+                return;
+            }
+            string where = " WHERE(student_id =" + student_id + ") AND (ac_year = '" + dataGridView1.CurrentRow.Cells[6].Value.ToString() + "')";
+            DataTable dt = con.select("SELECT [month], [year] FROM attendance_std" + where + " ORDER BY [year], [month]");
+            con.update("UPDATE attendance_std SET pre_att = 0" + where);
+            if (dt.Rows.Count > 0)
+            {
+                con.update("UPDATE attendance_std SET pre_att = " + pre_att + where + " AND ([month] =" + dt.Rows[0]["month"] + ") AND ([year] =" + dt.Rows[0]["year"] + ")");
+            }
+            else
+            {
+                con.insert("INSERT INTO attendance_std(student_id, std_id, class_id, [month], [year], ac_year, p_day, pre_att) SELECT student_id, current_std_id, sch_enter_class, " + DateTime.Now.Month + ", " + DateTime.Now.Year + ", '" + dataGridView1.CurrentRow.Cells[6].Value.ToString() + "', 0, " + pre_att + " FROM student_gr WHERE(student_id =" + student_id + ")");
+            }
+        }
+        private bool SelectNextControl(Control ctl, bool forward)
+        {
+            return SelectNextControl(ctl, forward, true, true, true);
+        }
     }
 }
