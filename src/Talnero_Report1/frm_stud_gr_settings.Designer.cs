@@ -219,7 +219,7 @@ namespace Talnero
         /// </summary>
         private static DataGridView grid(params string[] columns)
         {
-            DataGridView g = new DataGridView();
+            DataGridView g = new grid_view();
             g.AllowUserToAddRows = g.AllowUserToDeleteRows = g.MultiSelect = g.RowHeadersVisible = false;
             g.ReadOnly = true;
             g.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -245,6 +245,32 @@ namespace Talnero
                 this.toolTip1.SetToolTip(c, caption);
             }
             tab.Controls.Add(c);
+        }
+
+        /// <summary>
+        /// a DataGridView whose Rows.Add(values) fills the row before adding it, as on Windows: Mono's makes the new
+        /// first row current (SelectionChanged) while its cells are still empty
+        /// </summary>
+        private class grid_view : DataGridView
+        {
+            protected override DataGridViewRowCollection CreateRowsInstance()
+            {
+                return new filled_rows(this);
+            }
+
+            private class filled_rows : DataGridViewRowCollection
+            {
+                public filled_rows(DataGridView g) : base(g)
+                {
+                }
+
+                public override int Add(params object[] values)
+                {
+                    DataGridViewRow row = new DataGridViewRow();
+                    row.CreateCells(DataGridView, values);
+                    return Add(row);
+                }
+            }
         }
 
         private ToolTip toolTip1;

@@ -6,68 +6,56 @@ using System.Windows.Forms;
 namespace Talnero
 {
     /// <summary>
-    /// an autocomplete list under a text box: the values of the query "SELECT DISTINCT x FROM t where x" that begin
-    /// with the text typed
+    /// auto-complete for a text box: the values that the query (ending "where column") finds starting with the text
+    /// are listed below the box; a click or Enter on one puts it in the box
     /// </summary>
     public class Myauto
     {
         TextBox txt;
-        string query;
-        ListBox lst = new ListBox();
+        string sql;
+        ListBox lb = new ListBox();
         connection con = new connection();
+        bool choosing = false;
 
-        public Myauto(TextBox txt, string query)
+        public Myauto(TextBox txt, string sql)
         {
             this.txt = txt;
-            this.query = query;
+            this.sql = sql;
         }
 
-        /// <summary>
-        /// the list, for the caller to add to the form
-        /// </summary>
         public ListBox crate_listbox()
         {
-            lst.Visible = false;
-            lst.Width = txt.Width;
-            txt.KeyUp += txt_KeyUp;
-            txt.Leave += (s, e) => { if (!lst.ClientRectangle.Contains(lst.PointToClient(Control.MousePosition))) lst.Visible = false; };
-            lst.Click += (s, e) => choose();
-            lst.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) choose(); else if (e.KeyCode == Keys.Escape) lst.Visible = false; };
-            lst.Leave += (s, e) => lst.Visible = false;
-            return lst;
+            lb.Visible = false;
+            txt.TextChanged += (s, e) => show_list();
+            txt.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down && lb.Visible) { lb.Focus(); lb.SelectedIndex = 0; } };
+            lb.Click += (s, e) => choose();
+            lb.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) choose(); };
+            return lb;
         }
 
-        private void txt_KeyUp(object sender, KeyEventArgs e)
+        void show_list()
         {
-            if (e.KeyCode == Keys.Down && lst.Visible)
+            if (choosing || !txt.Focused) return;
+            lb.Items.Clear();
+            if (txt.Text != "")
             {
-                lst.Focus();
-                lst.SelectedIndex = 0;
-                return;
+                foreach (DataRow r in con.select(sql + " LIKE '" + con.test_string(txt.Text) + "%'").Rows) lb.Items.Add(r[0].ToString());
             }
-            lst.Items.Clear();
-            if (txt.Text != string.Empty && e.KeyCode != Keys.Return && e.KeyCode != Keys.Escape)
+            if (lb.Parent != null && txt.Parent != null)
             {
-                foreach (DataRow dr in con.select(query + " LIKE '" + con.test_string(txt.Text) + "%'").Rows)
-                {
-                    lst.Items.Add(dr[0].ToString());
-                }
+                lb.Location = lb.Parent.PointToClient(txt.Parent.PointToScreen(new Point(txt.Left, txt.Bottom)));
             }
-            lst.Visible = lst.Items.Count > 0 && lst.Parent != null;
-            if (lst.Visible)
-            {
-                lst.Location = lst.Parent.PointToClient(txt.Parent.PointToScreen(new Point(txt.Left, txt.Bottom)));
-                lst.BringToFront();
-            }
+            lb.Width = txt.Width;
+            lb.Visible = lb.Items.Count > 0;
+            lb.BringToFront();
         }
 
-        private void choose()
+        void choose()
         {
-            if (lst.SelectedIndex >= 0)
-            {
-                txt.Text = lst.SelectedItem.ToString();
-            }
-            lst.Visible = false;
+            choosing = true;
+            if (lb.SelectedItem != null) txt.Text = lb.SelectedItem.ToString();
+            choosing = false;
+            lb.Visible = false;
             txt.Focus();
         }
     }

@@ -8,6 +8,21 @@ namespace Talnero
     {
         connection con = new connection();
 
+        void fill(ListControl cmb, string query, string display, string value)
+        {
+            cmb.DisplayMember = display;
+            cmb.ValueMember = value;
+            cmb.DataSource = con.select(query);
+        }
+
+        /// <summary>
+        /// the subjects of a std (result_std_subject), in their order
+        /// </summary>
+        public void fill_subject_std9(ComboBox cmb, int std_id)
+        {
+            fill(cmb, "SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id WHERE(result_std_subject.std_id=" + std_id + ") ORDER BY result_std_subject.order_no", "sub_name", "sub_id");
+        }
+
         /// <summary>
         /// the fee heads, with "All" (value 0) at index 0
         /// </summary>
@@ -18,27 +33,50 @@ namespace Talnero
             dr[0] = 0;
             dr[1] = "All";
             dt.Rows.InsertAt(dr, 0);
-            bind(cmb, dt);
+            cmb.DisplayMember = "head_text";
+            cmb.ValueMember = "fee_head_id";
+            cmb.DataSource = dt;
         }
 
         public void fill_occupation(ComboBox cmb)
         {
-            bind(cmb, con.select("SELECT occupation_id, occupation FROM occupation ORDER BY occupation"));
+            fill(cmb, "SELECT occupation_id, occupation FROM occupation ORDER BY occupation", "occupation", "occupation_id");
         }
 
         public void fill_languge(ComboBox cmb)
         {
-            bind(cmb, con.select("SELECT language_id, [language] FROM [language] ORDER BY [language]"));
+            fill(cmb, "SELECT language_id, [language] FROM [language] ORDER BY [language]", "language", "language_id");
+        }
+
+        public void fill_ac_year(ComboBox cmb)
+        {
+            fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
+        }
+
+        public void fill_standard(ComboBox cmb)
+        {
+            fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
+        }
+
+        public void fill_class(ListControl cmb)
+        {
+            fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");
         }
 
         /// <summary>
-        /// column 0 the value, column 1 the text
+        /// the standards the user has a right to on the form (user_form_right)
         /// </summary>
-        private void bind(ComboBox cmb, DataTable dt)
+        public void fill_standard_right(ComboBox cmb, string form_name, int user_id)
         {
-            cmb.DisplayMember = dt.Columns[1].ColumnName;
-            cmb.ValueMember = dt.Columns[0].ColumnName;
-            cmb.DataSource = dt;
+            fill(cmb, "SELECT DISTINCT standard.std, standard.std_id FROM standard INNER JOIN user_form_right ON standard.std_id = user_form_right.std_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY standard.std", "std", "std_id");
+        }
+
+        /// <summary>
+        /// the classes the user has a right to on the form (user_form_right)
+        /// </summary>
+        public void fill_class_right(ComboBox cmb, string form_name, int user_id)
+        {
+            fill(cmb, "SELECT DISTINCT class.class, class.class_id FROM class INNER JOIN user_form_right ON class.class_id = user_form_right.class_id WHERE(user_form_right.user_id =" + user_id + ") AND (user_form_right.form_name = '" + con.test_string(form_name) + "') ORDER BY class.class", "class", "class_id");
         }
     }
 }

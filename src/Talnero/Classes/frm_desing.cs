@@ -1,56 +1,53 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Talnero
 {
-    /// <summary>
-    /// the look of a field being typed in and the keyboard language it is typed in
-    /// </summary>
     public class frm_desing
     {
         /// <summary>
-        /// a Gujarati field: the highlight colour and the Gujarati keyboard, when the machine has one
+        /// typing in the field goes in Gujarati: the Gujarati input language when the machine has one
         /// </summary>
         public void language(object sender)
         {
-            if (sender is TextBox)
+            foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
             {
-                ((TextBox)sender).BackColor = globel_variable.get_focus;
+                if (l.Culture.TwoLetterISOLanguageName == "gu")
+                {
+                    InputLanguage.CurrentInputLanguage = l;
+                }
             }
-            set_language("gu");
         }
 
-        public void language_default()
-        {
-            InputLanguage.CurrentInputLanguage = InputLanguage.DefaultInputLanguage;
-        }
-
+        /// <summary>
+        /// typing in the field goes in English: the English input language when the machine has one
+        /// </summary>
         public void set_english()
         {
-            set_language("en");
+            foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
+            {
+                if (l.Culture.TwoLetterISOLanguageName == "en")
+                {
+                    InputLanguage.CurrentInputLanguage = l;
+                }
+            }
         }
 
+        /// <summary>
+        /// leaving a field typed in Gujarati: back to the default input language
+        /// </summary>
         public void control_leave(object sender)
         {
-            if (sender is TextBox)
-            {
-                ((TextBox)sender).BackColor = Color.White;
-            }
             language_default();
         }
 
-        private void set_language(string lang)
+        /// <summary>
+        /// back to the machine's default input language
+        /// </summary>
+        public void language_default()
         {
-            foreach (InputLanguage il in InputLanguage.InstalledInputLanguages)
-            {
-                if (il.Culture.TwoLetterISOLanguageName == lang)
-                {
-                    InputLanguage.CurrentInputLanguage = il;
-                    return;
-                }
-            }
+            InputLanguage.CurrentInputLanguage = InputLanguage.DefaultInputLanguage;
         }
     }
 }
