@@ -103,7 +103,7 @@ namespace Talnero
             //
             this.tabControl1.Location = new Point(450, 40);
             this.tabControl1.Size = new Size(530, 540);
-            this.tabControl1.TabPages.AddRange(new TabPage[] { new TabPage("Fee Types"), new TabPage("English Name"), new TabPage("Parent Profile"), new TabPage("Previous School"), new TabPage("Transport and IDs"), new TabPage("Classification") });
+            this.tabControl1.TabPages.AddRange(new TabPage[] { new TabPage("Fees"), new TabPage("English"), new TabPage("Parents"), new TabPage("Previous School"), new TabPage("Transport, IDs"), new TabPage("Classification") });
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             TabPage tab = this.tabControl1.TabPages[0];
             field(tab, "Fee Head", this.cmb_account_head, 0);

@@ -701,5 +701,6 @@ namespace Talnero
         {
             return SelectNextControl(ctl, forward, true, true, true);
         }
+        
     }
 }
