@@ -33,6 +33,8 @@ namespace Talnero
                 pnl_select.Controls.Add(c);
             Controls.Add(pnl_select);
             Controls.Add(menu);
+            add_screen("Custom Result", () => new frm_cust_c_mrksheet_new_templet());
+            add_screen("Result SMS", () => new frm_cust_c_SMS_new_templet());
             add_screen("Student statistics", () => new frm_report_search());
             add_screen("Fee Collection", () => new frm_fee_collection_final());
             add_screen("Android application", () => new App_Links());

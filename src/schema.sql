@@ -2,6 +2,142 @@
 -- Access types mapped: Yes/No -> BOOLEAN, AutoNumber -> INTEGER PRIMARY KEY AUTOINCREMENT, Date/Time -> DATETIME,
 -- Currency -> DECIMAL, Number -> INTEGER or DOUBLE, Text/Memo -> TEXT.
 
+-- Custom marksheet templates: the wizard (frm_cust_c_mrksheet_new_templet)
+CREATE TABLE cust_marksheet_templete (
+templet_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templet_name TEXT,
+std_id INTEGER,
+cls_id TEXT,
+ac_year TEXT
+);
+CREATE TABLE cust_marksheet_testdetail (
+test_detail_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_id INTEGER,
+sub_id INTEGER,
+test_detail TEXT
+);
+CREATE VIEW cust_test_id_allocated AS SELECT templete_id, sub_id, test_detail FROM cust_marksheet_testdetail;
+CREATE TABLE cust_marksheet_formula (
+formula_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_id INTEGER,
+formula INTEGER,
+formula_test TEXT,
+input_column TEXT,
+output_column TEXT,
+column_format INTEGER,
+from_class_or_all INTEGER
+);
+CREATE TABLE cust_marksheet_string_datatype (
+col_name TEXT,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_column (
+column_id INTEGER,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_column_info (
+column_name TEXT,
+column_info TEXT,
+memo TEXT,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_mstr (
+project_id INTEGER PRIMARY KEY AUTOINCREMENT,
+project_name TEXT,
+templete_id INTEGER,
+rpt_path TEXT,
+is_individual BOOLEAN,
+rpt_tool INTEGER
+);
+CREATE TABLE cust_marksheet_excel_colum (
+project_id INTEGER,
+input_column TEXT,
+output_row_indx INTEGER,
+output_column_name TEXT
+);
+CREATE TABLE cust_evo_test_setup (
+test_id INTEGER,
+std_id INTEGER,
+class TEXT,
+test_type_id INTEGER,
+entry_type INTEGER,
+max_marks DOUBLE,
+is_entry_in_excell BOOLEAN,
+sub_id INTEGER,
+test_date DATETIME,
+test_memo TEXT,
+ac_year TEXT,
+search_txt TEXT,
+is_show BOOLEAN
+);
+CREATE TABLE cust_evo_marks (
+test_id INTEGER,
+student_id INTEGER,
+marks DOUBLE,
+rank INTEGER,
+is_absent BOOLEAN
+);
+CREATE TABLE cust_evo_fixed_info (
+templete_id INTEGER,
+param TEXT,
+detail TEXT,
+values_info TEXT
+);
+CREATE TABLE cust_test_mstr (
+test_id INTEGER PRIMARY KEY AUTOINCREMENT,
+test_name TEXT
+);
+CREATE TABLE result_indicator (
+ID INTEGER PRIMARY KEY AUTOINCREMENT,
+indicator TEXT
+);
+CREATE TABLE result_cust_indicator (
+indicator_no INTEGER,
+indicator_id INTEGER,
+sub_id INTEGER,
+std_id INTEGER,
+ac_year TEXT
+);
+CREATE TABLE result_cust_indicator_sub (
+id INTEGER PRIMARY KEY AUTOINCREMENT,
+name TEXT
+);
+CREATE TABLE grad_system (
+grad_system_id INTEGER PRIMARY KEY AUTOINCREMENT,
+grad_system_name TEXT
+);
+CREATE TABLE grad_range (
+grad_range_id INTEGER PRIMARY KEY AUTOINCREMENT,
+grad_system_id INTEGER,
+min_marks DOUBLE,
+max_marks DOUBLE,
+grad TEXT
+);
+CREATE TABLE column_detail2 (
+column_id INTEGER PRIMARY KEY AUTOINCREMENT,
+column_name TEXT,
+column_cat_id INTEGER
+);
+CREATE TABLE user_std_right (
+user_id INTEGER,
+form_name TEXT,
+std_id INTEGER
+);
+CREATE TABLE sci_student_group (
+student_id INTEGER,
+groupA BOOLEAN,
+groupB BOOLEAN,
+groupAB BOOLEAN
+);
+
+-- SMS from a result (frm_cust_c_SMS_new_templet): the saved SMS templetes
+CREATE TABLE sms_templete (
+templete_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_name TEXT,
+templete TEXT,
+sms_type_id INTEGER
+);
+
 -- Students (shared; sms_text reads these columns)
 CREATE TABLE student_gr (
   student_id INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -14,7 +14,7 @@ namespace Talnero
             {
                 if (this.cmb_rank_column_name.SelectedIndex >= 0)
                 {
-                    if (this.cmb_column_name.SelectedValue.ToString() != this.cmb_rank_class.Text)
+                    if (this.cmb_column_name.SelectedValue.ToString() != this.cmb_rank_column_name.Text)
                     {
 
                         try
@@ -504,7 +504,7 @@ namespace Talnero
                 for (int j = 0; j < str_fun.Length; j++)
                 {
                     bool res = double.TryParse(str_fun[j], out number);
-                    if (res == true)
+                    if (res == true && i > 0 && j == 0)
                     {
                         if (grd_excell.Rows[row_index].Cells[get_column_name(int.Parse(str_fun[j]))].Value.ToString() == "0.0001")
                         {

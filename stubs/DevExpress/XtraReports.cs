@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, ReportPrintTool), which does not run on
 // Mono. A report keeps its layout path and DataSource; CreateDocument makes one page a data row from the layout's
 // labels (Text and Expression "[field]"); ReportPrintTool shows the pages as text, or prints them to printed.txt.
+// The designer (DevExpress.XtraReports.UserDesigner: XRDesignForm and its controller) only keeps the report it opens.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -66,6 +67,48 @@ namespace DevExpress.XtraReports.UI
         public void Print()
         {
             File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "printed.txt"), string.Join("----" + Environment.NewLine, report.Pages) + "====" + Environment.NewLine);
+        }
+    }
+}
+
+namespace DevExpress.XtraReports.UserDesigner
+{
+    public enum DesignDockPanelType { ReportExplorer }
+
+    public class DesignerLoadedEventArgs : System.EventArgs
+    {
+    }
+
+    public delegate void DesignerLoadedEventHandler(object sender, DesignerLoadedEventArgs e);
+
+    public class XRDesignPanel
+    {
+        public DevExpress.XtraReports.UI.XtraReport Report;
+
+        public void CloseReport()
+        {
+            Report = null;
+        }
+    }
+
+    public class XRDesignMdiController
+    {
+        public event DesignerLoadedEventHandler DesignPanelLoaded;
+        public XRDesignPanel ActiveDesignPanel;
+
+        public void OpenReport(DevExpress.XtraReports.UI.XtraReport report)
+        {
+            ActiveDesignPanel = new XRDesignPanel { Report = report };
+            DesignPanelLoaded?.Invoke(this, new DesignerLoadedEventArgs());
+        }
+    }
+
+    public class XRDesignForm : Form
+    {
+        public XRDesignMdiController DesignMdiController = new XRDesignMdiController();
+
+        public void SetWindowVisibility(DesignDockPanelType panel, bool visible)
+        {
         }
     }
 }

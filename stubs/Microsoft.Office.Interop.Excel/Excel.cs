@@ -43,12 +43,28 @@ namespace Microsoft.Office.Interop.Excel
             open.Add(b);
             return b;
         }
+
+        // a new workbook of one sheet, shown as Book<n>_out.xls beside the program
+        public Workbook Add(object Template)
+        {
+            Workbook b = new Workbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book" + (open.Count + 1) + ".xls"), new HSSFWorkbook());
+            b.book.CreateSheet("Sheet1");
+            open.Add(b);
+            return b;
+        }
     }
 
     public class Workbook
     {
         internal string path;
         internal HSSFWorkbook book;
+
+        internal Workbook(string path, HSSFWorkbook book)
+        {
+            this.path = path;
+            this.book = book;
+            Worksheets = new Sheets(this);
+        }
 
         internal Workbook(string path)
         {
@@ -76,6 +92,9 @@ namespace Microsoft.Office.Interop.Excel
         Workbook b;
 
         internal Sheets(Workbook b) { this.b = b; }
+
+        [System.Runtime.CompilerServices.IndexerName("Sheet")]
+        public object this[object Index] { get { return get_Item(Index); } }
 
         public object get_Item(object Index)
         {
@@ -128,6 +147,13 @@ namespace Microsoft.Office.Interop.Excel
                 if (value is string || value == null) cell.SetCellValue((string)value);
                 else cell.SetCellValue(Convert.ToDouble(value));
             }
+        }
+
+        public Range EntireColumn { get { return new Range(ws, new CellRangeAddress(0, 65535, area.FirstColumn, area.LastColumn)); } }
+
+        public object AutoFit()
+        {
+            return true;
         }
 
         public object ClearContents()

@@ -58,6 +58,11 @@ namespace Talnero
             fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
         }
 
+        public void fill_grad_system(ComboBox cmb)
+        {
+            fill(cmb, "SELECT grad_system_name, grad_system_id FROM grad_system ORDER BY grad_system_id", "grad_system_name", "grad_system_id");
+        }
+
         public void fill_class(ListControl cmb)
         {
             fill(cmb, "SELECT class, class_id FROM class ORDER BY class", "class", "class_id");

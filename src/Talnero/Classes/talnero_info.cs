@@ -67,6 +67,14 @@ namespace Talnero
             return first("SELECT ac_year FROM ac_year WHERE(type_id =" + type_id + ") AND (this_year = True)");
         }
 
+        /// <summary>
+        /// the current academic year (this_year) of the standard's type
+        /// </summary>
+        public string get_current_ac_year_for_std(string std_id)
+        {
+            return first("SELECT ac_year.ac_year FROM (standard INNER JOIN ac_year ON standard.type_id = ac_year.type_id) WHERE (standard.std_id = " + std_id + ") AND (ac_year.this_year = True)");
+        }
+
         public string get_std_from_std_id(string std_id)
         {
             return first("SELECT std FROM standard WHERE(std_id=" + std_id + ")");

@@ -1,14 +1,10 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using System.Data.OleDb;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Design;
 using System.Data;
 using System.Drawing;
 
@@ -385,7 +381,7 @@ namespace Talnero
             {
                 if (cmb_rank_plus_column_name.SelectedIndex >= 0)
                 {
-                    if ((cmb_column_name.SelectedValue.ToString() != cmb_class_rank_plus.Text))
+                    if ((cmb_column_name.SelectedValue.ToString() != cmb_rank_plus_column_name.Text))
                     {
                         if (rank_plus_ref_column != string.Empty)
                         {
