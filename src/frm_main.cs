@@ -41,6 +41,7 @@ namespace Talnero
             add_screen("Account DataView", () => new frm_acc_dataview());
             add_screen("Masik Patrak", () => new frm_masik_patrak());
             add_screen("Student General Report", () => new frm_student_gen_report());
+            add_screen("Student GR Settings", () => new frm_stud_gr_settings());
             Load += frm_main_Load;
             mnu_screens.DropDownItems.Add(mnu_fa); mnu_screens.DropDownOpening += fill_fa_menu;
             add_report("Fee receipt", () => open_child(new frm_receipt_pick()));

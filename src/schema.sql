@@ -176,7 +176,8 @@ CREATE TABLE student_gr (
   name_as_adhar TEXT,
   dob_as_adhar TEXT,
   PEN TEXT,
-  apaarId TEXT
+  apaarId TEXT,
+  pre_sch_gr TEXT
 );
 
 CREATE TABLE student_gr_eng (
@@ -217,7 +218,10 @@ CREATE TABLE pro_student_prent (
   m_city TEXT,
   m_taluko TEXT,
   m_dist TEXT,
-  m_pin TEXT
+  m_pin TEXT,
+  student_cont_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  occupation_id INTEGER,
+  language_id INTEGER
 );
 
 -- SMS texts (sms_text)
@@ -747,4 +751,62 @@ total INTEGER
 CREATE TABLE result_regu_chhetra4 (
 student_id INTEGER,
 std_id INTEGER
+);
+
+-- Student GR settings (frm_stud_gr_settings); also student_gr, student_gr_eng, pro_student_prent, standard, faculty, class, ac_year, attendance_std and the fee tables
+CREATE TABLE occupation (
+  occupation_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  occupation TEXT
+);
+CREATE TABLE [language] (
+  language_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  [language] TEXT
+);
+CREATE TABLE pro_stud_pre_school (
+  student_id INTEGER,
+  dise_code TEXT,
+  pre_school_name TEXT,
+  add_line1 TEXT,
+  add_line2 TEXT,
+  city TEXT,
+  taluko TEXT,
+  dist TEXT,
+  pin TEXT,
+  mobile TEXT,
+  email TEXT,
+  sch_enter_date DATETIME,
+  sch_leave_date DATETIME,
+  sch_enter_std TEXT,
+  sch_leave_std TEXT,
+  gr_no TEXT,
+  tc_no TEXT,
+  leave_reason TEXT,
+  remark TEXT
+);
+CREATE TABLE tran_route (
+  tran_route_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  route_name TEXT
+);
+CREATE TABLE tran_stop_name (
+  tran_stop_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  tran_route_id INTEGER,
+  stop_name TEXT
+);
+CREATE TABLE tran_student_stop (
+  tran_student_stop_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  student_id INTEGER,
+  tran_stop_id INTEGER
+);
+CREATE TABLE student_classification_cat (
+  cla_cat_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cla_cat_name TEXT
+);
+CREATE TABLE student_classification (
+  cla_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cla_name TEXT,
+  cla_cat_id INTEGER
+);
+CREATE TABLE student_classification_for_student (
+  student_id INTEGER,
+  cla_id INTEGER
 );

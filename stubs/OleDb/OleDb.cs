@@ -2,6 +2,7 @@
 // members the files call, handing the work on to SQLite through Mono.Data.Sqlite. The Access SQL is rewritten by AccessSql.
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -85,12 +86,36 @@ namespace System.Data.OleDb
         }
     }
 
-    // DbDataAdapter.Fill does the filling from the SQLite reader
+    // DbDataAdapter.Fill does the filling from the SQLite reader; the table then has Jet's columns: a name that two
+    // tables give is table.column, and whole numbers that fit are Int32 (Long Integer, AutoNumber)
     public class OleDbDataAdapter : DbDataAdapter
     {
         public OleDbDataAdapter(string select_text, OleDbConnection connection)
         {
             SelectCommand = new OleDbCommand(select_text, connection).sqlite_command();
+        }
+
+        public new int Fill(DataSet data_set, string src_table)
+        {
+            int n = base.Fill(data_set, src_table);
+            DataTable dt = data_set.Tables[src_table], jet = dt.Clone();
+            bool closed = SelectCommand.Connection.State != ConnectionState.Open;
+            if (closed) SelectCommand.Connection.Open();
+            using (IDataReader r = SelectCommand.ExecuteReader(closed ? CommandBehavior.SchemaOnly | CommandBehavior.CloseConnection : CommandBehavior.SchemaOnly))
+            {
+                DataTable schema = r.GetSchemaTable();
+                for (int i = 0; i < r.FieldCount; i++)
+                {
+                    string name = schema.Rows[i]["BaseTableName"] + "." + r.GetName(i);
+                    if (schema.Select("ColumnName = '" + r.GetName(i).Replace("'", "''") + "'").Length > 1 && !jet.Columns.Contains(name)) jet.Columns[i].ColumnName = name;
+                }
+            }
+            foreach (DataColumn c in dt.Columns)
+                if (c.DataType == typeof(long) && dt.AsEnumerable().All(row => row.IsNull(c) || Math.Abs((long)row[c]) <= int.MaxValue)) jet.Columns[c.Ordinal].DataType = typeof(int);
+            foreach (DataRow row in dt.Rows) jet.Rows.Add(row.ItemArray);
+            data_set.Tables.Remove(dt);
+            data_set.Tables.Add(jet);
+            return n;
         }
     }
 

@@ -43,8 +43,8 @@ namespace Talnero.Tests
         {
             if (!main.Visible) main.Show();
             main.cmb_ac_year.SelectedValue = "15-" + n;
-            main.cmb_std.SelectedValue = (long)std_id;
-            main.cmb_class.SelectedValue = 1500L + n;
+            main.cmb_std.SelectedValue = std_id;
+            main.cmb_class.SelectedValue = 1500 + n;
             main.mnu_screens.ShowDropDown();
             ToolStripItem item = main.mnu_fa.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "FA 15-" + n);
             main.mnu_screens.HideDropDown();

@@ -111,8 +111,8 @@ namespace Talnero.Tests
                 new fill_combo().fill_standard(f.cmb_std);
                 new fill_combo().fill_class(f.cmb_class);
                 f.cmb_ac_year.SelectedValue = "4121-4122";
-                f.cmb_std.SelectedValue = 4121L;
-                f.cmb_class.SelectedValue = 4121L;
+                f.cmb_std.SelectedValue = 4121;
+                f.cmb_class.SelectedValue = 4121;
                 Assert.Equal("Joshi Kiran Mahesh", f.cmb_student.Text);
                 Click(f, "Bonafide certificate");
                 Viewer(f).btn_print.PerformClick();

@@ -50,8 +50,8 @@ namespace Talnero.Tests
             if (id > 0)
             {
                 get<ComboBox>(f, "cmb_ac_year").SelectedValue = "2026-27";
-                get<ComboBox>(f, "cmb_standard").SelectedValue = (long)id;
-                get<ComboBox>(f, "cmb_class").SelectedValue = (long)id;
+                get<ComboBox>(f, "cmb_standard").SelectedValue = id;
+                get<ComboBox>(f, "cmb_class").SelectedValue = id;
                 get<ComboBox>(f, "comboBox1").SelectedIndex = 1;
                 get<TextBox>(f, "txt_search").Text = (id + 100).ToString();
                 get<Button>(f, "btn_search").PerformClick();

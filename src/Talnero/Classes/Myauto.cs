@@ -35,7 +35,7 @@ namespace Talnero
 
         void show_list()
         {
-            if (choosing) return;
+            if (choosing || !txt.Focused) return;
             lb.Items.Clear();
             if (txt.Text != "")
             {

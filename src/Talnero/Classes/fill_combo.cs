@@ -23,6 +23,31 @@ namespace Talnero
             fill(cmb, "SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id WHERE(result_std_subject.std_id=" + std_id + ") ORDER BY result_std_subject.order_no", "sub_name", "sub_id");
         }
 
+        /// <summary>
+        /// the fee heads, with "All" (value 0) at index 0
+        /// </summary>
+        public void fill_fee_head_with_all(ComboBox cmb)
+        {
+            DataTable dt = con.select("SELECT fee_head_id, head_text FROM fee_head ORDER BY fee_head_id");
+            DataRow dr = dt.NewRow();
+            dr[0] = 0;
+            dr[1] = "All";
+            dt.Rows.InsertAt(dr, 0);
+            cmb.DisplayMember = "head_text";
+            cmb.ValueMember = "fee_head_id";
+            cmb.DataSource = dt;
+        }
+
+        public void fill_occupation(ComboBox cmb)
+        {
+            fill(cmb, "SELECT occupation_id, occupation FROM occupation ORDER BY occupation", "occupation", "occupation_id");
+        }
+
+        public void fill_languge(ComboBox cmb)
+        {
+            fill(cmb, "SELECT language_id, [language] FROM [language] ORDER BY [language]", "language", "language_id");
+        }
+
         public void fill_ac_year(ComboBox cmb)
         {
             fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");

@@ -21,6 +21,28 @@ namespace Talnero
         }
 
         /// <summary>
+        /// typing in the field goes in English: the English input language when the machine has one
+        /// </summary>
+        public void set_english()
+        {
+            foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
+            {
+                if (l.Culture.TwoLetterISOLanguageName == "en")
+                {
+                    InputLanguage.CurrentInputLanguage = l;
+                }
+            }
+        }
+
+        /// <summary>
+        /// leaving a field typed in Gujarati: back to the default input language
+        /// </summary>
+        public void control_leave(object sender)
+        {
+            language_default();
+        }
+
+        /// <summary>
         /// back to the machine's default input language
         /// </summary>
         public void language_default()
