@@ -10,6 +10,8 @@ namespace Talnero
         public MenuStrip menu = new MenuStrip();
         public ToolStripMenuItem mnu_screens = new ToolStripMenuItem("Screens");
         public ToolStripMenuItem mnu_reports = new ToolStripMenuItem("Reports");
+        // Screens > FA marks entry: an item for each FA of result_fa_mstr
+        public ToolStripMenuItem mnu_fa = new ToolStripMenuItem("FA marks entry");
         // the selection that reports and screens read: academic year, std, class, student, semester dates
         public FlowLayoutPanel pnl_select = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
         public ComboBox cmb_ac_year = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
@@ -31,13 +33,17 @@ namespace Talnero
                 pnl_select.Controls.Add(c);
             Controls.Add(pnl_select);
             Controls.Add(menu);
+            add_screen("Custom Result", () => new frm_cust_c_mrksheet_new_templet());
+            add_screen("Result SMS", () => new frm_cust_c_SMS_new_templet());
             add_screen("Student statistics", () => new frm_report_search());
             add_screen("Fee Collection", () => new frm_fee_collection_final());
             add_screen("Android application", () => new App_Links());
             add_screen("Account DataView", () => new frm_acc_dataview());
             add_screen("Masik Patrak", () => new frm_masik_patrak());
-            add_screen("Custom Result", () => new frm_cust_c_mrksheet_new_templet());
+            add_screen("Student General Report", () => new frm_student_gen_report());
+            add_screen("Student GR Settings", () => new frm_stud_gr_settings());
             Load += frm_main_Load;
+            mnu_screens.DropDownItems.Add(mnu_fa); mnu_screens.DropDownOpening += fill_fa_menu;
             add_report("Fee receipt", () => open_child(new frm_receipt_pick()));
             add_report("Library books issued", "libary_book_issued");
             add_report("Birth certificate", "birth_certific");
@@ -99,6 +105,18 @@ namespace Talnero
             DataTable dt = new connection().select("SELECT school_name FROM school_info");
             globel_variable.school_name = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
             return open_child(new print_preview());
+        }
+
+        // the FA marks of the selected year, std and class
+        private void fill_fa_menu(object sender, EventArgs e)
+        {
+            mnu_fa.DropDownItems.Clear();
+            foreach (DataRow dr in new connection().select("SELECT fa_kram, fa_detail FROM result_fa_mstr ORDER BY fa_kram").Rows)
+            {
+                int fa_kram = Convert.ToInt32(dr[0]);
+                string fa_name = dr[1].ToString();
+                mnu_fa.DropDownItems.Add(fa_name, null, (s, a) => open_child(new frm_result_fa { std_id = Convert.ToInt32(cmb_std.SelectedValue ?? 0), cls_id = Convert.ToString(cmb_class.SelectedValue ?? 0), ac_year = cmb_ac_year.Text, fa_kram = fa_kram, fa_name = fa_name }));
+            }
         }
 
         public ToolStripMenuItem add_screen(string text, Func<Form> create)

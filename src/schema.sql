@@ -2,6 +2,142 @@
 -- Access types mapped: Yes/No -> BOOLEAN, AutoNumber -> INTEGER PRIMARY KEY AUTOINCREMENT, Date/Time -> DATETIME,
 -- Currency -> DECIMAL, Number -> INTEGER or DOUBLE, Text/Memo -> TEXT.
 
+-- Custom marksheet templates: the wizard (frm_cust_c_mrksheet_new_templet)
+CREATE TABLE cust_marksheet_templete (
+templet_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templet_name TEXT,
+std_id INTEGER,
+cls_id TEXT,
+ac_year TEXT
+);
+CREATE TABLE cust_marksheet_testdetail (
+test_detail_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_id INTEGER,
+sub_id INTEGER,
+test_detail TEXT
+);
+CREATE VIEW cust_test_id_allocated AS SELECT templete_id, sub_id, test_detail FROM cust_marksheet_testdetail;
+CREATE TABLE cust_marksheet_formula (
+formula_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_id INTEGER,
+formula INTEGER,
+formula_test TEXT,
+input_column TEXT,
+output_column TEXT,
+column_format INTEGER,
+from_class_or_all INTEGER
+);
+CREATE TABLE cust_marksheet_string_datatype (
+col_name TEXT,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_column (
+column_id INTEGER,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_column_info (
+column_name TEXT,
+column_info TEXT,
+memo TEXT,
+templete_id INTEGER
+);
+CREATE TABLE cust_marksheet_mstr (
+project_id INTEGER PRIMARY KEY AUTOINCREMENT,
+project_name TEXT,
+templete_id INTEGER,
+rpt_path TEXT,
+is_individual BOOLEAN,
+rpt_tool INTEGER
+);
+CREATE TABLE cust_marksheet_excel_colum (
+project_id INTEGER,
+input_column TEXT,
+output_row_indx INTEGER,
+output_column_name TEXT
+);
+CREATE TABLE cust_evo_test_setup (
+test_id INTEGER,
+std_id INTEGER,
+class TEXT,
+test_type_id INTEGER,
+entry_type INTEGER,
+max_marks DOUBLE,
+is_entry_in_excell BOOLEAN,
+sub_id INTEGER,
+test_date DATETIME,
+test_memo TEXT,
+ac_year TEXT,
+search_txt TEXT,
+is_show BOOLEAN
+);
+CREATE TABLE cust_evo_marks (
+test_id INTEGER,
+student_id INTEGER,
+marks DOUBLE,
+rank INTEGER,
+is_absent BOOLEAN
+);
+CREATE TABLE cust_evo_fixed_info (
+templete_id INTEGER,
+param TEXT,
+detail TEXT,
+values_info TEXT
+);
+CREATE TABLE cust_test_mstr (
+test_id INTEGER PRIMARY KEY AUTOINCREMENT,
+test_name TEXT
+);
+CREATE TABLE result_indicator (
+ID INTEGER PRIMARY KEY AUTOINCREMENT,
+indicator TEXT
+);
+CREATE TABLE result_cust_indicator (
+indicator_no INTEGER,
+indicator_id INTEGER,
+sub_id INTEGER,
+std_id INTEGER,
+ac_year TEXT
+);
+CREATE TABLE result_cust_indicator_sub (
+id INTEGER PRIMARY KEY AUTOINCREMENT,
+name TEXT
+);
+CREATE TABLE grad_system (
+grad_system_id INTEGER PRIMARY KEY AUTOINCREMENT,
+grad_system_name TEXT
+);
+CREATE TABLE grad_range (
+grad_range_id INTEGER PRIMARY KEY AUTOINCREMENT,
+grad_system_id INTEGER,
+min_marks DOUBLE,
+max_marks DOUBLE,
+grad TEXT
+);
+CREATE TABLE column_detail2 (
+column_id INTEGER PRIMARY KEY AUTOINCREMENT,
+column_name TEXT,
+column_cat_id INTEGER
+);
+CREATE TABLE user_std_right (
+user_id INTEGER,
+form_name TEXT,
+std_id INTEGER
+);
+CREATE TABLE sci_student_group (
+student_id INTEGER,
+groupA BOOLEAN,
+groupB BOOLEAN,
+groupAB BOOLEAN
+);
+
+-- SMS from a result (frm_cust_c_SMS_new_templet): the saved SMS templetes
+CREATE TABLE sms_templete (
+templete_id INTEGER PRIMARY KEY AUTOINCREMENT,
+templete_name TEXT,
+templete TEXT,
+sms_type_id INTEGER
+);
+
 -- Students (shared; sms_text reads these columns)
 CREATE TABLE student_gr (
   student_id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -19,20 +155,73 @@ CREATE TABLE student_gr (
   sch_enter_date DATETIME,
   sch_enter_std INTEGER,
   leave_dete DATETIME,
-  leave_std_id INTEGER
+  leave_std_id INTEGER,
+  reg_code TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  religion_id INTEGER,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  dob_in_words TEXT,
+  pre_school TEXT,
+  leave_pragati TEXT,
+  leave_vartanuk TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  lc_given_date DATETIME,
+  lc_no TEXT,
+  uid_no TEXT,
+  adhar_card_no TEXT,
+  name_as_adhar TEXT,
+  dob_as_adhar TEXT,
+  PEN TEXT,
+  apaarId TEXT,
+  pre_sch_gr TEXT
 );
 
 CREATE TABLE student_gr_eng (
   student_id INTEGER,
   sirname TEXT,
   student_name TEXT,
-  father_name TEXT
+  father_name TEXT,
+  mother_name TEXT,
+  [cast] TEXT,
+  birth_village TEXT,
+  birth_taluko TEXT,
+  birth_dist TEXT,
+  pre_school TEXT,
+  leave_reason TEXT,
+  leave_note TEXT,
+  pragati TEXT,
+  vartanuk TEXT
 );
 
 CREATE TABLE pro_student_prent (
   student_id INTEGER,
   mobile1 TEXT,
-  mobile2 TEXT
+  mobile2 TEXT,
+  sirname TEXT,
+  name TEXT,
+  father TEXT,
+  m_sirname TEXT,
+  m_name TEXT,
+  m_father TEXT,
+  add_line1 TEXT,
+  add_line2 TEXT,
+  city TEXT,
+  taluko TEXT,
+  dist TEXT,
+  pin TEXT,
+  m_add_line1 TEXT,
+  m_add_line2 TEXT,
+  m_city TEXT,
+  m_taluko TEXT,
+  m_dist TEXT,
+  m_pin TEXT,
+  student_cont_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  occupation_id INTEGER,
+  language_id INTEGER
 );
 
 -- SMS texts (sms_text)
@@ -370,7 +559,8 @@ CREATE TABLE attendance_std (
 
 CREATE TABLE [cast] (
   cast_id INTEGER PRIMARY KEY AUTOINCREMENT,
-  cast_code TEXT
+  cast_code TEXT,
+  cast_eng TEXT
 );
 
 -- Account data view (frm_acc_dataview); its fee and account tables are under Fee collection, jatwari under Reports
@@ -391,135 +581,232 @@ category_id INTEGER,
 [date] DATETIME
 );
 
--- Custom marksheet templates: the wizard (frm_cust_c_mrksheet_new_templet)
-CREATE TABLE cust_marksheet_templete (
-templet_id INTEGER PRIMARY KEY AUTOINCREMENT,
-templet_name TEXT,
-std_id INTEGER,
-cls_id TEXT,
-ac_year TEXT
+-- Student general report (frm_student_gen_report)
+CREATE TABLE religion (
+    religion_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    religion TEXT,
+    religion_eng TEXT
 );
-CREATE TABLE cust_marksheet_testdetail (
-test_detail_id INTEGER PRIMARY KEY AUTOINCREMENT,
-templete_id INTEGER,
-sub_id INTEGER,
-test_detail TEXT
+CREATE TABLE bank (
+    bank_id INTEGER PRIMARY KEY AUTOINCREMENT,
+    bank_name TEXT
 );
-CREATE VIEW cust_test_id_allocated AS SELECT templete_id, sub_id, test_detail FROM cust_marksheet_testdetail;
-CREATE TABLE cust_marksheet_formula (
-formula_id INTEGER PRIMARY KEY AUTOINCREMENT,
-templete_id INTEGER,
-formula INTEGER,
-formula_test TEXT,
-input_column TEXT,
-output_column TEXT,
-column_format INTEGER,
-from_class_or_all INTEGER
+CREATE TABLE pro_stud_info_bank (
+    student_id INTEGER,
+    bank_id INTEGER,
+    branch_name TEXT,
+    branch_code TEXT,
+    acc_no TEXT,
+    AcRelation TEXT,
+    rteApplicationNo TEXT,
+    acc_name TEXT
 );
-CREATE TABLE cust_marksheet_string_datatype (
-col_name TEXT,
-templete_id INTEGER
+CREATE TABLE pro_student_contact (
+    student_id INTEGER,
+    p_add_line1 TEXT,
+    p_add_line2 TEXT,
+    p_village TEXT,
+    p_taluko TEXT,
+    p_city TEXT,
+    p_pin TEXT,
+    ka_add_line1 TEXT,
+    ka_add_line2 TEXT,
+    ka_village TEXT,
+    ka_taluko TEXT,
+    ka_city TEXT,
+    ka_pin TEXT
 );
-CREATE TABLE cust_marksheet_column (
-column_id INTEGER,
-templete_id INTEGER
+CREATE TABLE sala_suchan (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    suchan TEXT
 );
-CREATE TABLE cust_marksheet_column_info (
-column_name TEXT,
-column_info TEXT,
-memo TEXT,
-templete_id INTEGER
+CREATE TABLE bhalaman_parents (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    student_id INTEGER,
+    [date] DATETIME,
+    bhalaman TEXT
 );
-CREATE TABLE cust_marksheet_mstr (
-project_id INTEGER PRIMARY KEY AUTOINCREMENT,
-project_name TEXT,
-templete_id INTEGER,
-rpt_path TEXT,
-is_individual BOOLEAN,
-rpt_tool INTEGER
+CREATE TABLE user_form_right (
+    user_id INTEGER,
+    form_name TEXT,
+    std_id INTEGER,
+    class_id INTEGER,
+    is_search BOOLEAN
+
 );
-CREATE TABLE cust_marksheet_excel_colum (
-project_id INTEGER,
-input_column TEXT,
-output_row_indx INTEGER,
-output_column_name TEXT
-);
-CREATE TABLE cust_evo_test_setup (
-test_id INTEGER,
-std_id INTEGER,
-class TEXT,
-test_type_id INTEGER,
-entry_type INTEGER,
-max_marks DOUBLE,
-is_entry_in_excell BOOLEAN,
-sub_id INTEGER,
-test_date DATETIME,
-test_memo TEXT,
-ac_year TEXT,
-search_txt TEXT,
-is_show BOOLEAN
-);
-CREATE TABLE cust_evo_marks (
-test_id INTEGER,
-student_id INTEGER,
-marks DOUBLE,
-rank INTEGER,
-is_absent BOOLEAN
-);
-CREATE TABLE cust_evo_fixed_info (
-templete_id INTEGER,
-param TEXT,
-detail TEXT,
-values_info TEXT
-);
-CREATE TABLE cust_test_mstr (
-test_id INTEGER PRIMARY KEY AUTOINCREMENT,
-test_name TEXT
-);
+
+-- FA marks entry (frm_result_fa, frm_result_pravidhi); also student_gr, standard, jatwari, subject_mstr
 CREATE TABLE result_std_subject (
+  std_id INTEGER,
+  sub_id INTEGER,
+  order_no INTEGER
+);
+
+CREATE TABLE sub_classification (
+  sub_id INTEGER,
+  std_id INTEGER,
+  is_main_sub INTEGER
+);
+
+CREATE TABLE result_fa_mstr (
+  fa_kram INTEGER,
+  fa_detail TEXT
+);
+
+CREATE TABLE result_pravidhi (
+  pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_name TEXT
+);
+
+CREATE TABLE result_pravidhi_detail (
+  result_pravidhi_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  pravidhi_id INTEGER,
+  pravidhi_max_marks INTEGER,
+  pravidhi_kram INTEGER,
+  std_id INTEGER,
+  clas_id INTEGER,
+  ac_year TEXT,
+  sub_id INTEGER,
+  fa_kram INTEGER
+);
+
+CREATE TABLE result_fa_detail (
+  student_id INTEGER,
+  std_id INTEGER,
+  result_pravidhi_id INTEGER,
+  cls_id INTEGER,
+  marks INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER
+);
+
+CREATE TABLE result_fa_detail_total (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  sub_id INTEGER,
+  per DOUBLE
+);
+
+CREATE TABLE result_report_fa (
+  student_id INTEGER,
+  std_id INTEGER,
+  cls_id INTEGER,
+  sub_id INTEGER,
+  ac_year TEXT,
+  fa_kram INTEGER,
+  fa_1 TEXT,
+  fa_2 TEXT,
+  fa_3 TEXT,
+  fa_4 TEXT,
+  fa_5 TEXT,
+  fa_6 TEXT,
+  fa_7 TEXT,
+  fa_8 TEXT,
+  fa_9 TEXT,
+  fa_10 TEXT,
+  total INTEGER,
+  out_of_10 DOUBLE
+);
+
+-- Attendance and result reports (rpt_salant_praman_patra, the result sheets); also attendance_std, jatwari, subject_mstr and the FA tables
+CREATE TABLE result_regu_oupcharik_muliyankan (
+student_id INTEGER,
 std_id INTEGER,
 sub_id INTEGER,
-order_no INTEGER
+marks INTEGER
 );
-CREATE TABLE result_indicator (
-ID INTEGER PRIMARY KEY AUTOINCREMENT,
-indicator TEXT
-);
-CREATE TABLE result_cust_indicator (
-indicator_no INTEGER,
-indicator_id INTEGER,
-sub_id INTEGER,
+CREATE TABLE result_regu_unoupcharik_total (
+student_id INTEGER,
 std_id INTEGER,
-ac_year TEXT
+sub_id INTEGER,
+total INTEGER
 );
-CREATE TABLE result_cust_indicator_sub (
-id INTEGER PRIMARY KEY AUTOINCREMENT,
-name TEXT
+CREATE TABLE result_regu_sw_detail (
+student_id INTEGER,
+std_id INTEGER,
+sub_id INTEGER,
+total_marks INTEGER
 );
-CREATE TABLE grad_system (
-grad_system_id INTEGER PRIMARY KEY AUTOINCREMENT,
-grad_system_name TEXT
+CREATE TABLE result_regu_chhetra1 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
 );
-CREATE TABLE grad_range (
-grad_range_id INTEGER PRIMARY KEY AUTOINCREMENT,
-grad_system_id INTEGER,
-min_marks DOUBLE,
-max_marks DOUBLE,
-grad TEXT
+CREATE TABLE result_regu_chhetra2 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
 );
-CREATE TABLE column_detail2 (
-column_id INTEGER PRIMARY KEY AUTOINCREMENT,
-column_name TEXT,
-column_cat_id INTEGER
+CREATE TABLE result_regu_chhetra3 (
+student_id INTEGER,
+std_id INTEGER,
+total INTEGER
 );
-CREATE TABLE user_std_right (
-user_id INTEGER,
-form_name TEXT,
+CREATE TABLE result_regu_chhetra4 (
+student_id INTEGER,
 std_id INTEGER
 );
-CREATE TABLE sci_student_group (
-student_id INTEGER,
-groupA BOOLEAN,
-groupB BOOLEAN,
-groupAB BOOLEAN
+
+-- Student GR settings (frm_stud_gr_settings); also student_gr, student_gr_eng, pro_student_prent, standard, faculty, class, ac_year, attendance_std and the fee tables
+CREATE TABLE occupation (
+  occupation_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  occupation TEXT
+);
+CREATE TABLE [language] (
+  language_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  [language] TEXT
+);
+CREATE TABLE pro_stud_pre_school (
+  student_id INTEGER,
+  dise_code TEXT,
+  pre_school_name TEXT,
+  add_line1 TEXT,
+  add_line2 TEXT,
+  city TEXT,
+  taluko TEXT,
+  dist TEXT,
+  pin TEXT,
+  mobile TEXT,
+  email TEXT,
+  sch_enter_date DATETIME,
+  sch_leave_date DATETIME,
+  sch_enter_std TEXT,
+  sch_leave_std TEXT,
+  gr_no TEXT,
+  tc_no TEXT,
+  leave_reason TEXT,
+  remark TEXT
+);
+CREATE TABLE tran_route (
+  tran_route_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  route_name TEXT
+);
+CREATE TABLE tran_stop_name (
+  tran_stop_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  tran_route_id INTEGER,
+  stop_name TEXT
+);
+CREATE TABLE tran_student_stop (
+  tran_student_stop_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  student_id INTEGER,
+  tran_stop_id INTEGER
+);
+CREATE TABLE student_classification_cat (
+  cla_cat_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cla_cat_name TEXT
+);
+CREATE TABLE student_classification (
+  cla_id INTEGER PRIMARY KEY AUTOINCREMENT,
+  cla_name TEXT,
+  cla_cat_id INTEGER
+);
+CREATE TABLE student_classification_for_student (
+  student_id INTEGER,
+  cla_id INTEGER
 );

@@ -44,10 +44,10 @@ namespace Microsoft.Office.Interop.Excel
             return b;
         }
 
-        // a new workbook of one sheet, shown as Book1_out.xls in the current folder
+        // a new workbook of one sheet, shown as Book<n>_out.xls beside the program
         public Workbook Add(object Template)
         {
-            Workbook b = new Workbook(Path.Combine(Environment.CurrentDirectory, "Book1.xls"), new HSSFWorkbook());
+            Workbook b = new Workbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Book" + (open.Count + 1) + ".xls"), new HSSFWorkbook());
             b.book.CreateSheet("Sheet1");
             open.Add(b);
             return b;
@@ -59,17 +59,17 @@ namespace Microsoft.Office.Interop.Excel
         internal string path;
         internal HSSFWorkbook book;
 
-        internal Workbook(string path)
-        {
-            this.path = path;
-            using (FileStream f = File.OpenRead(path)) book = new HSSFWorkbook(f);
-            Worksheets = new Sheets(this);
-        }
-
         internal Workbook(string path, HSSFWorkbook book)
         {
             this.path = path;
             this.book = book;
+            Worksheets = new Sheets(this);
+        }
+
+        internal Workbook(string path)
+        {
+            this.path = path;
+            using (FileStream f = File.OpenRead(path)) book = new HSSFWorkbook(f);
             Worksheets = new Sheets(this);
         }
 
@@ -93,15 +93,12 @@ namespace Microsoft.Office.Interop.Excel
 
         internal Sheets(Workbook b) { this.b = b; }
 
+        [System.Runtime.CompilerServices.IndexerName("Sheet")]
+        public object this[object Index] { get { return get_Item(Index); } }
+
         public object get_Item(object Index)
         {
             return new Worksheet(b.book.GetSheetAt(Convert.ToInt32(Index) - 1));
-        }
-
-        [System.Runtime.CompilerServices.IndexerName("Item_")]
-        public object this[object Index]
-        {
-            get { return get_Item(Index); }
         }
     }
 
@@ -152,12 +149,8 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public Range EntireColumn
-        {
-            get { return new Range(ws, new CellRangeAddress(0, 65535, area.FirstColumn, area.LastColumn)); }
-        }
+        public Range EntireColumn { get { return new Range(ws, new CellRangeAddress(0, 65535, area.FirstColumn, area.LastColumn)); } }
 
-        // column widths are for the eye: nothing to do
         public object AutoFit()
         {
             return true;

@@ -118,7 +118,7 @@ namespace Talnero.Tests
             get<RadioButton>(f, "rdo_new_templete").Checked = true;
             Assert.Empty(Dialogs.Run(() => click(f, "button2")));
             get<TextBox>(f, "txt_new_marksheet").Text = name;
-            get<ComboBox>(f, "cmb_std_new").SelectedValue = 901L;
+            get<ComboBox>(f, "cmb_std_new").SelectedValue = 901;
             check_classes(get<CheckedListBox>(f, "chk_class_new"), 901, 902);
             Assert.Empty(Dialogs.Run(() => click(f, "btn_tab2_next")));
             DataGridView right = get<DataGridView>(f, "dtv_right");
@@ -225,7 +225,7 @@ namespace Talnero.Tests
 
             formulas.SelectedIndex = 2;
             result.SelectedValue = "C8";
-            get<ComboBox>(f, "cmb_subject").SelectedValue = 901L;
+            get<ComboBox>(f, "cmb_subject").SelectedValue = 901;
             get<ComboBox>(f, "cmb_column_no").SelectedIndex = 0;
             Assert.Empty(Dialogs.Run(() => click(f, "button33")));
             Assert.Equal(Enumerable.Repeat((object)"Reads fluently", 4), column(f, "C8"));
@@ -243,7 +243,7 @@ namespace Talnero.Tests
 
             formulas.SelectedIndex = 4;
             result.SelectedValue = "C10";
-            get<ComboBox>(f, "cmb_grading_system_plus").SelectedValue = 901L;
+            get<ComboBox>(f, "cmb_grading_system_plus").SelectedValue = 901;
             get<ComboBox>(f, "cmb_gred_column_name_plus").SelectedItem = "C1";
             f.grad_plus_ref_value = "1.5";
             Assert.Empty(Dialogs.Run(() => click(f, "button40")));
@@ -284,7 +284,7 @@ namespace Talnero.Tests
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name);
             Assert.Empty(Dialogs.Run(() => click(f, "button5")));
-            get<ComboBox>(f, "cmb_field_name").SelectedValue = 901L;
+            get<ComboBox>(f, "cmb_field_name").SelectedValue = 901;
             DataGridView left = get<DataGridView>(f, "dtv_left_column_list");
             Assert.Equal(new[] { "Name", "Father" }, left.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
             left.Rows[1].Cells[1].Value = true;
@@ -357,7 +357,7 @@ namespace Talnero.Tests
             Dispose();
             frm_cust_c_mrksheet_new_templet f = choose(name, "rdo_copy", 2, "listView3");
             Assert.Equal("Copy Of " + name + " - Std. 5 GM", get<TextBox>(f, "txt_result_name").Text);
-            get<ComboBox>(f, "cmb_copy_std").SelectedValue = 902L;
+            get<ComboBox>(f, "cmb_copy_std").SelectedValue = 902;
             Dialogs.Run(() =>
             {
                 click(f, "button23");

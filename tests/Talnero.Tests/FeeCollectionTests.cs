@@ -335,7 +335,7 @@ namespace Talnero.Tests
             run(new frm_main(), f =>
             {
                 ComboBox cmb = ctl<ComboBox>(f, "cmb_account");
-                cmb.SelectedValue = 68L;
+                cmb.SelectedValue = 68;
                 ctl<CheckBox>(f, "chk_ischked").Checked = true;
                 Assert.False(cmb.Enabled);
                 Assert.Equal(68L, Convert.ToInt64(rows("SELECT account_id FROM fee_acc_check_userID WHERE user_id = " + globel_variable.userId).Rows[0][0]));
