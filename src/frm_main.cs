@@ -98,7 +98,7 @@ namespace Talnero
             globel_variable.ac_year = cmb_ac_year.Text;
             globel_variable.std_id = Convert.ToInt32(cmb_std.SelectedValue ?? 0);
             globel_variable.cls_id = Convert.ToInt32(cmb_class.SelectedValue ?? 0);
-            globel_variable.std_name = cmb_std.Text;
+            globel_variable.std_name = Convert.ToString(cmb_std.SelectedValue); // the std as attedance.current_month_working_days takes it
             globel_variable.student_id = Convert.ToInt32(cmb_student.SelectedValue ?? 0);
             globel_variable.sem_s_date = dtp_sem_s.Value.Date;
             globel_variable.sem_e_date = dtp_sem_e.Value.Date;

@@ -118,11 +118,6 @@ column_id INTEGER PRIMARY KEY AUTOINCREMENT,
 column_name TEXT,
 column_cat_id INTEGER
 );
-CREATE TABLE user_std_right (
-user_id INTEGER,
-form_name TEXT,
-std_id INTEGER
-);
 CREATE TABLE sci_student_group (
 student_id INTEGER,
 groupA BOOLEAN,

@@ -17,7 +17,7 @@ namespace Talnero
             Controls.Add(grd_receipt);
             Controls.Add(btn_print);
             btn_print.Click += btn_print_Click;
-            Load += (s, e) => grd_receipt.DataSource = con.select("SELECT fee_receipt.receipt_no, fee_receipt.receipt_date, fee_receipt.student_id, student_gr.sirname & ' ' & student_gr.student_name & ' ' & student_gr.father_name AS student_name, SUM(fee_receipt.jama_amt) AS paid FROM fee_receipt INNER JOIN student_gr ON fee_receipt.student_id = student_gr.student_id GROUP BY fee_receipt.receipt_no, fee_receipt.receipt_date, fee_receipt.student_id, student_gr.sirname, student_gr.student_name, student_gr.father_name ORDER BY fee_receipt.receipt_date DESC, fee_receipt.receipt_no DESC");
+            Load += (s, e) => grd_receipt.DataSource = con.select("SELECT fee_receipt.receipt_no, fee_receipt.receipt_date, fee_receipt.student_id, student_gr.sirname & ' ' & student_gr.student_name & ' ' & student_gr.father_name AS student_name, SUM(fee_receipt.jama_amt) AS paid FROM fee_receipt INNER JOIN student_gr ON fee_receipt.student_id = student_gr.student_id WHERE(fee_receipt.is_newstudent = False) GROUP BY fee_receipt.receipt_no, fee_receipt.receipt_date, fee_receipt.student_id, student_gr.sirname, student_gr.student_name, student_gr.father_name ORDER BY fee_receipt.receipt_date DESC, fee_receipt.receipt_no DESC");
         }
 
         private void btn_print_Click(object sender, EventArgs e)
@@ -44,25 +44,11 @@ namespace Talnero
             globel_variable.fee_paid = paid;
             globel_variable.fee_waived = waived;
             globel_variable.fee_balance = due - paid - waived;
-            globel_variable.fee_ruppes = "Rupees " + in_words((long)paid) + " Only";
+            globel_variable.fee_ruppes = "Rupees " + FormatUtils_eng.in_words((long)paid) + " Only";
             globel_variable.fee_pay_mode = dt.Rows[0]["document_type_id"].ToString();
             globel_variable.fee_ref_no = dt.Rows[0]["referance_no"].ToString();
             globel_variable.fee_pay_date = dt.Rows[0]["document_date"] is DBNull ? date : Convert.ToDateTime(dt.Rows[0]["document_date"]);
             ((frm_main)MdiParent).open_report("report_receipt_1");
-        }
-
-        static readonly string[] ones = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
-        static readonly string[] tens = { "", "", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
-
-        // the amount in words, Indian style (crore, lakh, thousand, hundred)
-        static string in_words(long n)
-        {
-            if (n < 20) return ones[n];
-            if (n < 100) return tens[n / 10] + (n % 10 > 0 ? " " + ones[n % 10] : "");
-            long[] size = { 10000000, 100000, 1000, 100 };
-            string[] name = { "Crore", "Lakh", "Thousand", "Hundred" };
-            for (int i = 0; ; i++)
-                if (n >= size[i]) return in_words(n / size[i]) + " " + name[i] + (n % size[i] > 0 ? " " + in_words(n % size[i]) : "");
         }
     }
 }

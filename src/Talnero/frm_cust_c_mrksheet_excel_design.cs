@@ -64,7 +64,7 @@ namespace Talnero
                 foreach (char ch in m["output_column_name"].ToString()) col = col * 26 + ch - 'A' + 1;
                 oSheet.Cells[row, col] = int.TryParse(input, out id) && id >= 1 && id <= names.Length ? names[id - 1] : input;
                 for (int i = 0; i < dt.Rows.Count; i++)
-                    oSheet.Cells[row + 1 + i, col] = dt.Rows[i][input] == DBNull.Value ? null : dt.Rows[i][input];
+                    oSheet.Cells[row + 1 + i, col] = dt.Rows[i][input];
             }
             oXL.Visible = true;
         }

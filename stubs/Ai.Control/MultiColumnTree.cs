@@ -23,7 +23,6 @@ namespace Ai.Control
 
     public class TreeNodeEventArgs : EventArgs
     {
-        public TreeNode Node;
     }
 
     public class TreeNodeCollection : Collection<TreeNode>

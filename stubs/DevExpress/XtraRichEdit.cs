@@ -125,14 +125,10 @@ namespace DevExpress.XtraRichEdit
             Controls.Add(chk_merged);
             chk_merged.CheckedChanged += (s, e) => Options.MailMerge.ViewMergedData = chk_merged.Checked;
             rtb.TextChanged += (s, e) => { if (!showing) { document = rtb.Text; set_modified(true); } };
-            lst_fields.DoubleClick += (s, e) => { if (lst_fields.SelectedItem != null && !rtb.ReadOnly) rtb.SelectedText = @"{\field{\*\fldinst MERGEFIELD " + ((MergeFieldName)lst_fields.SelectedItem).Name + @"}{\fldrslt " + ((MergeFieldName)lst_fields.SelectedItem).Name + "}}"; };
             lst_fields.DisplayMember = "DisplayName";
         }
 
         public bool Modified { get { return modified; } }
-
-        // the text shown: the document, or the merged pages
-        public override string Text { get { return rtb.Text; } set { rtb.Text = value; } }
 
         public void LoadDocument(string path, DocumentFormat format)
         {

@@ -144,7 +144,7 @@ namespace Microsoft.Office.Interop.Excel
                 int r = area.FirstRow + Convert.ToInt32(RowIndex) - 1, c = area.FirstColumn + Convert.ToInt32(ColumnIndex) - 1;
                 IRow row = ws.sheet.GetRow(r) ?? ws.sheet.CreateRow(r);
                 ICell cell = row.GetCell(c) ?? row.CreateCell(c);
-                if (value is string || value == null) cell.SetCellValue((string)value);
+                if (value is string || value is DBNull || value is DateTime || value == null) cell.SetCellValue(Convert.ToString(value));
                 else cell.SetCellValue(Convert.ToDouble(value));
             }
         }

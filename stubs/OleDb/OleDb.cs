@@ -10,26 +10,17 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         public readonly SqliteConnection sqlite = new SqliteConnection();
-        string connection_string;
 
         static OleDbConnection()
         {
             AccessSql.register();
         }
 
+        // Provider and password are ignored; Data Source is the SQLite file, which must exist (as Jet's does)
         public OleDbConnection(string connection_string)
         {
-            ConnectionString = connection_string;
+            sqlite.ConnectionString = "Data Source=" + file_of(connection_string) + ";FailIfMissing=True";
         }
-
-        // Provider and password are ignored; Data Source is the SQLite file, which must exist (as Jet's does)
-        public string ConnectionString
-        {
-            get { return connection_string; }
-            set { connection_string = value; sqlite.ConnectionString = "Data Source=" + file_of(value) + ";FailIfMissing=True"; }
-        }
-
-        public ConnectionState State { get { return sqlite.State; } }
 
         public void Open()
         {
@@ -55,7 +46,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         public OleDbConnection Connection { get; set; }
         public string CommandText { get; set; }
@@ -79,10 +70,6 @@ namespace System.Data.OleDb
         public SqliteCommand sqlite_command()
         {
             return new SqliteCommand(AccessSql.translate(CommandText), Connection.sqlite);
-        }
-
-        public void Dispose()
-        {
         }
     }
 
@@ -121,11 +108,8 @@ namespace System.Data.OleDb
 
     public class OleDbCommandBuilder
     {
-        public OleDbDataAdapter DataAdapter;
-
         public OleDbCommandBuilder(OleDbDataAdapter adapter)
         {
-            DataAdapter = adapter;
         }
     }
 }

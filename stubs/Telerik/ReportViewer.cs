@@ -164,8 +164,8 @@ namespace Telerik.Reporting.Processing
             DataTable dt = source as DataTable;
             if (source is SqlDataSource sql)
             {
-                ConnectionStringSettings named = ConfigurationManager.ConnectionStrings[sql.ConnectionString];
-                using (OleDbConnection con = new OleDbConnection(named != null ? named.ConnectionString : sql.ConnectionString))
+                // the connection string as the config file holds it now (Mono's RefreshSection does not reload it)
+                using (OleDbConnection con = new OleDbConnection(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings[sql.ConnectionString].ConnectionString))
                 {
                     DataSet ds = new DataSet();
                     new OleDbDataAdapter(sql.SelectCommand, con).Fill(ds, "rows");
@@ -257,7 +257,6 @@ namespace Telerik.Reporting.Processing
         object Compare()
         {
             object a = Add();
-            if (Skip() < s.Length - 1 && s.Substring(p, 2) == "<>") { p += 2; return !ReportProcessor.Equal(a, Add()); }
             if (Skip() < s.Length && s[p] == '=') { p++; return ReportProcessor.Equal(a, Add()); }
             return a;
         }
@@ -265,13 +264,12 @@ namespace Telerik.Reporting.Processing
         object Add()
         {
             object a = Primary();
-            while (Skip() < s.Length && (s[p] == '+' || s[p] == '-'))
+            while (Skip() < s.Length && s[p] == '+')
             {
-                char op = s[p++];
+                p++;
                 object b = Primary();
                 bool numbers = a != null && b != null && !(a is string) && !(b is string) && !(a is DateTime) && !(b is DateTime);
-                if (op == '-') a = Convert.ToDecimal(a) - Convert.ToDecimal(b);
-                else a = numbers ? (object)(Convert.ToDecimal(a) + Convert.ToDecimal(b)) : Convert.ToString(a) + Convert.ToString(b);
+                a = numbers ? (object)(Convert.ToDecimal(a) + Convert.ToDecimal(b)) : Convert.ToString(a) + Convert.ToString(b);
             }
             return a;
         }
@@ -279,13 +277,6 @@ namespace Telerik.Reporting.Processing
         object Primary()
         {
             char c = s[Skip()];
-            if (c == '(')
-            {
-                p++;
-                object v = Compare();
-                Expect(')');
-                return v;
-            }
             if (c == '\'' || c == '"')
             {
                 int end = s.IndexOf(c, p + 1);
@@ -296,9 +287,8 @@ namespace Telerik.Reporting.Processing
             int start = p;
             if (char.IsDigit(c))
             {
-                while (p < s.Length && (char.IsDigit(s[p]) || s[p] == '.')) p++;
-                string n = s.Substring(start, p - start);
-                return n.Contains(".") ? (object)decimal.Parse(n, CultureInfo.InvariantCulture) : int.Parse(n);
+                while (p < s.Length && char.IsDigit(s[p])) p++;
+                return int.Parse(s.Substring(start, p - start));
             }
             while (p < s.Length && (char.IsLetterOrDigit(s[p]) || s[p] == '_' || s[p] == '.')) p++;
             string name = s.Substring(start, p - start);
@@ -313,12 +303,6 @@ namespace Telerik.Reporting.Processing
                 if (s[p - 1] != ')') throw new FormatException("Syntax error in expression '" + s + "'.");
             }
             return rp.Call(name, args);
-        }
-
-        void Expect(char c)
-        {
-            if (Skip() >= s.Length || s[p] != c) throw new FormatException("Syntax error in expression '" + s + "'.");
-            p++;
         }
     }
 }

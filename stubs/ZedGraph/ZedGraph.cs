@@ -43,7 +43,6 @@ namespace ZedGraph
 
     public class CurveItem
     {
-        public string Label;
         public IPointList Points;
     }
 
@@ -95,7 +94,7 @@ namespace ZedGraph
         {
             PointPairList points = new PointPairList();
             for (int i = 0; i < y.Length; i++) points.Add(new PointPair(x == null ? i + 1 : x[i], y[i]));
-            BarItem bar = new BarItem { Label = label, Points = points };
+            BarItem bar = new BarItem { Points = points };
             bar.Bar.Fill = new Fill(color);
             CurveList.Add(bar);
             return bar;
@@ -117,8 +116,7 @@ namespace ZedGraph
 
     public class ValueHandler
     {
-        GraphPane pane;
-        public ValueHandler(GraphPane pane, bool initialize) { this.pane = pane; }
+        public ValueHandler(GraphPane pane, bool initialize) { }
 
         // base (x), low (0) and high (y) of a bar
         public bool GetValues(CurveItem curve, int index, out double baseVal, out double lowVal, out double hiVal)

@@ -47,6 +47,7 @@ namespace Talnero.Tests
             bool valid = true;
             Assert.NotEmpty(Dialogs.Run(() => valid = a.check_valid(a.GetID(0), 1)));
             Assert.False(valid);
+            Registry.CurrentUser.CreateSubKey(authore.strPath).DeleteValue("Values", false);
         }
 
         [Fact]

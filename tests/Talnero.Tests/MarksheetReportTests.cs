@@ -124,10 +124,10 @@ namespace Talnero.Tests
                 {
                     if (!(f is frm_cust_c_mrksheet_designar)) { asked.Add(f.Text); return; }
                     DevExpress.XtraRichEdit.RichEditControl rich = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1");
-                    merged = rich.Text;
+                    RichTextBox rtb = rich.Controls.OfType<RichTextBox>().Single();
+                    merged = rtb.Text;
                     title = f.Text;
                     rich.Options.MailMerge.ViewMergedData = false;
-                    RichTextBox rtb = rich.Controls.OfType<RichTextBox>().Single();
                     rtb.SelectionStart = rtb.Text.LastIndexOf(@"\par");
                     rtb.SelectedText = " Signature";
                 });
@@ -256,7 +256,7 @@ namespace Talnero.Tests
                         return;
                     }
                     dialog = ctl<OpenFileDialog>(f, "openFileDialog1");
-                    f.BeginInvoke(new Action(() => { ctl<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItem1").PerformClick(); merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Text; }));
+                    f.BeginInvoke(new Action(() => { ctl<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItem1").PerformClick(); merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Controls.OfType<RichTextBox>().Single().Text; }));
                 }, DialogResult.OK);
             string rpt_path = new connection().select("SELECT rpt_path FROM cust_marksheet_mstr WHERE(project_id=2004)").Rows[0][0].ToString();
             Assert.Matches(@"^\d+_cust_mrksheet\.rtf$", rpt_path);

@@ -53,7 +53,7 @@ namespace Talnero.Tests
                 con.insert("INSERT INTO fee_settings (fee_setting_id, fee_type_detail_id, hapta_no, hapta_amt) VALUES(4101, 4101, 1, 1000)");
                 con.insert("INSERT INTO fee_settings (fee_setting_id, fee_type_detail_id, hapta_no, hapta_amt) VALUES(4102, 4101, 2, 1000)");
                 foreach (string r in new[] { "4101, 1000, 0, 0, 'T-41'", "4102, 800, 200, 0, 'T-41'", "4101, 500, 0, 0, 'T-42'" })
-                    con.insert("INSERT INTO fee_receipt (fee_setting_id, jama_amt, mafi_amt, dand_amt, receipt_no, student_id, receipt_date, document_type_id, referance_no, document_date) VALUES(" + r + ", 4101, format('14/06/2024','dd/MM/yyyy'), 'Cheque', 'CHQ-55', format('12/06/2024','dd/MM/yyyy'))");
+                    con.insert("INSERT INTO fee_receipt (fee_setting_id, jama_amt, mafi_amt, dand_amt, receipt_no, student_id, is_newstudent, receipt_date, document_type_id, referance_no, document_date) VALUES(" + r + ", 4101, False, format('14/06/2024','dd/MM/yyyy'), 'Cheque', 'CHQ-55', format('12/06/2024','dd/MM/yyyy'))");
                 Click(f, "Fee receipt");
                 frm_receipt_pick pick = f.MdiChildren.OfType<frm_receipt_pick>().Single();
                 DataGridViewRow row = pick.grd_receipt.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["receipt_no"].Value.ToString() == "T-41");

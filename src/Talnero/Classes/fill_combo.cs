@@ -53,7 +53,7 @@ namespace Talnero
             fill(cmb, "SELECT ac_year FROM ac_year ORDER BY ac_year", "ac_year", "ac_year");
         }
 
-        public void fill_standard(ComboBox cmb)
+        public void fill_standard(ListControl cmb)
         {
             fill(cmb, "SELECT std, std_id FROM standard ORDER BY std", "std", "std_id");
         }

@@ -11,13 +11,7 @@ namespace Talnero
         /// </summary>
         public void language(object sender)
         {
-            foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
-            {
-                if (l.Culture.TwoLetterISOLanguageName == "gu")
-                {
-                    InputLanguage.CurrentInputLanguage = l;
-                }
-            }
+            set_language("gu");
         }
 
         /// <summary>
@@ -25,9 +19,14 @@ namespace Talnero
         /// </summary>
         public void set_english()
         {
+            set_language("en");
+        }
+
+        void set_language(string iso)
+        {
             foreach (InputLanguage l in InputLanguage.InstalledInputLanguages)
             {
-                if (l.Culture.TwoLetterISOLanguageName == "en")
+                if (l.Culture.TwoLetterISOLanguageName == iso)
                 {
                     InputLanguage.CurrentInputLanguage = l;
                 }

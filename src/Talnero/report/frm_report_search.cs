@@ -61,12 +61,8 @@ namespace Talnero
             fc.fill_ac_year(cmb_ac_year_step);
             fc.fill_ac_year(cmb_ac_yearsetp_9);
 
-            chek_present_std.DataSource = con.select("SELECT std_id, std FROM standard ORDER BY std_id");
-            chek_present_std.DisplayMember = "std";
-            chek_present_std.ValueMember = "std_id";
-            chek_present_class.DataSource = con.select("SELECT class_id, class FROM class ORDER BY class_id");
-            chek_present_class.DisplayMember = "class";
-            chek_present_class.ValueMember = "class_id";
+            fc.fill_standard(chek_present_std);
+            fc.fill_class(chek_present_class);
 
             DataTable c = con.select("SELECT cast_id, cast_code FROM [cast]");
             dataGridView2.Rows.Add("", "કુમાર", "કન્યા", "કુલ");
@@ -128,7 +124,7 @@ namespace Talnero
         // the attendance rows of the chosen stds and classes
         private string att_from(string std_list, string cls_list)
         {
-            return " FROM ((attendance_std INNER JOIN student_gr ON attendance_std.student_id = student_gr.student_id) INNER JOIN jatwari ON (attendance_std.student_id = jatwari.student_id) AND (attendance_std.std_id = jatwari.std_id) AND (attendance_std.class_id = jatwari.class_id))WHERE " + std_list + " AND " + cls_list;
+            return " FROM ((attendance_std INNER JOIN student_gr ON attendance_std.student_id = student_gr.student_id) INNER JOIN jatwari ON (attendance_std.student_id = jatwari.student_id) AND (attendance_std.std_id = jatwari.std_id) AND (attendance_std.class_id = jatwari.class_id) AND (attendance_std.ac_year = jatwari.ac_year))WHERE " + std_list + " AND " + cls_list;
         }
 
         private string days(string separator)
@@ -331,7 +327,7 @@ namespace Talnero
 
         private bool is_std_selected_regular()
         {
-            return std_id_for_list.Length > 0;
+            return is_std_cls_selected();
         }
 
         private bool is_std_selected_enter()

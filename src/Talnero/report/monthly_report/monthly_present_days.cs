@@ -112,7 +112,7 @@ namespace Talnero.report
                     DateTime s = Convert.ToDateTime(tmpDate);
                     DateTime e = s.AddMonths(1).AddDays(-1);
 
-                    working_days = c.current_month_working_days(s, e, globel_variable.std_id.ToString(), globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
+                    working_days = c.current_month_working_days(s, e, globel_variable.std_name, globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
                 }
                 catch
                 {
@@ -126,7 +126,7 @@ namespace Talnero.report
                     string tmpDate = "01/" + globel_variable.sem_s_date.AddMonths(month_no).Month.ToString() + "/" + globel_variable.sem_s_date.AddMonths(month_no).Year.ToString();
                     DateTime s = Convert.ToDateTime(tmpDate);
                     DateTime e = s.AddMonths(1).AddDays(-1);
-                    working_days = c.current_month_working_days(s, e, globel_variable.std_id.ToString(), globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
+                    working_days = c.current_month_working_days(s, e, globel_variable.std_name, globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
                 }
                 catch
                 {
@@ -165,7 +165,7 @@ namespace Talnero.report
             int working_days = 0;
             try
             {
-                working_days = c.current_month_working_days(globel_variable.sem_s_date, globel_variable.sem_e_date, globel_variable.std_id.ToString(), globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
+                working_days = c.current_month_working_days(globel_variable.sem_s_date, globel_variable.sem_e_date, globel_variable.std_name, globel_variable.ac_year, globel_variable.sem_s_date, globel_variable.sem_e_date);
             }
             catch
             {

@@ -836,9 +836,7 @@ namespace Talnero
                 }
             }
             is_fill_indicator_column_no = false;
-            cmb_subject.DataSource = con.select("SELECT subject_mstr.sub_id, subject_mstr.sub_name FROM (result_std_subject INNER JOIN subject_mstr ON result_std_subject.sub_id = subject_mstr.sub_id) WHERE(result_std_subject.std_id =" + std_id + ") ORDER BY result_std_subject.order_no");
-            cmb_subject.DisplayMember = "sub_name";
-            cmb_subject.ValueMember = "sub_id";
+            new fill_combo().fill_subject_std9(cmb_subject, std_id);
             cmb_subject.SelectedIndex = -1;
             is_fill_indicator_column_no = true;
             new fill_combo().fill_grad_system(cmb_grading_system_plus);

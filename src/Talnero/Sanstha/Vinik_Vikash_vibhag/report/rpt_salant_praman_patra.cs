@@ -165,7 +165,7 @@ namespace Talnero.report
             {
                 try
                 {
-                    marks = (int)Math.Round(decimal.Parse(dt.Rows[0][0].ToString()));
+                    marks = (int)Math.Round(decimal.Parse(dt.Rows[0][0].ToString()), MidpointRounding.AwayFromZero);
                 }
                 catch
                 {
