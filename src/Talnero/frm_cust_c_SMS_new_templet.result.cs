@@ -8,7 +8,6 @@ namespace Talnero
     // chosen result's grid (grd_excell) with the numbers its columns go by in a template (dataGridView1).
     public partial class frm_cust_c_SMS_new_templet : Form
     {
-        private System.ComponentModel.IContainer components = null;
         connection con = new connection();
         int tab_index = 0;
         int templete_id = 0;

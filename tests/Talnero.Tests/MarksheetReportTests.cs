@@ -211,6 +211,7 @@ namespace Talnero.Tests
                 {
                     frm_cust_c_mrksheet_new_templet f = open_result(main);
                     DataGridView info = ctl<DataGridView>(f, "grd_column_info");
+                    Assert.Equal(2, info.Rows.Count);
                     info.Rows[0].Cells[1].Value = "Maths marks";
                     info.Rows[1].Cells[1].Value = "Rank in class";
                     info.Rows[1].Cells[2].Value = "out of the class";

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraReports.UserDesigner;
 
 namespace Talnero
 {
@@ -519,5 +520,12 @@ namespace Talnero
         private ContextMenuStrip cont_column;
         private ToolStripMenuItem mnu_string_column;
         private ToolStripMenuItem mnu_number_column;
+        XRDesignMdiController mdiController;
+
+        // the advanced marksheet's layout is saved back to the file it was opened from
+        private void mdiController_DesignPanelLoaded(object sender, DesignerLoadedEventArgs e)
+        {
+            ((XRDesignPanel)sender).FileName = globel_variable.file_path_for_advance_reporting;
+        }
     }
 }

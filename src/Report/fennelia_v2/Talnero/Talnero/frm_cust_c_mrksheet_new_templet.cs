@@ -810,21 +810,11 @@ namespace Talnero
             dt_for_edit_grid = con.select("SELECT * FROM cust_marksheet_formula WHERE(templete_id=" + templete_id + ") ORDER BY formula_id");
             dt_grad = con.select("SELECT * FROM grad_range");
             grd_excell.DataSource = dt_grid;
-            foreach (DataGridViewColumn col in grd_excell.Columns)
-            {
-                col.SortMode = DataGridViewColumnSortMode.NotSortable;
-                col.ReadOnly = col.Index < 5 || dt_grid.Columns[col.DataPropertyName].Expression != string.Empty;
-            }
             grd_excell.Columns[0].Visible = false;
             grd_excell.Columns[1].Visible = false;
-            object selected = cmb_column_name.SelectedValue;
-            cmb_column_name.DataSource = dt_column_name.Copy();
+            cmb_column_name.DataSource = dt_column_name;
             cmb_column_name.DisplayMember = "column_name";
             cmb_column_name.ValueMember = "column_name";
-            if (selected != null)
-            {
-                cmb_column_name.SelectedValue = selected;
-            }
             foreach (ComboBox cmb in new ComboBox[] { cmb_pert_column_name, cmb_rank_plus_column_name, cmb_gred_column_name_plus })
             {
                 if (cmb.Items.Count == 0)
@@ -844,8 +834,10 @@ namespace Talnero
             grd_column_info.Rows.Clear();
             for (int i = 5; i < dt_grid.Columns.Count; i++)
             {
-                DataRow[] info = dt_info.Select("column_name='" + dt_grid.Columns[i].ColumnName + "'");
-                grd_column_info.Rows.Add(dt_grid.Columns[i].ColumnName, info.Length > 0 ? info[0][1] : null, info.Length > 0 ? info[0][2] : null);
+                string name = dt_grid.Columns[i].ColumnName;
+                DataRow[] info = dt_info.Select("column_name='" + name + "'");
+                if (info.Length > 0 || dt_for_edit_grid.Select("output_column='" + name + "'").Length > 0 || dt_test_id_detail.Select("test_detail LIKE '%/" + name + "'").Length > 0)
+                    grd_column_info.Rows.Add(name, info.Length > 0 ? info[0][1] : null, info.Length > 0 ? info[0][2] : null);
             }
         }
 
