@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Ai.Control;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -10,22 +11,14 @@ namespace Talnero.Tests
     // whole database, so the test reads its own nodes and checks each total against the nodes under it.
     public class AccountDataViewTests
     {
-        static void sql(params string[] commands)
-        {
-            connection con = new connection();
-            foreach (string c in commands) Assert.True(con.insert(c), c);
-        }
-
         // opens Screens > Account DataView on the main window and returns the tree's roots
         static Ai.Control.TreeNode[] open_tree()
         {
             frm_main main = new frm_main();
             try
             {
-                main.Show();
-                ToolStripMenuItem item = main.mnu_screens.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Account DataView");
-                Assert.Empty(Dialogs.Run(() => item.PerformClick()));
-                Form f = Assert.IsType<frm_acc_dataview>(main.MdiChildren.Single());
+                Form f = null;
+                Assert.Empty(Dialogs.Run(() => f = open<frm_acc_dataview>(main, "Account DataView")));
                 return ((MultiColumnTree)f.Controls.Find("multiColumnTree2", true)[0]).Nodes.ToArray();
             }
             finally
@@ -59,12 +52,12 @@ namespace Talnero.Tests
         {
             TestDb.ready();
             talnero_info info = new talnero_info();
-            if (info.get_type_id() == 0) sql("INSERT INTO school_info(type_id) VALUES(" + n + ")");
+            if (info.get_type_id() == 0) TestDb.sql("INSERT INTO school_info(type_id) VALUES(" + n + ")");
             string type_id = info.get_type_id().ToString(), ac_year = info.get_current_ac_year(type_id);
-            if (ac_year == "") sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('" + (ac_year = "2025-26") + "'," + type_id + ",True)");
+            if (ac_year == "") TestDb.sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('" + (ac_year = "2025-26") + "'," + type_id + ",True)");
             string past = "format('" + DateTime.Today.AddDays(-10).ToString("dd/MM/yyyy") + "', 'dd/MM/yyyy')";
             string future = "format('" + DateTime.Today.AddDays(10).ToString("dd/MM/yyyy") + "', 'dd/MM/yyyy')";
-            sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(" + n + ",'F" + n + "')",
+            TestDb.sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(" + n + ",'F" + n + "')",
                 "INSERT INTO standard(std_id,std,faculty_id) VALUES(" + n + ",9," + n + ")",
                 "INSERT INTO fee_type(fee_type_id,fee_type) VALUES(" + n + "1,'Tuition " + n + "')",
                 "INSERT INTO fee_type_detail(fee_type_detail_id,fee_type_id,ac_year) VALUES(" + n + "1," + n + "1,'" + ac_year + "')",
@@ -78,14 +71,14 @@ namespace Talnero.Tests
         {
             int id = n * 10 + k;
             string ac_year = new connection().select("SELECT ac_year FROM fee_type_detail WHERE fee_type_detail_id = " + n + "1").Rows[0][0].ToString();
-            sql("INSERT INTO student_gr(student_id,sex) VALUES(" + id + "," + boy + ")",
+            TestDb.sql("INSERT INTO student_gr(student_id,sex) VALUES(" + id + "," + boy + ")",
                 "INSERT INTO fee_student_settings(student_id,fee_type_detail_id,ac_year,std_id,status) VALUES(" + id + "," + n + "1,'" + ac_year + "'," + n + "," + fee_on + ")");
             return id;
         }
 
         static void receipt(int student_id, int fee_setting_id, decimal jama, decimal mafi)
         {
-            sql("INSERT INTO fee_receipt(fee_setting_id,student_id,jama_amt,mafi_amt,dand_amt) VALUES(" + fee_setting_id + "," + student_id + "," + jama + "," + mafi + ",0)");
+            TestDb.sql("INSERT INTO fee_receipt(fee_setting_id,student_id,jama_amt,mafi_amt,dand_amt) VALUES(" + fee_setting_id + "," + student_id + "," + jama + "," + mafi + ",0)");
         }
 
         [Fact]
@@ -93,7 +86,7 @@ namespace Talnero.Tests
         {
             fee_settings(131);
             receipt(student(131, 1, true), 1311, 40, 0);
-            sql("INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name,account_no) VALUES(1311,1,'Cash 131','')",
+            TestDb.sql("INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name,account_no) VALUES(1311,1,'Cash 131','')",
                 "INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name,account_no) VALUES(1312,0,'SBI 131','1001')",
                 "INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name,account_no) VALUES(1313,0,'BOB 131','2002')",
                 "INSERT INTO acc_transaction(account_id,amount_inc,amount_dec) VALUES(1311,1000,0)",
@@ -121,7 +114,7 @@ namespace Talnero.Tests
             fee_settings(132);
             receipt(student(132, 1, true), 1321, 60, 15);
             receipt(student(132, 2, false), 1323, 30, 0);
-            sql("INSERT INTO acc_group(acc_group_id,acc_group_name) VALUES(1321,'Fee')",
+            TestDb.sql("INSERT INTO acc_group(acc_group_id,acc_group_name) VALUES(1321,'Fee')",
                 "INSERT INTO acc_group(acc_group_id,acc_group_name) VALUES(1322,'Donation 132')",
                 "INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(1321,'Fees',1321)",
                 "INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(1322,'Trust',1322)",
@@ -146,7 +139,7 @@ namespace Talnero.Tests
             fee_settings(133);
             receipt(student(133, 1, true), 1331, 60, 15);
             receipt(student(133, 2, false), 1333, 30, 25);
-            sql("INSERT INTO acc_group(acc_group_id,acc_group_name) VALUES(1331,'Salary 133')",
+            TestDb.sql("INSERT INTO acc_group(acc_group_id,acc_group_name) VALUES(1331,'Salary 133')",
                 "INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(1331,'Teachers',1331)",
                 "INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(1332,'Peons',1331)",
                 "INSERT INTO acc_transaction(group_id,sub_group_id,account_id,amount_inc,amount_dec) VALUES(1331,1331,0,0,1200)",

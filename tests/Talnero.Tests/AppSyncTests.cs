@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -75,8 +76,7 @@ namespace Talnero.Tests
         {
             new d_connection().delete("DELETE FROM tkn");
             new d_connection().insert("INSERT INTO tkn (token,is_entry)VALUES('t','" + is_entry + "')");
-            main.mnu_screens.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Text == "Android application").PerformClick();
-            links = (App_Links)main.MdiChildren.Last();
+            links = open<App_Links>(main, "Android application");
             ListView list = links.Controls.OfType<ListView>().Single();
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
@@ -92,12 +92,10 @@ namespace Talnero.Tests
                 Assert.Equal(new[] { "1", "2", "5", "6", "7", "8", "9", "10", "11" }, listed(true, out links, main));
                 ListView list = links.Controls.OfType<ListView>().Single();
                 list.Items[6].Selected = true;
-                typeof(App_Links).GetMethod("listView1_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(links, new object[] { list, new KeyPressEventArgs((char)Keys.Enter) });
+                call(links, "listView1_KeyPress", list, new KeyPressEventArgs((char)Keys.Enter));
                 Assert.IsType<App_ManagetSubject>(main.ActiveMdiChild);
                 list.Items[0].Selected = true;
-                typeof(App_Links).GetMethod("listView1_MouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(links, new object[] { list, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+                call(links, "listView1_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 App_Upload_Student upload = Assert.IsType<App_Upload_Student>(main.ActiveMdiChild);
                 Assert.False(upload.is_app_students);
                 Assert.Same(main, upload.MdiParent);

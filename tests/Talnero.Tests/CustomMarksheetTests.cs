@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -74,11 +75,6 @@ namespace Talnero.Tests
             }
         }
 
-        static T get<T>(object o, string name)
-        {
-            return (T)typeof(frm_cust_c_mrksheet_new_templet).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
         static void set(object o, string name, object value)
         {
             typeof(frm_cust_c_mrksheet_new_templet).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, value);
@@ -86,7 +82,7 @@ namespace Talnero.Tests
 
         static void click(object f, string button)
         {
-            get<Button>(f, button).PerformClick();
+            ctl<Button>(f, button).PerformClick();
         }
 
         static DataTable rows(string sql)
@@ -98,10 +94,9 @@ namespace Talnero.Tests
         static frm_cust_c_mrksheet_new_templet open()
         {
             seed();
-            frm_main main = new frm_main();
-            main.Show();
-            Assert.Empty(Dialogs.Run(() => main.mnu_screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Custom Result").PerformClick()));
-            return (frm_cust_c_mrksheet_new_templet)main.MdiChildren.Single();
+            frm_cust_c_mrksheet_new_templet f = null;
+            Assert.Empty(Dialogs.Run(() => f = Forms.open<frm_cust_c_mrksheet_new_templet>(new frm_main(), "Custom Result")));
+            return f;
         }
 
         static void check_classes(CheckedListBox chk, params int[] ids)
@@ -115,13 +110,13 @@ namespace Talnero.Tests
         {
             frm_cust_c_mrksheet_new_templet f = open();
             name = "Result " + ++result_no;
-            get<RadioButton>(f, "rdo_new_templete").Checked = true;
+            ctl<RadioButton>(f, "rdo_new_templete").Checked = true;
             Assert.Empty(Dialogs.Run(() => click(f, "button2")));
-            get<TextBox>(f, "txt_new_marksheet").Text = name;
-            get<ComboBox>(f, "cmb_std_new").SelectedValue = 901;
-            check_classes(get<CheckedListBox>(f, "chk_class_new"), 901, 902);
+            ctl<TextBox>(f, "txt_new_marksheet").Text = name;
+            ctl<ComboBox>(f, "cmb_std_new").SelectedValue = 901;
+            check_classes(ctl<CheckedListBox>(f, "chk_class_new"), 901, 902);
             Assert.Empty(Dialogs.Run(() => click(f, "btn_tab2_next")));
-            DataGridView right = get<DataGridView>(f, "dtv_right");
+            DataGridView right = ctl<DataGridView>(f, "dtv_right");
             right.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "901").Cells[2].Value = maths;
             right.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "902").Cells[2].Value = science;
             Assert.Empty(Dialogs.Run(() => click(f, "button3")));
@@ -130,7 +125,7 @@ namespace Talnero.Tests
 
         static DataRow student(frm_cust_c_mrksheet_new_templet f, int id)
         {
-            return get<DataTable>(f, "dt_grid").Select("student_id=" + id).Single();
+            return ctl<DataTable>(f, "dt_grid").Select("student_id=" + id).Single();
         }
 
         [Fact]
@@ -138,22 +133,22 @@ namespace Talnero.Tests
         {
             frm_cust_c_mrksheet_new_templet f = open();
             click(f, "button2");
-            Assert.Equal(3, get<TabControl>(f, "tabControl1").SelectedIndex);
+            Assert.Equal(3, ctl<TabControl>(f, "tabControl1").SelectedIndex);
             Assert.Contains("Please enter result name...\n", Dialogs.Run(() => click(f, "btn_tab2_next")));
-            Assert.Equal(3, get<TabControl>(f, "tabControl1").SelectedIndex);
+            Assert.Equal(3, ctl<TabControl>(f, "tabControl1").SelectedIndex);
             f.Close();
 
             string name;
             f = new_result(out name);
-            Assert.Equal(5, get<TabControl>(f, "tabControl1").SelectedIndex);
+            Assert.Equal(5, ctl<TabControl>(f, "tabControl1").SelectedIndex);
             DataTable t = rows("SELECT templet_id, std_id, cls_id, ac_year FROM cust_marksheet_templete WHERE templet_name='" + name + "'");
             Assert.Equal("901 901,902 2026-27", t.Rows[0][1] + " " + t.Rows[0][2] + " " + t.Rows[0][3]);
             Assert.Equal(new[] { "9101/C1", "9102/C2" }, rows("SELECT test_detail FROM cust_marksheet_testdetail WHERE templete_id=" + t.Rows[0][0] + " ORDER BY sub_id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            Assert.Equal(4, get<DataTable>(f, "dt_grid").Rows.Count);
+            Assert.Equal(4, ctl<DataTable>(f, "dt_grid").Rows.Count);
             Assert.Equal(45m, student(f, 9002)["C1"]);
             Assert.Equal(35m, student(f, 9003)["C2"]);
             Assert.Equal("Patel S9004 F", student(f, 9004)["Student Name"]);
-            Assert.Same(get<DataTable>(f, "dt_grid"), get<DataGridView>(f, "grd_excell").DataSource);
+            Assert.Same(ctl<DataTable>(f, "dt_grid"), ctl<DataGridView>(f, "grd_excell").DataSource);
             f.Close();
         }
         static void edit(DataGridView g, int student_id, string column, string text)
@@ -175,7 +170,7 @@ namespace Talnero.Tests
         {
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name, "9103/C3");
-            DataGridView g = get<DataGridView>(f, "grd_excell");
+            DataGridView g = ctl<DataGridView>(f, "grd_excell");
             Assert.Empty(Dialogs.Run(() => edit(g, 9004, "C3", "50")));
             Assert.Equal(50.0, Convert.ToDouble(mark(9103, 9004)));
             Assert.Empty(Dialogs.Run(() => edit(g, 9001, "C3", "12")));
@@ -200,41 +195,41 @@ namespace Talnero.Tests
         {
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name);
-            ComboBox result = get<ComboBox>(f, "cmb_column_name");
+            ComboBox result = ctl<ComboBox>(f, "cmb_column_name");
             result.SelectedValue = "C5";
-            get<ComboBox>(f, "cmb_pert_class").SelectedIndex = 1;
-            get<ComboBox>(f, "cmb_pert_format").SelectedIndex = 0;
-            get<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C1";
+            ctl<ComboBox>(f, "cmb_pert_class").SelectedIndex = 1;
+            ctl<ComboBox>(f, "cmb_pert_format").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C1";
             Assert.Empty(Dialogs.Run(() => click(f, "btn_pert_exe")));
             Assert.Equal(new object[] { 50m, 88m, 50m, 13m }, column(f, "C5"));
             Assert.Equal("6 C1 0 1", formula(name, "C5")["formula"] + " " + formula(name, "C5")["input_column"] + " " + formula(name, "C5")["column_format"] + " " + formula(name, "C5")["from_class_or_all"]);
 
-            TabControl formulas = get<TabControl>(f, "tabControl2");
+            TabControl formulas = ctl<TabControl>(f, "tabControl2");
             formulas.SelectedIndex = 1;
             result.SelectedValue = "C6";
-            get<ComboBox>(f, "cmb_student_present").SelectedIndex = 0;
-            get<DateTimePicker>(f, "dtp").Value = new DateTime(2026, 6, 30);
+            ctl<ComboBox>(f, "cmb_student_present").SelectedIndex = 0;
+            ctl<DateTimePicker>(f, "dtp").Value = new DateTime(2026, 6, 30);
             Assert.Empty(Dialogs.Run(() => click(f, "button22")));
             Assert.Equal(new object[] { 1m, 2m, 3m, 4m }, column(f, "C6"));
             result.SelectedValue = "C7";
-            get<ComboBox>(f, "cmb_student_present").SelectedIndex = 1;
-            get<DateTimePicker>(f, "dtp").Value = new DateTime(2026, 7, 31);
+            ctl<ComboBox>(f, "cmb_student_present").SelectedIndex = 1;
+            ctl<DateTimePicker>(f, "dtp").Value = new DateTime(2026, 7, 31);
             Assert.Empty(Dialogs.Run(() => click(f, "button22")));
             Assert.Equal(new object[] { 5m, 5m, 5m, 5m }, column(f, "C7"));
             Assert.Equal("7 31/07/2026 1", formula(name, "C7")["formula"] + " " + formula(name, "C7")["formula_test"] + " " + formula(name, "C7")["column_format"]);
 
             formulas.SelectedIndex = 2;
             result.SelectedValue = "C8";
-            get<ComboBox>(f, "cmb_subject").SelectedValue = 901;
-            get<ComboBox>(f, "cmb_column_no").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_subject").SelectedValue = 901;
+            ctl<ComboBox>(f, "cmb_column_no").SelectedIndex = 0;
             Assert.Empty(Dialogs.Run(() => click(f, "button33")));
             Assert.Equal(Enumerable.Repeat((object)"Reads fluently", 4), column(f, "C8"));
             Assert.Equal("8 901 1", formula(name, "C8")["formula"] + " " + formula(name, "C8")["formula_test"] + " " + formula(name, "C8")["input_column"]);
 
             formulas.SelectedIndex = 3;
             result.SelectedValue = "C9";
-            get<ComboBox>(f, "cmb_class_rank_plus").SelectedIndex = 0;
-            get<ComboBox>(f, "cmb_rank_plus_column_name").SelectedItem = "C1";
+            ctl<ComboBox>(f, "cmb_class_rank_plus").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_rank_plus_column_name").SelectedItem = "C1";
             Assert.Contains("Please Set Extra Option....\n", Dialogs.Run(() => click(f, "button36")));
             f.rank_plus_ref_column = "C2>=25";
             Assert.Empty(Dialogs.Run(() => click(f, "button36")));
@@ -243,8 +238,8 @@ namespace Talnero.Tests
 
             formulas.SelectedIndex = 4;
             result.SelectedValue = "C10";
-            get<ComboBox>(f, "cmb_grading_system_plus").SelectedValue = 901;
-            get<ComboBox>(f, "cmb_gred_column_name_plus").SelectedItem = "C1";
+            ctl<ComboBox>(f, "cmb_grading_system_plus").SelectedValue = 901;
+            ctl<ComboBox>(f, "cmb_gred_column_name_plus").SelectedItem = "C1";
             f.grad_plus_ref_value = "1.5";
             Assert.Empty(Dialogs.Run(() => click(f, "button40")));
             Assert.Equal(new object[] { "A", "A", "A", "D" }, column(f, "C10"));
@@ -258,12 +253,12 @@ namespace Talnero.Tests
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name);
             set(f, "column_name_for_datatype", "C1");
-            get<ToolStripMenuItem>(f, "mnu_string_column").PerformClick();
-            Assert.Equal(typeof(string), get<DataTable>(f, "dt_grid").Columns["C1"].DataType);
+            ctl<ToolStripMenuItem>(f, "mnu_string_column").PerformClick();
+            Assert.Equal(typeof(string), ctl<DataTable>(f, "dt_grid").Columns["C1"].DataType);
             Assert.Equal("45", student(f, 9002)["C1"]);
             Assert.Equal(1, rows("SELECT col_name FROM cust_marksheet_string_datatype INNER JOIN cust_marksheet_templete ON cust_marksheet_string_datatype.templete_id = cust_marksheet_templete.templet_id WHERE templet_name='" + name + "' AND col_name='C1'").Rows.Count);
-            get<ToolStripMenuItem>(f, "mnu_number_column").PerformClick();
-            Assert.Equal(typeof(decimal), get<DataTable>(f, "dt_grid").Columns["C1"].DataType);
+            ctl<ToolStripMenuItem>(f, "mnu_number_column").PerformClick();
+            Assert.Equal(typeof(decimal), ctl<DataTable>(f, "dt_grid").Columns["C1"].DataType);
             Assert.Equal(45m, student(f, 9002)["C1"]);
             Assert.Equal(0, rows("SELECT col_name FROM cust_marksheet_string_datatype INNER JOIN cust_marksheet_templete ON cust_marksheet_string_datatype.templete_id = cust_marksheet_templete.templet_id WHERE templet_name='" + name + "'").Rows.Count);
         }
@@ -284,35 +279,35 @@ namespace Talnero.Tests
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name);
             Assert.Empty(Dialogs.Run(() => click(f, "button5")));
-            get<ComboBox>(f, "cmb_field_name").SelectedValue = 901;
-            DataGridView left = get<DataGridView>(f, "dtv_left_column_list");
+            ctl<ComboBox>(f, "cmb_field_name").SelectedValue = 901;
+            DataGridView left = ctl<DataGridView>(f, "dtv_left_column_list");
             Assert.Equal(new[] { "Name", "Father" }, left.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value.ToString()));
             left.Rows[1].Cells[1].Value = true;
             click(f, "button30");
             Assert.Empty(Dialogs.Run(() => click(f, "button4")));
-            Assert.Equal(7, get<TabControl>(f, "tabControl1").SelectedIndex);
+            Assert.Equal(7, ctl<TabControl>(f, "tabControl1").SelectedIndex);
             Assert.Equal(new[] { "137", "902" }, rows("SELECT column_id FROM cust_marksheet_column WHERE templete_id=" + templete_id(name) + " ORDER BY column_id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
 
-            TextBox txt = get<TextBox>(f, "txt_rpt_name");
+            TextBox txt = ctl<TextBox>(f, "txt_rpt_name");
             foreach (string tool in new[] { "rdo_rpt_simple", "rdo_rpt_advance", "rdo_rpt_excel" })
             {
-                if (tool == "rdo_rpt_excel") get<RadioButton>(f, "rdo_list").Checked = true;
-                get<RadioButton>(f, tool).Checked = true;
+                if (tool == "rdo_rpt_excel") ctl<RadioButton>(f, "rdo_list").Checked = true;
+                ctl<RadioButton>(f, tool).Checked = true;
                 txt.Text = tool;
                 Dialogs.Run(() => click(f, "btn_add_marksheet"));
             }
             Assert.Equal(new[] { "rdo_rpt_simple True 0", "rdo_rpt_advance True 1", "rdo_rpt_excel False 2" }, reports(name).Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
-            DataGridView list = get<DataGridView>(f, "dtv_report_list");
+            DataGridView list = ctl<DataGridView>(f, "dtv_report_list");
             Assert.Equal(3, list.Rows.Count);
 
             list.CurrentCell = list.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == "rdo_rpt_advance").Cells[1];
-            get<ToolStripMenuItem>(f, "editToolStripMenuItem").PerformClick();
+            ctl<ToolStripMenuItem>(f, "editToolStripMenuItem").PerformClick();
             Assert.Equal("rdo_rpt_advance", txt.Text);
             txt.Text = "Renamed";
             Assert.Empty(Dialogs.Run(() => click(f, "btn_add_marksheet")));
-            Assert.Equal("&Add", get<Button>(f, "btn_add_marksheet").Text);
+            Assert.Equal("&Add", ctl<Button>(f, "btn_add_marksheet").Text);
             list.CurrentCell = list.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == "rdo_rpt_simple").Cells[1];
-            Dialogs.Run(() => get<ToolStripMenuItem>(f, "deleteToolStripMenuItem").PerformClick(), DialogResult.Yes);
+            Dialogs.Run(() => ctl<ToolStripMenuItem>(f, "deleteToolStripMenuItem").PerformClick(), DialogResult.Yes);
             Assert.Equal(new[] { "Renamed", "rdo_rpt_excel" }, reports(name).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             Assert.Equal(2, list.Rows.Count);
         }
@@ -320,10 +315,10 @@ namespace Talnero.Tests
         static frm_cust_c_mrksheet_new_templet choose(string name, string radio, int tab, string list)
         {
             frm_cust_c_mrksheet_new_templet f = open();
-            get<RadioButton>(f, radio).Checked = true;
+            ctl<RadioButton>(f, radio).Checked = true;
             Assert.Empty(Dialogs.Run(() => click(f, "button2")));
-            Assert.Equal(tab, get<TabControl>(f, "tabControl1").SelectedIndex);
-            get<ListView>(f, list).Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text.StartsWith(name + " - Std.")).Selected = true;
+            Assert.Equal(tab, ctl<TabControl>(f, "tabControl1").SelectedIndex);
+            ctl<ListView>(f, list).Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text.StartsWith(name + " - Std.")).Selected = true;
             return f;
         }
 
@@ -332,19 +327,19 @@ namespace Talnero.Tests
         {
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name);
-            get<ComboBox>(f, "cmb_column_name").SelectedValue = "C5";
-            get<ComboBox>(f, "cmb_pert_class").SelectedIndex = 0;
-            get<ComboBox>(f, "cmb_pert_format").SelectedIndex = 1;
-            get<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C2";
+            ctl<ComboBox>(f, "cmb_column_name").SelectedValue = "C5";
+            ctl<ComboBox>(f, "cmb_pert_class").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_pert_format").SelectedIndex = 1;
+            ctl<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C2";
             Assert.Empty(Dialogs.Run(() => click(f, "btn_pert_exe")));
             Dispose();
 
             f = choose(name, "rdo_edit_templete", 1, "listView1");
             Assert.Empty(Dialogs.Run(() => click(f, "button1")));
-            DataGridView right = get<DataGridView>(f, "dtv_right");
+            DataGridView right = ctl<DataGridView>(f, "dtv_right");
             Assert.Equal("9101/C1 9102/C2", string.Join(" ", right.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[2].Value != null).Select(r => r.Cells[2].Value)));
             Assert.Empty(Dialogs.Run(() => click(f, "button3")));
-            Assert.Equal(5, get<TabControl>(f, "tabControl1").SelectedIndex);
+            Assert.Equal(5, ctl<TabControl>(f, "tabControl1").SelectedIndex);
             Assert.Equal(new object[] { 40m, 45m, 40m, 10m }, column(f, "C1"));
             Assert.Equal(new object[] { 75m, 25m, 75m, 25m }, column(f, "C5"));
         }
@@ -356,14 +351,14 @@ namespace Talnero.Tests
             new_result(out name);
             Dispose();
             frm_cust_c_mrksheet_new_templet f = choose(name, "rdo_copy", 2, "listView3");
-            Assert.Equal("Copy Of " + name + " - Std. 5 GM", get<TextBox>(f, "txt_result_name").Text);
-            get<ComboBox>(f, "cmb_copy_std").SelectedValue = 902;
+            Assert.Equal("Copy Of " + name + " - Std. 5 GM", ctl<TextBox>(f, "txt_result_name").Text);
+            ctl<ComboBox>(f, "cmb_copy_std").SelectedValue = 902;
             Dialogs.Run(() =>
             {
                 click(f, "button23");
-                for (int i = 0; i < 200 && !get<bool>(f, "is_copyed_result"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                for (int i = 0; i < 200 && !ctl<bool>(f, "is_copyed_result"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
             });
-            Assert.True(get<bool>(f, "is_copyed_result"));
+            Assert.True(ctl<bool>(f, "is_copyed_result"));
             DataTable copy = rows("SELECT templet_id, std_id, ac_year FROM cust_marksheet_templete WHERE templet_name='Copy Of " + name + " - Std. 5 GM'");
             Assert.Equal("902 2026-27", copy.Rows[0][1] + " " + copy.Rows[0][2]);
             DataTable tests = rows("SELECT test_detail FROM cust_marksheet_testdetail WHERE templete_id=" + copy.Rows[0][0] + " ORDER BY sub_id");
@@ -384,17 +379,17 @@ namespace Talnero.Tests
             string name;
             frm_cust_c_mrksheet_new_templet f = new_result(out name, "9104/C1", "9105/C2");
             int id = templete_id(name);
-            get<ComboBox>(f, "cmb_column_name").SelectedValue = "C5";
-            get<ComboBox>(f, "cmb_pert_class").SelectedIndex = 0;
-            get<ComboBox>(f, "cmb_pert_format").SelectedIndex = 0;
-            get<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C1";
+            ctl<ComboBox>(f, "cmb_column_name").SelectedValue = "C5";
+            ctl<ComboBox>(f, "cmb_pert_class").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_pert_format").SelectedIndex = 0;
+            ctl<ComboBox>(f, "cmb_pert_column_name").SelectedItem = "C1";
             Assert.Empty(Dialogs.Run(() => click(f, "btn_pert_exe")));
             Dispose();
             f = choose(name, "rdo_edit_templete", 1, "listView1");
-            ListView list = get<ListView>(f, "listView1");
+            ListView list = ctl<ListView>(f, "listView1");
             System.Drawing.Rectangle item = list.SelectedItems[0].Bounds;
-            typeof(frm_cust_c_mrksheet_new_templet).GetMethod("listView1_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { list, new MouseEventArgs(MouseButtons.Right, 1, item.X + 5, item.Y + 5, 0) });
-            Dialogs.Run(() => get<ToolStripMenuItem>(f, "toolStripMenuItem112").PerformClick(), DialogResult.Yes);
+            call(f, "listView1_MouseClick", list, new MouseEventArgs(MouseButtons.Right, 1, item.X + 5, item.Y + 5, 0));
+            Dialogs.Run(() => ctl<ToolStripMenuItem>(f, "toolStripMenuItem112").PerformClick(), DialogResult.Yes);
             foreach (string table in new[] { "cust_marksheet_testdetail", "cust_marksheet_formula", "cust_marksheet_column_info", "cust_marksheet_mstr" })
                 Assert.Equal(0, rows("SELECT * FROM " + table + " WHERE templete_id=" + id).Rows.Count);
             Assert.Equal(0, rows("SELECT * FROM cust_marksheet_templete WHERE templet_id=" + id).Rows.Count);

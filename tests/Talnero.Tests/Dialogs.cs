@@ -1,31 +1,44 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace Talnero.Tests
 {
     // Answers the message boxes and modal dialogs that a job opens: while Run's action runs, every form that shows
-    // modally is closed on the next timer tick, and its text (a message box's message, the labels and text boxes of a form) is recorded.
+    // modally is, once, recorded (its text: a message box's message, the labels and text boxes of a form), handed to
+    // fill (a dialog's own inputs, if given) and closed with the answer. That work is posted from the timer's tick, so
+    // the tick ends at once and the timer still answers a message box that fill's steps raise; what fill throws is
+    // thrown again when the action is done. A progress window is left to the job, which closes it when its work is done.
     public static class Dialogs
     {
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK, Action<Form> fill = null)
         {
             List<string> seen = new List<string>();
+            HashSet<Form> done = new HashSet<Form>();
+            Exception failed = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Copy())
                 {
-                    if (!f.Modal) continue;
-                    seen.Add(Texts(f));
-                    f.DialogResult = answer;
-                    f.Close();
+                    if (!f.Modal || f is progress_bar || !f.IsHandleCreated || !done.Add(f)) continue;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        seen.Add(Texts(f));
+                        try { fill?.Invoke(f); }
+                        catch (Exception x) { failed = failed ?? x; }
+                        if (f.IsDisposed) return;
+                        f.DialogResult = answer;
+                        f.Close();
+                    }));
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
             return seen;
         }
 

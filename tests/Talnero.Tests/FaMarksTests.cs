@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -52,16 +53,11 @@ namespace Talnero.Tests
             return main.MdiChildren.OfType<frm_result_fa>().Last();
         }
 
-        static T get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static DataGridView show(frm_result_fa f)
         {
-            get<ComboBox>(f, "cmb_subject").SelectedIndex = 0;
-            get<Button>(f, "button2").PerformClick();
-            return get<DataGridView>(f, "dataGridView1");
+            ctl<ComboBox>(f, "cmb_subject").SelectedIndex = 0;
+            ctl<Button>(f, "button2").PerformClick();
+            return ctl<DataGridView>(f, "dataGridView1");
         }
 
         // types a mark into a cell and leaves it for the next one, as the keyboard does
@@ -86,28 +82,23 @@ namespace Talnero.Tests
             using (frm_main main = new frm_main())
             {
                 frm_result_fa f = open(main, 1, 1501);
-                get<ComboBox>(f, "cmb_subject").SelectedIndex = 0;
-                Timer t = new Timer { Interval = 50 };
-                t.Tick += (s, e) =>
+                ctl<ComboBox>(f, "cmb_subject").SelectedIndex = 0;
+                // the pravidhi dialog: maximum marks 20 and 10, then Save
+                Dialogs.Run(() => ctl<Button>(f, "button1").PerformClick(), fill: p =>
                 {
-                    Form p = Application.OpenForms.OfType<frm_result_pravidhi>().FirstOrDefault();
-                    if (p == null) return;
-                    t.Stop();
+                    if (!(p is frm_result_pravidhi)) return;
                     DataTable dt = (DataTable)p.Controls.OfType<DataGridView>().Single().DataSource;
                     dt.Select("pravidhi_id = 15012")[0][2] = 20;
                     dt.Select("pravidhi_id = 15011")[0][2] = 10;
                     p.Controls.OfType<Button>().Single().PerformClick();
-                };
-                t.Start();
-                get<Button>(f, "button1").PerformClick();
-                t.Dispose();
+                });
 
                 Assert.Equal("20", value("SELECT pravidhi_max_marks FROM result_pravidhi_detail WHERE pravidhi_id = 15012 AND sub_id = 1501 AND fa_kram = 1 AND clas_id = 1501 AND std_id = 1501 AND ac_year = '15-1'"));
-                DataGridView g = get<DataGridView>(f, "dataGridView1");
+                DataGridView g = ctl<DataGridView>(f, "dataGridView1");
                 Assert.Equal(new[] { "1", "2", "FA 15-1 કુલ", "5%" }, g.Columns.Cast<DataGridViewColumn>().Skip(3).Select(c => c.HeaderText));
                 Assert.Equal(new[] { "10", "20", "30", "5" }, Enumerable.Range(3, 4).Select(c => g[c, 0].Value.ToString()));
                 Assert.Equal(new[] { "S1", "S2", "S3" }, Enumerable.Range(1, 3).Select(r => g[2, r].Value.ToString().Split(' ')[1]));
-                Assert.Equal("FA 15-1: Maths", get<Label>(f, "lbl_subname").Text);
+                Assert.Equal("FA 15-1: Maths", ctl<Label>(f, "lbl_subname").Text);
             }
         }
 
@@ -136,7 +127,7 @@ namespace Talnero.Tests
                 type(g, 4, 1, "8", 3, 2);
                 Assert.Equal("15", g[5, 1].Value.ToString());
                 Assert.Equal("3.8", g[6, 1].Value.ToString());
-                get<Button>(f, "btn_save").PerformClick();
+                ctl<Button>(f, "btn_save").PerformClick();
             }
         }
 
@@ -150,7 +141,7 @@ namespace Talnero.Tests
                 DataGridView g = show(f);
                 type(g, 3, 1, "9", 4, 1);
                 type(g, 4, 1, "6", 3, 2);
-                get<Button>(f, "btn_save").PerformClick();
+                ctl<Button>(f, "btn_save").PerformClick();
 
                 Assert.Equal("6", value("SELECT marks FROM result_fa_detail WHERE student_id = 15031 AND result_pravidhi_id = 15032 AND fa_kram = 1 AND sub_id = 1503"));
                 Assert.Equal("3.8", value("SELECT per FROM result_fa_detail_total WHERE student_id = 15031 AND fa_kram = 1 AND sub_id = 1503"));
@@ -180,7 +171,7 @@ namespace Talnero.Tests
                 f = open(main, 4, 1504);
                 DataGridView g = show(f);
                 type(g, 3, 1, "", 4, 1);
-                get<Button>(f, "btn_save").PerformClick();
+                ctl<Button>(f, "btn_save").PerformClick();
                 Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15041"));
                 Assert.Equal("4", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15042"));
             }
@@ -202,9 +193,9 @@ namespace Talnero.Tests
                 Assert.Equal("10%", g.Columns[g.ColumnCount - 1].HeaderText);
                 f.Close();
                 f = open(main, 5, 60);
-                get<ComboBox>(f, "cmb_subject").SelectedIndex = 1;
-                get<Button>(f, "button2").PerformClick();
-                g = get<DataGridView>(f, "dataGridView1");
+                ctl<ComboBox>(f, "cmb_subject").SelectedIndex = 1;
+                ctl<Button>(f, "button2").PerformClick();
+                g = ctl<DataGridView>(f, "dataGridView1");
                 Assert.Equal("30%", g.Columns[g.ColumnCount - 1].HeaderText);
                 f.Close();
                 g = show(open(main, 6, 1506));
@@ -229,7 +220,7 @@ namespace Talnero.Tests
                 type(g, 3, 2, "5", 4, 2);
                 type(g, 4, 2, "4", 3, 3);
                 Assert.Equal("2.3", g[6, 2].Value.ToString());
-                get<Button>(f, "btn_save").PerformClick();
+                ctl<Button>(f, "btn_save").PerformClick();
             }
         }
     }

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -15,45 +15,40 @@ namespace Talnero.Tests
         connection con = new connection();
         static string today = DateTime.Today.ToString("dd/MM/yyyy");
 
-        void sql(string q)
-        {
-            Assert.True(con.insert(q), q);
-        }
-
         // a registered student n (G.R. No. n) with two tuition instalments under head n1 and one bus fee under head n2
         void seed(int n, bool fine_due = false)
         {
             TestDb.ready();
-            sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('2026-27'," + n + ",True)");
-            sql("INSERT INTO standard(std_id,std,type_id) VALUES(" + n + ",5," + n + ")");
-            sql("INSERT INTO class(class_id,class) VALUES(" + n + ",'A')");
-            sql("INSERT INTO school_info(type_id,school_name,logo_banner) VALUES(" + n + ",'Test School','logo.png')");
-            sql("INSERT INTO student_gr(student_id,stud_gr,sirname,student_name,father_name,sex,current_std_id,sch_enter_class,is_leave) VALUES(" + n + ",'" + n + "','Patel','Ravi','Mohan',True," + n + "," + n + ",False)");
-            sql("INSERT INTO student_gr_eng(student_id,sirname,student_name,father_name) VALUES(" + n + ",'Patel','Ravi','Mohan')");
-            sql("INSERT INTO pro_student_prent(student_id,mobile1,mobile2) VALUES(" + n + ",'9876543210','9876500000')");
-            sql("INSERT INTO fee_type(fee_type_id,fee_type) VALUES(" + n + "1,'Tuition')");
-            sql("INSERT INTO fee_type(fee_type_id,fee_type) VALUES(" + n + "2,'Bus')");
+            TestDb.sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('2026-27'," + n + ",True)");
+            TestDb.sql("INSERT INTO standard(std_id,std,type_id) VALUES(" + n + ",5," + n + ")");
+            TestDb.sql("INSERT INTO class(class_id,class) VALUES(" + n + ",'A')");
+            TestDb.sql("INSERT INTO school_info(type_id,school_name,logo_banner) VALUES(" + n + ",'Test School','logo.png')");
+            TestDb.sql("INSERT INTO student_gr(student_id,stud_gr,sirname,student_name,father_name,sex,current_std_id,sch_enter_class,is_leave) VALUES(" + n + ",'" + n + "','Patel','Ravi','Mohan',True," + n + "," + n + ",False)");
+            TestDb.sql("INSERT INTO student_gr_eng(student_id,sirname,student_name,father_name) VALUES(" + n + ",'Patel','Ravi','Mohan')");
+            TestDb.sql("INSERT INTO pro_student_prent(student_id,mobile1,mobile2) VALUES(" + n + ",'9876543210','9876500000')");
+            TestDb.sql("INSERT INTO fee_type(fee_type_id,fee_type) VALUES(" + n + "1,'Tuition')");
+            TestDb.sql("INSERT INTO fee_type(fee_type_id,fee_type) VALUES(" + n + "2,'Bus')");
             for (int t = 1; t <= 2; t++)
             {
-                sql("INSERT INTO fee_type_detail(fee_type_detail_id,fee_type_id,ac_year) VALUES(" + n + t + "," + n + t + ",'2026-27')");
-                sql("INSERT INTO fee_student_settings(student_id,fee_type_detail_id,ac_year,std_id,status) VALUES(" + n + "," + n + t + ",'2026-27'," + n + ",True)");
-                sql("INSERT INTO fee_head(fee_head_id,head_text,receipt_path) VALUES(" + n + t + ",'" + (t == 1 ? "School" : "Transport") + "','head_receipt.repx')");
-                sql("INSERT INTO fee_head_setting(fee_type_id,fee_head_id) VALUES(" + n + t + "," + n + t + ")");
-                sql("INSERT INTO fee_receipt_book_detail(receipt_bookID,fee_head_id,receipt_format) VALUES(" + n + t + "," + n + t + ",'" + (t == 1 ? "S" : "T") + n + "/009')");
+                TestDb.sql("INSERT INTO fee_type_detail(fee_type_detail_id,fee_type_id,ac_year) VALUES(" + n + t + "," + n + t + ",'2026-27')");
+                TestDb.sql("INSERT INTO fee_student_settings(student_id,fee_type_detail_id,ac_year,std_id,status) VALUES(" + n + "," + n + t + ",'2026-27'," + n + ",True)");
+                TestDb.sql("INSERT INTO fee_head(fee_head_id,head_text,receipt_path) VALUES(" + n + t + ",'" + (t == 1 ? "School" : "Transport") + "','head_receipt.repx')");
+                TestDb.sql("INSERT INTO fee_head_setting(fee_type_id,fee_head_id) VALUES(" + n + t + "," + n + t + ")");
+                TestDb.sql("INSERT INTO fee_receipt_book_detail(receipt_bookID,fee_head_id,receipt_format) VALUES(" + n + t + "," + n + t + ",'" + (t == 1 ? "S" : "T") + n + "/009')");
             }
-            sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date,dand_amt,dand_date_start) VALUES(" + n + "1," + n + "1," + n + ",True,1,500,'01/06/2026',50,'" + (fine_due ? "01/07/2026" : "01/07/2099") + "')");
-            sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "2," + n + "1," + n + ",True,2,500,'01/11/2026')");
-            sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "3," + n + "2," + n + ",True,1,300,'01/06/2026')");
-            sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "4," + n + "1," + n + ",False,1,400,'01/06/2026')");
+            TestDb.sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date,dand_amt,dand_date_start) VALUES(" + n + "1," + n + "1," + n + ",True,1,500,'01/06/2026',50,'" + (fine_due ? "01/07/2026" : "01/07/2099") + "')");
+            TestDb.sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "2," + n + "1," + n + ",True,2,500,'01/11/2026')");
+            TestDb.sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "3," + n + "2," + n + ",True,1,300,'01/06/2026')");
+            TestDb.sql("INSERT INTO fee_settings(fee_setting_id,fee_type_detail_id,std_id,sex,hapta_no,hapta_amt,hapta_date) VALUES(" + n + "4," + n + "1," + n + ",False,1,400,'01/06/2026')");
             // the accounts: cash, the fee group and the students' deposit group with its receipt book
             con.delete("DELETE FROM acc_group WHERE(acc_group_name = 'Fee') OR (is_for_student = True)");
             con.delete("DELETE FROM fee_acc_check_userID");
-            sql("INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name) VALUES(" + n + ",1,'Cash " + n + "')");
-            sql("INSERT INTO acc_group(acc_group_id,acc_group_name,is_for_student) VALUES(" + n + "1,'Fee',False)");
-            sql("INSERT INTO acc_group(acc_group_id,acc_group_name,is_for_student) VALUES(" + n + "2,'Student Deposit',True)");
-            sql("INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(" + n + "1,'Fees'," + n + "1)");
-            sql("INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(" + n + "2,'Deposit'," + n + "2)");
-            sql("INSERT INTO acc_recepit_book(acc_receipt_bookID,acc_group_id,format) VALUES(" + n + "," + n + "2,'D" + n + "/001')");
+            TestDb.sql("INSERT INTO fee_bank_cash(bank_cash_id,bank_cash,name) VALUES(" + n + ",1,'Cash " + n + "')");
+            TestDb.sql("INSERT INTO acc_group(acc_group_id,acc_group_name,is_for_student) VALUES(" + n + "1,'Fee',False)");
+            TestDb.sql("INSERT INTO acc_group(acc_group_id,acc_group_name,is_for_student) VALUES(" + n + "2,'Student Deposit',True)");
+            TestDb.sql("INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(" + n + "1,'Fees'," + n + "1)");
+            TestDb.sql("INSERT INTO acc_sub_group(acc_sub_group_id,acc_sub_group_name,acc_group_id) VALUES(" + n + "2,'Deposit'," + n + "2)");
+            TestDb.sql("INSERT INTO acc_recepit_book(acc_receipt_bookID,acc_group_id,format) VALUES(" + n + "," + n + "2,'D" + n + "/001')");
             settings(4, 1, 0, 0, 0);
         }
 
@@ -61,36 +56,15 @@ namespace Talnero.Tests
         void settings(int fee_type, int copies, int print_type, int sms_type, int sms_ask)
         {
             con.delete("DELETE FROM report_settings");
-            sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(1," + fee_type + "," + copies + "," + print_type + ")");
-            sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(6,1,1,1)");
-            sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(2," + sms_type + ",1," + sms_ask + ")");
-        }
-
-        static T ctl<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        static object call(Form f, string name, params object[] args)
-        {
-            return f.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(f, args);
+            TestDb.sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(1," + fee_type + "," + copies + "," + print_type + ")");
+            TestDb.sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(6,1,1,1)");
+            TestDb.sql("INSERT INTO report_settings(report_type_id,report_type,no_of_copy,print_type) VALUES(2," + sms_type + ",1," + sms_ask + ")");
         }
 
         static void run(frm_main main, Action<Form> job)
         {
-            try
-            {
-                main.Show();
-                foreach (ToolStripMenuItem item in main.mnu_screens.DropDownItems)
-                    if (item.Text == "Fee Collection") item.PerformClick();
-                Form f = main.MdiChildren[0];
-                Assert.IsType<frm_fee_collection_final>(f);
-                job(f);
-            }
-            finally
-            {
-                main.Dispose();
-            }
+            try { job(open<frm_fee_collection_final>(main, "Fee Collection")); }
+            finally { main.Dispose(); }
         }
 
         static void search(Form f, string text)
@@ -195,7 +169,7 @@ namespace Talnero.Tests
             // a school with one fee head numbers its receipts from acc_tran_setting
             con.delete("DELETE FROM fee_head WHERE fee_head_id <> 632");
             con.delete("DELETE FROM acc_tran_setting");
-            sql("INSERT INTO acc_tran_setting(tran_settings_id,format,next_no) VALUES(1,'R/',41)");
+            TestDb.sql("INSERT INTO acc_tran_setting(tran_settings_id,format,next_no) VALUES(1,'R/',41)");
             run(new frm_main(), f =>
             {
                 search(f, "63");
@@ -210,7 +184,7 @@ namespace Talnero.Tests
         {
             seed(64);
             con.delete("DELETE FROM message_text WHERE msg_type = 4");
-            sql("INSERT INTO message_text(msg_text,msg_type) VALUES('Dear <1> (GR <8>), fee of <10> received on <6>. <9>',4)");
+            TestDb.sql("INSERT INTO message_text(msg_text,msg_type) VALUES('Dear <1> (GR <8>), fee of <10> received on <6>. <9>',4)");
             settings(2, 1, 0, 1, 0);
             run(new frm_main(), f =>
             {
@@ -220,8 +194,8 @@ namespace Talnero.Tests
                 Assert.Equal("Dear Ravi (GR 64), fee of 800 received on " + today + ". Receipt No. S64/009" + Environment.NewLine + "Amount 500" + Environment.NewLine + "Receipt No. T64/009" + Environment.NewLine + "Amount 300", q.Rows[0]["text"]);
             });
             // a school registered with the app gets it on the notice board instead, queued for the app
-            sql("UPDATE student_gr SET StudentMasterId = 9064 WHERE student_id = 64");
-            sql("UPDATE standard SET SubSchoolMasterId = 3, StandardMasterId = 7 WHERE std_id = 64");
+            TestDb.sql("UPDATE student_gr SET StudentMasterId = 9064 WHERE student_id = 64");
+            TestDb.sql("UPDATE standard SET SubSchoolMasterId = 3, StandardMasterId = 7 WHERE std_id = 64");
             con.delete("DELETE FROM fee_receipt WHERE student_id = 64");
             int queued = rows("SELECT * FROM message_que").Rows.Count;
             common.SchoolMasterId = 5;
@@ -294,7 +268,7 @@ namespace Talnero.Tests
         {
             seed(66);
             foreach (string[] t in new[] { new[] { "05/01/2027", "100", "0" }, new[] { "20/12/2026", "500", "0" }, new[] { "05/01/2027", "0", "50" } })
-                sql("INSERT INTO acc_transaction(cash_type,group_id,sub_group_id,[date],amount_for,amount_inc,amount_dec,[memo],amount_from_sub_id,is_newstudent,from_name) VALUES(2,662,662,'" + t[0] + "','x'," + t[1] + "," + t[2] + ",'m',66,False,'Ravi')");
+                TestDb.sql("INSERT INTO acc_transaction(cash_type,group_id,sub_group_id,[date],amount_for,amount_inc,amount_dec,[memo],amount_from_sub_id,is_newstudent,from_name) VALUES(2,662,662,'" + t[0] + "','x'," + t[1] + "," + t[2] + ",'m',66,False,'Ravi')");
             run(new frm_main(), f =>
             {
                 search(f, "66");
@@ -308,7 +282,7 @@ namespace Talnero.Tests
         public void a_pre_admission_student_pays_and_deposits_from_the_ledger_of_pre_admissions()
         {
             seed(67);
-            sql("INSERT INTO pre_addmission(id,student_name,mobile_no,sex,ac_year,std_id) VALUES(67,'Asha Shah','9000000067',False,'2026-27',67)");
+            TestDb.sql("INSERT INTO pre_addmission(id,student_name,mobile_no,sex,ac_year,std_id) VALUES(67,'Asha Shah','9000000067',False,'2026-27',67)");
             run(new frm_main(), f =>
             {
                 ctl<RadioButton>(f, "rdo_new_student").Checked = true;
@@ -358,24 +332,15 @@ namespace Talnero.Tests
             run(new frm_main(), f =>
             {
                 // in the settings dialog: the fee receipt as one receipt (3), two copies, printed (1)
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                Dialogs.Run(() => ctl<Button>(f, "button2").PerformClick(), fill: d =>
                 {
-                    foreach (Form d in Application.OpenForms)
-                    {
-                        if (!(d is frm_receipt_setting)) continue;
-                        timer.Stop();
-                        DataTable t = (DataTable)((frm_receipt_setting)d).grd_settings.DataSource;
-                        t.Rows[0]["report_type"] = 3;
-                        t.Rows[0]["no_of_copy"] = 2;
-                        t.Rows[0]["print_type"] = 1;
-                        ((frm_receipt_setting)d).btn_save.PerformClick();
-                        return;
-                    }
-                };
-                timer.Start();
-                ctl<Button>(f, "button2").PerformClick();
-                timer.Dispose();
+                    if (!(d is frm_receipt_setting setting)) return;
+                    DataTable t = (DataTable)setting.grd_settings.DataSource;
+                    t.Rows[0]["report_type"] = 3;
+                    t.Rows[0]["no_of_copy"] = 2;
+                    t.Rows[0]["print_type"] = 1;
+                    setting.btn_save.PerformClick();
+                });
                 search(f, "69");
                 Assert.Empty(collect(f, "500", new[] { 691 }));
                 string text = File.ReadAllText(printed);

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -19,12 +19,6 @@ namespace Talnero.Tests
         static bool made;
         static string report_image = Path.Combine(globel_variable.start_up_path, "report_image");
 
-        static void sql(params string[] commands)
-        {
-            connection con = new connection();
-            foreach (string c in commands) Assert.True(con.insert(c), c);
-        }
-
         static void template()
         {
             TestDb.ready();
@@ -32,8 +26,8 @@ namespace Talnero.Tests
             connection con = new connection();
             foreach (string field in new[] { "41,'student_name'", "137,'roll_no'" })
                 if (con.select("SELECT column_id FROM column_detail2 WHERE(column_id=" + field.Split(',')[0] + ")").Rows.Count == 0)
-                    sql("INSERT INTO column_detail2(column_id,column_name,column_cat_id) VALUES(" + field + ",1)");
-            sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(1001,'G')",
+                    TestDb.sql("INSERT INTO column_detail2(column_id,column_name,column_cat_id) VALUES(" + field + ",1)");
+            TestDb.sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(1001,'G')",
                 "INSERT INTO standard(std_id,std,faculty_id,type_id) VALUES(1001,7,1001,1001)",
                 "INSERT INTO subject_mstr(sub_id,sub_name) VALUES(1001,'Maths')",
                 "INSERT INTO result_std_subject(std_id,sub_id,order_no) VALUES(1001,1001,1)",
@@ -45,7 +39,7 @@ namespace Talnero.Tests
             string[] names = { "Asha", "Bhavin", "Chirag" };
             int[] marks = { 45, 38, 50 };
             for (int i = 0; i < 3; i++)
-                sql("INSERT INTO student_gr(student_id,sirname,student_name,father_name) VALUES(" + (10101 + i) + ",'Patel','" + names[i] + "','Ramesh')",
+                TestDb.sql("INSERT INTO student_gr(student_id,sirname,student_name,father_name) VALUES(" + (10101 + i) + ",'Patel','" + names[i] + "','Ramesh')",
                     "INSERT INTO jatwari(student_id,std_id,class_id,ac_year,roll_no) VALUES(" + (10101 + i) + ",1001,1,'2024-25'," + (i + 1) + ")",
                     "INSERT INTO cust_evo_marks(test_id,student_id,marks) VALUES(50001," + (10101 + i) + "," + marks[i] + ")");
             made = true;
@@ -56,48 +50,15 @@ namespace Talnero.Tests
         {
             template();
             if (copy_of != null) File.Copy(copy_of, Path.Combine(report_image, rpt_path), true);
-            sql("INSERT INTO cust_marksheet_mstr(project_id,project_name,templete_id,rpt_path,is_individual,rpt_tool) VALUES(" + project_id + ",'Report " + project_id + "',1001,'" + rpt_path + "',False," + rpt_tool + ")");
+            TestDb.sql("INSERT INTO cust_marksheet_mstr(project_id,project_name,templete_id,rpt_path,is_individual,rpt_tool) VALUES(" + project_id + ",'Report " + project_id + "',1001,'" + rpt_path + "',False," + rpt_tool + ")");
             return project_id;
-        }
-
-        // a control of a form, by its field
-        static T ctl<T>(object f, string name)
-        {
-            for (Type t = f.GetType(); ; t = t.BaseType)
-                if (t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) is FieldInfo i) return (T)i.GetValue(f);
-        }
-
-        static void call(object f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        // while the job runs, every modal form it opens is handed to look, then closed with the answer
-        static void run(Action job, Action<Form> look, DialogResult answer = DialogResult.Yes)
-        {
-            HashSet<Form> seen = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal || !seen.Add(f)) continue;
-                    look(f);
-                    f.BeginInvoke(new Action(() => { f.DialogResult = answer; f.Close(); }));
-                }
-            };
-            timer.Start();
-            try { job(); }
-            finally { timer.Stop(); timer.Dispose(); }
         }
 
         // Screens > Custom Result; edit result 1001 up to its grid (tab 5); then, with a project id, the report list
         // and Generate on that report
         static frm_cust_c_mrksheet_new_templet open_result(frm_main main, int project_id = 0)
         {
-            main.Show();
-            main.mnu_screens.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Custom Result").PerformClick();
-            frm_cust_c_mrksheet_new_templet f = main.MdiChildren.OfType<frm_cust_c_mrksheet_new_templet>().Single();
+            frm_cust_c_mrksheet_new_templet f = open<frm_cust_c_mrksheet_new_templet>(main, "Custom Result");
             ctl<RadioButton>(f, "rdo_edit_templete").Checked = true;
             call(f, "button2_Click");
             ctl<ListView>(f, "listView1").Items.Cast<ListViewItem>().Single(i => i.SubItems[0].Text == "1001").Selected = true;
@@ -120,7 +81,7 @@ namespace Talnero.Tests
             string merged = null, title = null;
             List<string> asked = new List<string>();
             using (frm_main main = new frm_main())
-                run(() => open_result(main, 2001), f =>
+                Dialogs.Run(() => open_result(main, 2001), DialogResult.Yes, f =>
                 {
                     if (!(f is frm_cust_c_mrksheet_designar)) { asked.Add(f.Text); return; }
                     DevExpress.XtraRichEdit.RichEditControl rich = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1");
@@ -150,7 +111,7 @@ namespace Talnero.Tests
             string title = null, pages = null;
             List<string> rows = null;
             using (frm_main main = new frm_main())
-                run(() => open_result(main, 2002), f =>
+                Dialogs.Run(() => open_result(main, 2002), DialogResult.Yes, f =>
                 {
                     DevExpress.XtraReports.UserDesigner.XRDesignForm d = (DevExpress.XtraReports.UserDesigner.XRDesignForm)f;
                     title = d.Text;
@@ -184,13 +145,14 @@ namespace Talnero.Tests
             File.Delete(book);
             List<string> asked = new List<string>();
             using (frm_main main = new frm_main())
-                run(() => open_result(main, 2003), f =>
+                Dialogs.Run(() => open_result(main, 2003), DialogResult.Yes, f =>
                 {
                     if (!(f is frm_cust_c_mrksheet_excel_design)) { asked.Add(f.Text); return; }
                     DataTable map = (DataTable)ctl<DataGridView>(f, "grd_excel_colum").DataSource;
                     map.Rows.Add("41", "a", 2);
                     map.Rows.Add("C1", "C", 2);
-                    f.BeginInvoke(new Action(() => { call(f, "btn_save_Click"); call(f, "btn_excel_Click"); }));
+                    call(f, "btn_save_Click");
+                    call(f, "btn_excel_Click");
                 });
             Assert.Single(asked);
             Assert.Equal(2, new connection().select("SELECT * FROM cust_marksheet_excel_colum WHERE(project_id=2003)").Rows.Count);
@@ -207,7 +169,7 @@ namespace Talnero.Tests
             using (frm_main main = new frm_main())
             {
                 template();
-                run(() =>
+                Dialogs.Run(() =>
                 {
                     frm_cust_c_mrksheet_new_templet f = open_result(main);
                     DataGridView info = ctl<DataGridView>(f, "grd_column_info");
@@ -216,7 +178,7 @@ namespace Talnero.Tests
                     info.Rows[1].Cells[2].Value = "out of the class";
                     call(f, "button34_Click_1");
                     call(f, "button20_Click");
-                }, f => lines = ctl<Telerik.ReportViewer.WinForms.ReportViewer>(f, "reportViewer1").output.Items.Cast<string>().ToList());
+                }, DialogResult.Yes, f => lines = ctl<Telerik.ReportViewer.WinForms.ReportViewer>(f, "reportViewer1").output.Items.Cast<string>().ToList());
             }
             ISheet s = sheet();
             Assert.Equal(new[] { "C1", "Maths marks", "C2", "Rank in class", "out of the class" }, new[] { "A1", "B1", "A2", "B2", "C2" }.Select(a => cell(s, a)));
@@ -232,7 +194,7 @@ namespace Talnero.Tests
             string[] names = { "1", "41", "137", "169", "170", "0", "C1", "class_id", "student_id" };
             DevExpress.XtraRichEdit.CustomizeMergeFieldsEventArgs e = new DevExpress.XtraRichEdit.CustomizeMergeFieldsEventArgs { MergeFieldsNames = names.Select(n => new DevExpress.XtraRichEdit.MergeFieldName(n, n)).ToArray() };
             using (frm_cust_c_mrksheet_designar f = new frm_cust_c_mrksheet_designar())
-                f.GetType().GetMethod("richEditControl1_CustomizeMergeFields", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e });
+                call(f, "richEditControl1_CustomizeMergeFields", null, e);
             string[] display = custome_report_class_mail_merge.display_name;
             Assert.Equal(new[] { display[0], "student_name", "roll_no", display[168], "170", "0", "C1", "    ", "    " }, e.MergeFieldsNames.Select(m => m.DisplayName));
         }
@@ -246,7 +208,7 @@ namespace Talnero.Tests
             string merged = null;
             OpenFileDialog dialog = null;
             using (frm_main main = new frm_main())
-                run(() => open_result(main, 2004), f =>
+                Dialogs.Run(() => open_result(main, 2004), DialogResult.OK, f =>
                 {
                     if (!(f is frm_cust_c_mrksheet_designar))
                     {
@@ -256,8 +218,9 @@ namespace Talnero.Tests
                         return;
                     }
                     dialog = ctl<OpenFileDialog>(f, "openFileDialog1");
-                    f.BeginInvoke(new Action(() => { ctl<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItem1").PerformClick(); merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Controls.OfType<RichTextBox>().Single().Text; }));
-                }, DialogResult.OK);
+                    ctl<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItem1").PerformClick();
+                    merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Controls.OfType<RichTextBox>().Single().Text;
+                });
             string rpt_path = new connection().select("SELECT rpt_path FROM cust_marksheet_mstr WHERE(project_id=2004)").Rows[0][0].ToString();
             Assert.Matches(@"^\d+_cust_mrksheet\.rtf$", rpt_path);
             Assert.Equal(File.ReadAllText(chosen), File.ReadAllText(Path.Combine(report_image, rpt_path)));

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -14,12 +15,6 @@ namespace Talnero.Tests
         static readonly string output = Microsoft.Office.Interop.Excel.Workbook.shown_path(Path.Combine(globel_variable.start_up_path, "report_image", "M_Patrak.xls"));
         static readonly int[] stds = { 53, 54, 55, 56, 57, 58, 59, 66 };
         static readonly int[] castes = { 2, 4, 5, 3, 6 };
-
-        static void sql(params string[] commands)
-        {
-            connection con = new connection();
-            foreach (string c in commands) Assert.True(con.insert(c), c);
-        }
 
         static string date(int day, int month, int year)
         {
@@ -32,7 +27,7 @@ namespace Talnero.Tests
         static int student(bool boy, int cast_id, int std_id, string enter, string leave, string sch_enter = "NULL", int sch_std = 0, string leave_dete = "NULL", int leave_std = 0)
         {
             int id = next_id++;
-            sql("INSERT INTO student_gr(student_id,sex,cast_id,sch_enter_date,sch_enter_std,leave_dete,leave_std_id) VALUES(" + id + "," + boy + "," + cast_id + "," + sch_enter + "," + sch_std + "," + leave_dete + "," + leave_std + ")",
+            TestDb.sql("INSERT INTO student_gr(student_id,sex,cast_id,sch_enter_date,sch_enter_std,leave_dete,leave_std_id) VALUES(" + id + "," + boy + "," + cast_id + "," + sch_enter + "," + sch_std + "," + leave_dete + "," + leave_std + ")",
                 "INSERT INTO jatwari(student_id,std_id,class_id,class_enter_date,class_leave_date) VALUES(" + id + "," + std_id + ",1," + enter + "," + leave + ")");
             return id;
         }
@@ -42,7 +37,7 @@ namespace Talnero.Tests
         {
             string cols = "", vals = "";
             for (int d = first_day; d <= last_day; d++) { cols += ",[" + d + "]"; vals += ",'P'"; }
-            sql("INSERT INTO attendance_std(student_id,std_id,class_id,[month],[year],ac_year,p_day,pre_att" + cols + ") VALUES(" + student_id + "," + std_id + ",1,3,2015,'2014-2015'," + p_day + ",0" + vals + ")");
+            TestDb.sql("INSERT INTO attendance_std(student_id,std_id,class_id,[month],[year],ac_year,p_day,pre_att" + cols + ") VALUES(" + student_id + "," + std_id + ",1,3,2015,'2014-2015'," + p_day + ",0" + vals + ")");
         }
 
         // opens Screens > Masik Patrak on the main window, chooses the month (1-12), the year and the academic year and
@@ -51,13 +46,10 @@ namespace Talnero.Tests
         {
             File.Delete(output);
             frm_main main = new frm_main();
-            ToolStripMenuItem item = main.mnu_screens.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Masik Patrak");
             frm_masik_patrak f = null;
             List<string> seen = Dialogs.Run(() =>
             {
-                main.Show();
-                item.PerformClick();
-                f = (frm_masik_patrak)main.MdiChildren.Single();
+                f = open<frm_masik_patrak>(main, "Masik Patrak");
                 combo(f, "cmb_month").SelectedIndex = month - 1;
                 combo(f, "cmb_year").SelectedItem = year.ToString();
                 combo(f, "cmb_ac_year").SelectedIndex = combo(f, "cmb_ac_year").FindStringExact((year - 1) + "-" + year);
@@ -92,7 +84,7 @@ namespace Talnero.Tests
         {
             TestDb.ready();
             if (new connection().select("SELECT * FROM ac_year WHERE type_id = 1401").Rows.Count == 0)
-                sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('2013-2014',1401,False)",
+                TestDb.sql("INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('2013-2014',1401,False)",
                     "INSERT INTO ac_year(ac_year,type_id,this_year) VALUES('2014-2015',1401,False)");
         }
 
@@ -110,7 +102,7 @@ namespace Talnero.Tests
             attendance(c, 53, 10, 13, 22);
             attendance(b, 54, 10, 3, 12);
             attendance(e, 54, 8, 3, 10);
-            sql("INSERT INTO holiday(category_id,[date]) VALUES(4," + date(14, 3, 2015) + ")",
+            TestDb.sql("INSERT INTO holiday(category_id,[date]) VALUES(4," + date(14, 3, 2015) + ")",
                 "INSERT INTO holiday(category_id,[date]) VALUES(2," + date(17, 3, 2015) + ")",
                 "INSERT INTO holiday(category_id,[date]) VALUES(4," + date(1, 4, 2015) + ")");
 

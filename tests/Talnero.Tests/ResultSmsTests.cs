@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -16,43 +16,28 @@ namespace Talnero.Tests
         connection con = new connection();
         static string nl = Environment.NewLine;
 
-        void sql(string q)
-        {
-            Assert.True(con.insert(q), q);
-        }
-
         void seed(int n)
         {
             TestDb.ready();
-            sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(" + n + ",'GEN')");
-            sql("INSERT INTO standard(std_id,std,faculty_id,type_id) VALUES(" + n + ",9," + n + "," + n + ")");
-            sql("INSERT INTO class(class_id,class) VALUES(" + n + "1,'A')");
-            sql("INSERT INTO class(class_id,class) VALUES(" + n + "2,'B')");
-            sql("INSERT INTO cust_marksheet_templete(templet_id,templet_name,std_id,cls_id,ac_year) VALUES(" + n + ",'Unit Test " + n + "'," + n + ",'" + n + "1," + n + "2','2026-27')");
-            sql("INSERT INTO cust_marksheet_testdetail(templete_id,sub_id,test_detail) VALUES(" + n + ",1,'" + n + "1/C1')");
-            sql("INSERT INTO cust_marksheet_testdetail(templete_id,sub_id,test_detail) VALUES(" + n + ",2,'" + n + "2/C2')");
-            sql("INSERT INTO cust_marksheet_column_info(column_name,column_info,templete_id) VALUES('C1','Maths'," + n + ")");
+            TestDb.sql("INSERT INTO faculty(faculty_id,faculty_code) VALUES(" + n + ",'GEN')");
+            TestDb.sql("INSERT INTO standard(std_id,std,faculty_id,type_id) VALUES(" + n + ",9," + n + "," + n + ")");
+            TestDb.sql("INSERT INTO class(class_id,class) VALUES(" + n + "1,'A')");
+            TestDb.sql("INSERT INTO class(class_id,class) VALUES(" + n + "2,'B')");
+            TestDb.sql("INSERT INTO cust_marksheet_templete(templet_id,templet_name,std_id,cls_id,ac_year) VALUES(" + n + ",'Unit Test " + n + "'," + n + ",'" + n + "1," + n + "2','2026-27')");
+            TestDb.sql("INSERT INTO cust_marksheet_testdetail(templete_id,sub_id,test_detail) VALUES(" + n + ",1,'" + n + "1/C1')");
+            TestDb.sql("INSERT INTO cust_marksheet_testdetail(templete_id,sub_id,test_detail) VALUES(" + n + ",2,'" + n + "2/C2')");
+            TestDb.sql("INSERT INTO cust_marksheet_column_info(column_name,column_info,templete_id) VALUES('C1','Maths'," + n + ")");
             string[] names = { "Ravi", "Jay", "Mita" };
             double[,] marks = { { 45, 20 }, { 38, 0.0001 }, { 40, 18 } };
             for (int s = 0; s < 3; s++)
             {
                 string id = n.ToString() + (s + 1);
-                sql("INSERT INTO student_gr(student_id,stud_gr,sirname,student_name,father_name,is_leave,StudentMasterId) VALUES(" + id + ",'" + id + "','Patel','" + names[s] + "','Mohan',False,7" + id + ")");
-                sql("INSERT INTO pro_student_prent(student_id,mobile1) VALUES(" + id + ",'98765" + id + "')");
-                sql("INSERT INTO jatwari(student_id,std_id,class_id,roll_no,ac_year) VALUES(" + id + "," + n + "," + n + (s < 2 ? 1 : 2) + "," + (s + 1) + ",'2026-27')");
+                TestDb.sql("INSERT INTO student_gr(student_id,stud_gr,sirname,student_name,father_name,is_leave,StudentMasterId) VALUES(" + id + ",'" + id + "','Patel','" + names[s] + "','Mohan',False,7" + id + ")");
+                TestDb.sql("INSERT INTO pro_student_prent(student_id,mobile1) VALUES(" + id + ",'98765" + id + "')");
+                TestDb.sql("INSERT INTO jatwari(student_id,std_id,class_id,roll_no,ac_year) VALUES(" + id + "," + n + "," + n + (s < 2 ? 1 : 2) + "," + (s + 1) + ",'2026-27')");
                 for (int t = 0; t < 2; t++)
-                    sql("INSERT INTO cust_evo_marks(test_id,student_id,marks) VALUES(" + n + (t + 1) + "," + id + "," + marks[s, t] + ")");
+                    TestDb.sql("INSERT INTO cust_evo_marks(test_id,student_id,marks) VALUES(" + n + (t + 1) + "," + id + "," + marks[s, t] + ")");
             }
-        }
-
-        static T ctl<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        static void call(Form f, string name, params object[] args)
-        {
-            f.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, args);
         }
 
         // the screen from the Screens menu with result n chosen (tab Start > Select Result > Next)
@@ -61,11 +46,7 @@ namespace Talnero.Tests
             frm_main main = new frm_main();
             try
             {
-                main.Show();
-                foreach (ToolStripMenuItem item in main.mnu_screens.DropDownItems)
-                    if (item.Text == "Result SMS") item.PerformClick();
-                Form f = main.MdiChildren[0];
-                Assert.IsType<frm_cust_c_SMS_new_templet>(f);
+                Form f = open<frm_cust_c_SMS_new_templet>(main, "Result SMS");
                 ctl<Button>(f, "button28").PerformClick();
                 foreach (ListViewItem item in ctl<ListView>(f, "listView1").Items)
                     item.Selected = item.Text == n.ToString();
@@ -116,26 +97,6 @@ namespace Talnero.Tests
             return seen[0];
         }
 
-        // runs the action; every modal form it opens is first handed to fill (a dialog's own inputs), then closed with OK
-        static void answer(Action action, Action<Form> fill)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                List<Form> forms = new List<Form>();
-                foreach (Form m in Application.OpenForms) if (m.Modal) forms.Add(m);
-                foreach (Form m in forms)
-                {
-                    fill(m);
-                    m.DialogResult = DialogResult.OK;
-                    m.Close();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         // a rank of C1 in the result column, in the own class (0) or all classes (1)
         static void rank(Form f, int class_or_all, string column)
         {
@@ -165,7 +126,6 @@ namespace Talnero.Tests
                 Assert.Equal(0, con.select("SELECT * FROM message_que WHERE mobile_no LIKE '98765111%'").Rows.Count);
             });
         }
-    
 
         [Fact]
         public void sending_queues_each_students_message_for_the_mobile_number()
@@ -195,7 +155,7 @@ namespace Talnero.Tests
             {
                 ctl<Button>(f, "button11").PerformClick();
                 compose(f, "Maths ", "C1");
-                answer(() => ctl<Button>(f, "button2").PerformClick(), m => ctl<CheckBox>(m, "chk_whatsapp").Checked = true);
+                Dialogs.Run(() => ctl<Button>(f, "button2").PerformClick(), fill: m => ctl<CheckBox>(m, "chk_whatsapp").Checked = true);
                 DataTable q = con.select("SELECT mobile_no, [text], MsgType, student_name FROM waQueue WHERE mobile_no LIKE '98765118%' ORDER BY mobile_no");
                 Assert.Equal(3, q.Rows.Count);
                 Assert.Equal("Maths 45", q.Rows[0]["text"]);
@@ -214,12 +174,12 @@ namespace Talnero.Tests
                 ctl<Button>(f, "button11").PerformClick();
                 compose(f, "Result 113: ", "C1");
                 string templete = ctl<TextBox>(f, "textBox1").Text;
-                answer(() => call(f, "label1_Click", null, EventArgs.Empty), m => { if (m is frm_save_templete) ctl<TextBox>(m, "txt_name").Text = "Unit 113"; });
+                Dialogs.Run(() => call(f, "label1_Click"), fill: m => { if (m is frm_save_templete) ctl<TextBox>(m, "txt_name").Text = "Unit 113"; });
                 DataTable t = con.select("SELECT templete, sms_type_id FROM sms_templete WHERE templete_name = 'Unit 113'");
                 Assert.Equal(1, t.Rows.Count);
                 Assert.Equal(templete, t.Rows[0]["templete"]);
                 ctl<TextBox>(f, "textBox1").Text = "";
-                answer(() => call(f, "label3_Click", null, EventArgs.Empty), m =>
+                Dialogs.Run(() => call(f, "label3_Click"), fill: m =>
                 {
                     foreach (ListViewItem item in ctl<ListView>(m, "listView1").Items) item.Selected = item.Text == "Unit 113";
                 });

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -62,29 +63,21 @@ namespace Talnero.Tests
                 "INSERT INTO student_classification(cla_id, cla_name, cla_cat_id) VALUES(701, 'BPL', 701)",
                 "INSERT INTO student_classification(cla_id, cla_name, cla_cat_id) VALUES(702, 'RTE', 701)",
             };
-            foreach (string s in sql) Assert.True(con.insert(s), s);
+            TestDb.sql(sql);
         }
 
         // the screen as the Screens menu opens it
         static frm_stud_gr_settings open()
         {
             seed();
-            frm_main main = new frm_main();
-            main.Show();
-            main.mnu_screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Student GR Settings").PerformClick();
-            return (frm_stud_gr_settings)main.MdiChildren.Single();
-        }
-
-        static T c<T>(Form f, string name)
-        {
-            return (T)typeof(frm_stud_gr_settings).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            return Forms.open<frm_stud_gr_settings>(new frm_main(), "Student GR Settings");
         }
 
         static void select(Form f, int student_id, int tab)
         {
-            DataGridView g = c<DataGridView>(f, "dataGridView1");
+            DataGridView g = ctl<DataGridView>(f, "dataGridView1");
             g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == student_id.ToString()).Cells[1];
-            c<TabControl>(f, "tabControl1").SelectedIndex = tab;
+            ctl<TabControl>(f, "tabControl1").SelectedIndex = tab;
         }
 
         // raises a control's event (OnLeave, OnValidating ...) as the form's focus changes would
@@ -114,13 +107,13 @@ namespace Talnero.Tests
         public void the_list_shows_the_newest_current_students_and_a_selected_student_shows_the_tab_in_view()
         {
             frm_stud_gr_settings f = open();
-            DataGridView g = c<DataGridView>(f, "dataGridView1");
+            DataGridView g = ctl<DataGridView>(f, "dataGridView1");
             string[] mine = rows(g, 0).Where(id => id.StartsWith("70000")).ToArray();
             Assert.Equal(new[] { "7000003", "7000002", "7000001" }, mine);
             Assert.Equal("6 A", g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "7000003").Cells[3].Value);
             select(f, 7000002, 0);
-            Assert.Equal("શાહ મીરા નિલેશભાઈ", c<Label>(f, "lbl_student_name").Text);
-            Assert.Equal(new[] { "Girls Activity", "Tuition" }, rows(c<DataGridView>(f, "dataGridView2"), 2));
+            Assert.Equal("શાહ મીરા નિલેશભાઈ", ctl<Label>(f, "lbl_student_name").Text);
+            Assert.Equal(new[] { "Girls Activity", "Tuition" }, rows(ctl<DataGridView>(f, "dataGridView2"), 2));
             close(f);
         }
 
@@ -129,11 +122,11 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000001, 0);
-            DataGridView fees = c<DataGridView>(f, "dataGridView2");
+            DataGridView fees = ctl<DataGridView>(f, "dataGridView2");
             Assert.Equal(new[] { "Bus", "Tuition" }, rows(fees, 2));
             Assert.Equal("True", fees.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == "Bus").Cells[1].Value.ToString());
             Assert.Equal("False", fees.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == "Tuition").Cells[1].Value.ToString());
-            c<ComboBox>(f, "cmb_account_head").SelectedValue = 702;
+            ctl<ComboBox>(f, "cmb_account_head").SelectedValue = 702;
             Assert.Equal(new[] { "Bus" }, rows(fees, 2));
             close(f);
         }
@@ -143,17 +136,17 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000003, 1);
-            Assert.Equal("Patel", c<TextBox>(f, "txt_sirname").Text);
-            Assert.Equal("Kiranbhai", c<TextBox>(f, "txt_fname").Text);
-            Assert.Equal("Anand", c<TextBox>(f, "txt_village").Text);
-            Assert.Equal("Hindu", c<TextBox>(f, "txt_cast").Text);
-            Assert.Equal("", c<TextBox>(f, "txt_name").Text);
-            c<TextBox>(f, "txt_name").Text = "Amit";
-            Assert.Contains("Record Added Successfully...\n", Dialogs.Run(() => c<Button>(f, "btn_add").PerformClick()));
+            Assert.Equal("Patel", ctl<TextBox>(f, "txt_sirname").Text);
+            Assert.Equal("Kiranbhai", ctl<TextBox>(f, "txt_fname").Text);
+            Assert.Equal("Anand", ctl<TextBox>(f, "txt_village").Text);
+            Assert.Equal("Hindu", ctl<TextBox>(f, "txt_cast").Text);
+            Assert.Equal("", ctl<TextBox>(f, "txt_name").Text);
+            ctl<TextBox>(f, "txt_name").Text = "Amit";
+            Assert.Contains("Record Added Successfully...\n", Dialogs.Run(() => ctl<Button>(f, "btn_add").PerformClick()));
             Assert.Equal("Amit", cell("SELECT student_name FROM student_gr_eng WHERE student_id=7000003"));
-            c<TextBox>(f, "txt_name").Text = "Amitkumar";
-            c<TextBox>(f, "txt_note").Text = "Fees paid";
-            Assert.Contains("Record Added Successfully...\n", Dialogs.Run(() => c<Button>(f, "btn_add").PerformClick()));
+            ctl<TextBox>(f, "txt_name").Text = "Amitkumar";
+            ctl<TextBox>(f, "txt_note").Text = "Fees paid";
+            Assert.Contains("Record Added Successfully...\n", Dialogs.Run(() => ctl<Button>(f, "btn_add").PerformClick()));
             DataTable dt = con.select("SELECT student_name, leave_note, sirname FROM student_gr_eng WHERE student_id=7000003");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(new object[] { "Amitkumar", "Fees paid", "Patel" }, dt.Rows[0].ItemArray);
@@ -165,13 +158,13 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000001, 2);
-            Assert.Equal("Station Road", c<TextBox>(f, "txt_add_line_1").Text);
-            Assert.Equal("388001", c<TextBox>(f, "txt_pin").Text);
-            Assert.Equal("9825000001", c<TextBox>(f, "txt_mobile2").Text);
-            Assert.Equal("Farmer", c<ComboBox>(f, "cmb_occupation").Text);
-            Assert.Equal("Gujarati", c<ComboBox>(f, "cmb_language").Text);
+            Assert.Equal("Station Road", ctl<TextBox>(f, "txt_add_line_1").Text);
+            Assert.Equal("388001", ctl<TextBox>(f, "txt_pin").Text);
+            Assert.Equal("9825000001", ctl<TextBox>(f, "txt_mobile2").Text);
+            Assert.Equal("Farmer", ctl<ComboBox>(f, "cmb_occupation").Text);
+            Assert.Equal("Gujarati", ctl<ComboBox>(f, "cmb_language").Text);
             select(f, 7000002, 2);
-            Assert.Equal("", c<TextBox>(f, "txt_add_line_1").Text);
+            Assert.Equal("", ctl<TextBox>(f, "txt_add_line_1").Text);
             close(f);
         }
 
@@ -180,28 +173,28 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000001, 3);
-            c<TextBox>(f, "txt_disc_code").Text = "24070100101";
-            c<TextBox>(f, "txt_pre_school").Text = "Shree Primary School";
-            c<TextBox>(f, "txt_pre_city").Text = "Borsad";
-            c<TextBox>(f, "txt_pre_pincode").Text = "388540";
-            c<TextBox>(f, "txt_gr_no").Text = "55";
-            c<TextBox>(f, "txt_pre_school_att").Text = "૪૦";
-            c<DateTimePicker>(f, "dtp_enter").Value = new DateTime(2021, 6, 14);
-            c<DateTimePicker>(f, "dtp_leave").Value = new DateTime(2026, 4, 30);
-            Assert.Contains("Record Saved...\n", Dialogs.Run(() => c<Button>(f, "button6").PerformClick()));
+            ctl<TextBox>(f, "txt_disc_code").Text = "24070100101";
+            ctl<TextBox>(f, "txt_pre_school").Text = "Shree Primary School";
+            ctl<TextBox>(f, "txt_pre_city").Text = "Borsad";
+            ctl<TextBox>(f, "txt_pre_pincode").Text = "388540";
+            ctl<TextBox>(f, "txt_gr_no").Text = "55";
+            ctl<TextBox>(f, "txt_pre_school_att").Text = "૪૦";
+            ctl<DateTimePicker>(f, "dtp_enter").Value = new DateTime(2021, 6, 14);
+            ctl<DateTimePicker>(f, "dtp_leave").Value = new DateTime(2026, 4, 30);
+            Assert.Contains("Record Saved...\n", Dialogs.Run(() => ctl<Button>(f, "button6").PerformClick()));
             DataTable dt = con.select("SELECT pre_school_name, city, sch_enter_date, sch_leave_date FROM pro_stud_pre_school WHERE student_id=7000001");
             Assert.Equal(new object[] { "Shree Primary School", "Borsad", new DateTime(2021, 6, 14), new DateTime(2026, 4, 30) }, dt.Rows[0].ItemArray);
             Assert.Equal("Shree Primary School|55", cell("SELECT pre_school & '|' & pre_sch_gr FROM student_gr WHERE student_id=7000001"));
             Assert.Equal("40", cell("SELECT SUM(pre_att) FROM attendance_std WHERE student_id=7000001 AND ac_year='2026-27'"));
             select(f, 7000002, 3);
-            TextBox dise = c<TextBox>(f, "txt_disc_code");
+            TextBox dise = ctl<TextBox>(f, "txt_disc_code");
             dise.Text = "24070100101";
             raise(dise, "OnLeave", EventArgs.Empty);
-            Assert.Equal("Shree Primary School", c<TextBox>(f, "txt_pre_school").Text);
-            Assert.Equal("388540", c<TextBox>(f, "txt_pre_pincode").Text);
+            Assert.Equal("Shree Primary School", ctl<TextBox>(f, "txt_pre_school").Text);
+            Assert.Equal("388540", ctl<TextBox>(f, "txt_pre_pincode").Text);
             select(f, 7000001, 3);
-            Assert.Equal("40", c<TextBox>(f, "txt_pre_school_att").Text);
-            Assert.Equal(new DateTime(2021, 6, 14), c<DateTimePicker>(f, "dtp_enter").Value.Date);
+            Assert.Equal("40", ctl<TextBox>(f, "txt_pre_school_att").Text);
+            Assert.Equal(new DateTime(2021, 6, 14), ctl<DateTimePicker>(f, "dtp_enter").Value.Date);
             close(f);
         }
 
@@ -210,13 +203,13 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000002, 3);
-            c<TextBox>(f, "txt_pre_school").Text = "Old School";
-            c<DateTimePicker>(f, "dtp_enter").Value = new DateTime(2020, 6, 10);
-            Dialogs.Run(() => c<Button>(f, "button6").PerformClick());
+            ctl<TextBox>(f, "txt_pre_school").Text = "Old School";
+            ctl<DateTimePicker>(f, "dtp_enter").Value = new DateTime(2020, 6, 10);
+            Dialogs.Run(() => ctl<Button>(f, "button6").PerformClick());
             Assert.Null(con.select("SELECT sch_leave_date FROM pro_stud_pre_school WHERE student_id=7000002").Rows[0][0] as DateTime?);
-            c<TextBox>(f, "txt_pre_school").Text = "New School";
-            c<DateTimePicker>(f, "dtp_enter").Value = DateTime.Now;
-            Assert.Contains("Record Saved...\n", Dialogs.Run(() => c<Button>(f, "button6").PerformClick()));
+            ctl<TextBox>(f, "txt_pre_school").Text = "New School";
+            ctl<DateTimePicker>(f, "dtp_enter").Value = DateTime.Now;
+            Assert.Contains("Record Saved...\n", Dialogs.Run(() => ctl<Button>(f, "button6").PerformClick()));
             DataTable dt = con.select("SELECT pre_school_name, sch_enter_date FROM pro_stud_pre_school WHERE student_id=7000002");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(new object[] { "New School", new DateTime(2020, 6, 10) }, dt.Rows[0].ItemArray);
@@ -228,23 +221,23 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000002, 4);
-            ComboBox route = c<ComboBox>(f, "cmb_route"), stop = c<ComboBox>(f, "cmb_stop");
+            ComboBox route = ctl<ComboBox>(f, "cmb_route"), stop = ctl<ComboBox>(f, "cmb_stop");
             route.Text = "Route North";
             Assert.Equal(new[] { "Bakrol", "Vidyanagar" }, stop.Items.Cast<DataRowView>().Select(r => r["stop_name"].ToString()).ToArray());
             stop.Text = "Vidyanagar";
-            c<TextBox>(f, "txt_uid_no").Text = "123456789012";
-            c<TextBox>(f, "txt_adhar_card_no").Text = "987654321098";
-            c<TextBox>(f, "txt_name_as_per_Aadhar").Text = "Meera Nilesh Shah";
-            c<TextBox>(f, "txt_pen").Text = "24012345678";
-            c<TextBox>(f, "txt_apaarId").Text = "100200300400";
-            Assert.Contains("Saved Successfully...\n", Dialogs.Run(() => c<Button>(f, "button3").PerformClick()));
+            ctl<TextBox>(f, "txt_uid_no").Text = "123456789012";
+            ctl<TextBox>(f, "txt_adhar_card_no").Text = "987654321098";
+            ctl<TextBox>(f, "txt_name_as_per_Aadhar").Text = "Meera Nilesh Shah";
+            ctl<TextBox>(f, "txt_pen").Text = "24012345678";
+            ctl<TextBox>(f, "txt_apaarId").Text = "100200300400";
+            Assert.Contains("Saved Successfully...\n", Dialogs.Run(() => ctl<Button>(f, "button3").PerformClick()));
             Assert.Equal("702", cell("SELECT tran_stop_id FROM tran_student_stop WHERE student_id=7000002"));
             Assert.Equal(new object[] { "123456789012", "987654321098", "Meera Nilesh Shah", "24012345678", "100200300400" }, con.select("SELECT uid_no, adhar_card_no, name_as_adhar, PEN, apaarId FROM student_gr WHERE student_id=7000002").Rows[0].ItemArray);
             select(f, 7000001, 4);
             select(f, 7000002, 4);
             Assert.Equal("Route North", route.Text);
             Assert.Equal("Vidyanagar", stop.Text);
-            TextBox uid = c<TextBox>(f, "txt_uid_no");
+            TextBox uid = ctl<TextBox>(f, "txt_uid_no");
             uid.Text = "12AB";
             Assert.NotEmpty(Dialogs.Run(() => raise(uid, "OnValidating", new CancelEventArgs())));
             Assert.Equal("", uid.Text);
@@ -258,12 +251,12 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000001, 4);
-            TextBox aadhaar = c<TextBox>(f, "txt_adhar_card_no");
+            TextBox aadhaar = ctl<TextBox>(f, "txt_adhar_card_no");
             aadhaar.Text = "૧૨૩૪૫૬૭૮૯૦૧૨";
             raise(aadhaar, "OnValidating", new CancelEventArgs());
             Assert.Equal("123456789012", aadhaar.Text);
             select(f, 7000001, 2);
-            TextBox mobile = c<TextBox>(f, "txt_mobile2");
+            TextBox mobile = ctl<TextBox>(f, "txt_mobile2");
             mobile.Text = "૯૮૨૫૦૦૦૦૦૨";
             raise(mobile, "OnValidating", new CancelEventArgs());
             Assert.Equal("9825000002", mobile.Text);
@@ -275,7 +268,7 @@ namespace Talnero.Tests
         {
             frm_stud_gr_settings f = open();
             select(f, 7000003, 5);
-            DataGridView g = c<DataGridView>(f, "dataGridView3");
+            DataGridView g = ctl<DataGridView>(f, "dataGridView3");
             int bpl = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == "BPL").Index;
             g.CurrentCell = g.Rows[bpl].Cells[1];
             raise(g, "OnCellClick", new DataGridViewCellEventArgs(1, bpl));

@@ -1,9 +1,9 @@
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Talnero;
 using Xunit;
+using static Talnero.Tests.Forms;
 
 namespace Talnero.Tests
 {
@@ -11,11 +11,6 @@ namespace Talnero.Tests
     public class StudentGenReportTests
     {
         static connection con = new connection();
-
-        static T get<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
 
         // a student with its own standard, class, religion, caste and academic year, in the class in 2026-27
         static void student(int id, bool left)
@@ -43,19 +38,16 @@ namespace Talnero.Tests
 
         static Form opened(int id)
         {
-            frm_main m = new frm_main();
-            m.Show();
-            m.mnu_screens.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == "Student General Report").PerformClick();
-            Form f = m.MdiChildren.Last();
+            Form f = Forms.open<frm_student_gen_report>(new frm_main(), "Student General Report");
             if (id > 0)
             {
-                get<ComboBox>(f, "cmb_ac_year").SelectedValue = "2026-27";
-                get<ComboBox>(f, "cmb_standard").SelectedValue = id;
-                get<ComboBox>(f, "cmb_class").SelectedValue = id;
-                get<ComboBox>(f, "comboBox1").SelectedIndex = 1;
-                get<TextBox>(f, "txt_search").Text = (id + 100).ToString();
-                get<Button>(f, "btn_search").PerformClick();
-                DataGridView list = get<DataGridView>(f, "dtv_student");
+                ctl<ComboBox>(f, "cmb_ac_year").SelectedValue = "2026-27";
+                ctl<ComboBox>(f, "cmb_standard").SelectedValue = id;
+                ctl<ComboBox>(f, "cmb_class").SelectedValue = id;
+                ctl<ComboBox>(f, "comboBox1").SelectedIndex = 1;
+                ctl<TextBox>(f, "txt_search").Text = (id + 100).ToString();
+                ctl<Button>(f, "btn_search").PerformClick();
+                DataGridView list = ctl<DataGridView>(f, "dtv_student");
                 Assert.Equal(1, list.Rows.Count);
                 list.CurrentCell = list.Rows[0].Cells[1];
             }
@@ -64,8 +56,8 @@ namespace Talnero.Tests
 
         static void show_tab(Form f, string page)
         {
-            TabControl tabs = get<TabControl>(f, "tabControl1");
-            Assert.Empty(Dialogs.Run(() => tabs.SelectedTab = get<TabPage>(f, page)));
+            TabControl tabs = ctl<TabControl>(f, "tabControl1");
+            Assert.Empty(Dialogs.Run(() => tabs.SelectedTab = ctl<TabPage>(f, page)));
         }
 
         static string[] column(DataGridView g, int c)
@@ -78,7 +70,7 @@ namespace Talnero.Tests
         {
             student(801, true);
             Form f = open(801);
-            DataGridView g = get<DataGridView>(f, "dtv_tab1");
+            DataGridView g = ctl<DataGridView>(f, "dtv_tab1");
             string[] values = column(g, 1);
             Assert.Equal("૯૦૧", values[0]);
             Assert.Equal("પુરૂષ", values[1]);
@@ -86,7 +78,7 @@ namespace Talnero.Tests
             Assert.Equal("૫/૩/૨૦૧૫, ", values[7]);
             Assert.Equal("5 F A", values[10]);
             Assert.Equal(Color.IndianRed, g.Columns[1].DefaultCellStyle.ForeColor);
-            Assert.Empty(Dialogs.Run(() => get<RadioButton>(f, "rdo_tab1_english").Checked = true));
+            Assert.Empty(Dialogs.Run(() => ctl<RadioButton>(f, "rdo_tab1_english").Checked = true));
             values = column(g, 1);
             Assert.Equal("901", values[0]);
             Assert.Equal("Patel Ravi Mahesh", values[2]);
@@ -101,10 +93,10 @@ namespace Talnero.Tests
             student(802, false);
             con.update("UPDATE jatwari SET class_leave_date = format('01/04/2027','dd/MM/yyyy') WHERE student_id = 802");
             Form f = open(802);
-            DataGridView g = get<DataGridView>(f, "dtv_tab1");
+            DataGridView g = ctl<DataGridView>(f, "dtv_tab1");
             Assert.Equal(Color.Black, g.Columns[1].DefaultCellStyle.ForeColor);
             Assert.Equal("", column(g, 1)[11]);
-            Assert.Empty(Dialogs.Run(() => get<RadioButton>(f, "rdo_tab1_english").Checked = true));
+            Assert.Empty(Dialogs.Run(() => ctl<RadioButton>(f, "rdo_tab1_english").Checked = true));
             Assert.Equal("5 F A", column(g, 1)[10]);
             f.MdiParent.Close();
         }
@@ -117,17 +109,17 @@ namespace Talnero.Tests
             con.insert("INSERT INTO pro_student_prent(student_id, sirname, name, father, add_line1, city, pin, m_sirname, m_name, m_father, m_add_line1, m_dist) VALUES(803, 'Patel', 'Mahesh', 'Ramesh', 'Farm House', 'Vaso', '387380', 'Patel', 'Gita', 'Mahesh', 'Gita Niwas', 'Kheda')");
             Form f = open(803);
             show_tab(f, "tabPage2");
-            Assert.Equal("12 Station Road", get<TextBox>(f, "txt_stud_curr_add_1").Text);
-            Assert.Equal("Anand", get<TextBox>(f, "txt_stud_curr_village").Text);
-            Assert.Equal("388001", get<TextBox>(f, "txt_stud_curr_pin").Text);
-            Assert.Equal("Patel Vas", get<TextBox>(f, "txt_stud_per_add_1").Text);
-            Assert.Equal("Kheda", get<TextBox>(f, "txt_stud_per_dist").Text);
-            Assert.Equal("Patel Mahesh Ramesh", get<TextBox>(f, "txt_father_name").Text);
-            Assert.Equal("Vaso", get<TextBox>(f, "txt_father_village").Text);
-            Assert.Equal("387380", get<TextBox>(f, "txt_father_pin").Text);
-            Assert.Equal("Patel Gita Mahesh", get<TextBox>(f, "txt_mother_name").Text);
-            Assert.Equal("Gita Niwas", get<TextBox>(f, "txt_mother_add_1").Text);
-            Assert.Equal("Kheda", get<TextBox>(f, "txt_mother_dist").Text);
+            Assert.Equal("12 Station Road", ctl<TextBox>(f, "txt_stud_curr_add_1").Text);
+            Assert.Equal("Anand", ctl<TextBox>(f, "txt_stud_curr_village").Text);
+            Assert.Equal("388001", ctl<TextBox>(f, "txt_stud_curr_pin").Text);
+            Assert.Equal("Patel Vas", ctl<TextBox>(f, "txt_stud_per_add_1").Text);
+            Assert.Equal("Kheda", ctl<TextBox>(f, "txt_stud_per_dist").Text);
+            Assert.Equal("Patel Mahesh Ramesh", ctl<TextBox>(f, "txt_father_name").Text);
+            Assert.Equal("Vaso", ctl<TextBox>(f, "txt_father_village").Text);
+            Assert.Equal("387380", ctl<TextBox>(f, "txt_father_pin").Text);
+            Assert.Equal("Patel Gita Mahesh", ctl<TextBox>(f, "txt_mother_name").Text);
+            Assert.Equal("Gita Niwas", ctl<TextBox>(f, "txt_mother_add_1").Text);
+            Assert.Equal("Kheda", ctl<TextBox>(f, "txt_mother_dist").Text);
             f.MdiParent.Close();
         }
 
@@ -143,10 +135,10 @@ namespace Talnero.Tests
             con.insert("INSERT INTO attendance_std(student_id, ac_year, [month], [year], " + days + ") VALUES(804, '2025-26', 3, 2026, " + june + ")");
             Form f = open(804);
             show_tab(f, "tabPage5");
-            DataGridView g = get<DataGridView>(f, "dtv_tab5");
+            DataGridView g = ctl<DataGridView>(f, "dtv_tab5");
             Assert.Equal(new[] { "20", "20" }, column(g, 1));
             Assert.Equal(new[] { "15", "10" }, column(g, 2));
-            ZedGraph.GraphPane pane = get<ZedGraph.GraphPane>(f, "myPane");
+            ZedGraph.GraphPane pane = ctl<ZedGraph.GraphPane>(f, "myPane");
             ZedGraph.CurveItem bars = Assert.Single(pane.CurveList);
             Assert.Equal(new[] { 75.0, 50.0 }, Enumerable.Range(0, bars.Points.Count).Select(i => bars.Points[i].Y));
             Assert.Equal(column(g, 0), pane.XAxis.Scale.TextLabels);
@@ -161,7 +153,7 @@ namespace Talnero.Tests
             TestDb.ready();
             Form f = open(0);
             show_tab(f, "tabPage7");
-            DataGridView g = get<DataGridView>(f, "dtv_tab7");
+            DataGridView g = ctl<DataGridView>(f, "dtv_tab7");
             System.Data.DataTable marks = (System.Data.DataTable)g.DataSource;
             marks.Rows.Add("FA1", "Maths", "20", "45", "95", "", "x");
             g.Columns.Cast<DataGridViewColumn>().Skip(7).ToList().ForEach(c => c.Visible = false);
@@ -181,8 +173,8 @@ namespace Talnero.Tests
             con.insert("INSERT INTO bhalaman_parents(student_id, [date], bhalaman) VALUES(805, format('03/07/2026','dd/MM/yyyy'), 'Met the father')");
             Form f = open(805);
             show_tab(f, "tabPage9");
-            DataGridView g = get<DataGridView>(f, "dataGridView2");
-            ToolStripMenuItem delete = get<ToolStripMenuItem>(f, "toolStripMenuItem1");
+            DataGridView g = ctl<DataGridView>(f, "dataGridView2");
+            ToolStripMenuItem delete = ctl<ToolStripMenuItem>(f, "toolStripMenuItem1");
             Assert.Equal(new[] { "Homework late", "Good work" }, column(g, 2));
             g.CurrentCell = g.Rows[1].Cells[2];
             var asked = Dialogs.Run(() => delete.PerformClick(), DialogResult.No);
@@ -192,7 +184,7 @@ namespace Talnero.Tests
             Dialogs.Run(() => delete.PerformClick(), DialogResult.Yes);
             Assert.Equal(new[] { "Homework late" }, column(g, 2));
             Assert.Equal("Homework late", con.select("SELECT suchan FROM sala_suchan WHERE student_id = 805").Rows.Cast<System.Data.DataRow>().Single()[0]);
-            get<RadioButton>(f, "rdo_bhalaman").Checked = true;
+            ctl<RadioButton>(f, "rdo_bhalaman").Checked = true;
             Assert.Equal(new[] { "Met the father" }, column(g, 2));
             Dialogs.Run(() => delete.PerformClick(), DialogResult.Yes);
             Assert.Empty(column(g, 2));
@@ -206,14 +198,14 @@ namespace Talnero.Tests
         {
             student(806, false);
             Form f = open(0);
-            Assert.True(get<Button>(f, "btn_search").Visible);
+            Assert.True(ctl<Button>(f, "btn_search").Visible);
             f.MdiParent.Close();
             int user = globel_variable.userId;
             globel_variable.userId = 806;
             try
             {
                 f = open(0);
-                Assert.False(get<Button>(f, "btn_search").Visible);
+                Assert.False(ctl<Button>(f, "btn_search").Visible);
                 f.MdiParent.Close();
             }
             finally
@@ -233,8 +225,8 @@ namespace Talnero.Tests
             try
             {
                 Form f = open(0);
-                Assert.Equal(new object[] { 807 }, get<ComboBox>(f, "cmb_standard").Items.Cast<System.Data.DataRowView>().Select(r => (object)System.Convert.ToInt32(r["std_id"])));
-                Assert.Equal(new object[] { 807 }, get<ComboBox>(f, "cmb_class").Items.Cast<System.Data.DataRowView>().Select(r => (object)System.Convert.ToInt32(r["class_id"])));
+                Assert.Equal(new object[] { 807 }, ctl<ComboBox>(f, "cmb_standard").Items.Cast<System.Data.DataRowView>().Select(r => (object)System.Convert.ToInt32(r["std_id"])));
+                Assert.Equal(new object[] { 807 }, ctl<ComboBox>(f, "cmb_class").Items.Cast<System.Data.DataRowView>().Select(r => (object)System.Convert.ToInt32(r["class_id"])));
                 f.MdiParent.Close();
             }
             finally

@@ -1,6 +1,7 @@
 using System.Data.Common;
 using System.IO;
 using Talnero;
+using Xunit;
 
 namespace Talnero.Tests
 {
@@ -18,6 +19,13 @@ namespace Talnero.Tests
                 DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = connection.connection_string() };
                 return Path.Combine(globel_variable.start_up_path, b["Data Source"].ToString().Replace('\\', '/'));
             }
+        }
+
+        // runs the commands, each of which must change rows
+        public static void sql(params string[] commands)
+        {
+            connection con = new connection();
+            foreach (string c in commands) Assert.True(con.insert(c), c);
         }
 
         public static void ready()
