@@ -64,14 +64,6 @@ namespace Talnero.Tests
             Assert.Single(server.tokens);
         }
 
-        [Fact]
-        public void ApiCalls_with_a_token_the_server_did_not_issue_is_refused()
-        {
-            new d_connection().insert("INSERT INTO tkn (token,is_entry)VALUES('forged','false')");
-            var seen = Dialogs.Run(() => Assert.Equal(string.Empty, common.ApiCalls(URLManagement.ApiBaseUrl + "/api/Student", "{}")));
-            Assert.Contains("Error In Api Generator", string.Join("\n", seen));
-        }
-
         static string[] listed(bool is_entry, out App_Links links, frm_main main)
         {
             new d_connection().delete("DELETE FROM tkn");

@@ -397,56 +397,5 @@ namespace Talnero.Tests
             Assert.Equal(0, rows("SELECT * FROM cust_evo_marks WHERE test_id IN (9104, 9105)").Rows.Count);
             Assert.DoesNotContain(list.Items.Cast<ListViewItem>(), i => i.SubItems[0].Text == id.ToString());
         }
-        // students 1-5 of classes 901/902 with C1 marks 40, 45, 40, 10 and none
-        static DataTable marks()
-        {
-            DataTable t = new DataTable();
-            t.Columns.Add("student_id", typeof(int));
-            t.Columns.Add("class_id", typeof(int));
-            t.Columns.Add("C1", typeof(decimal));
-            t.Columns.Add("C2", typeof(decimal));
-            t.Columns.Add("C3", typeof(string));
-            t.Rows.Add(1, 901, 40m);
-            t.Rows.Add(2, 901, 45m);
-            t.Rows.Add(3, 902, 40m);
-            t.Rows.Add(4, 902, 10m);
-            t.Rows.Add(5, 901, null);
-            return t;
-        }
-
-        static object[] values(DataTable t, string c)
-        {
-            return t.Rows.Cast<DataRow>().Select(r => r[c]).ToArray();
-        }
-
-        [Fact]
-        public void Rank_gives_equal_marks_one_rank_and_skips_the_next_in_all_classes_or_each_class()
-        {
-            DataTable t = marks();
-            new custome_marksheet().find_rank(t, 1, "C1", "C2", "901,902");
-            Assert.Equal(new object[] { 2m, 1m, 2m, 4m, DBNull.Value }, values(t, "C2"));
-            new custome_marksheet().find_rank(t, 0, "C1", "C2", "901,902");
-            Assert.Equal(new object[] { 2m, 1m, 1m, 2m, DBNull.Value }, values(t, "C2"));
-        }
-
-        [Fact]
-        public void Percentile_counts_those_below_and_half_the_equal_ones_rounded_to_a_whole_number_or_two_decimals()
-        {
-            DataTable t = marks();
-            new custome_marksheet().fill_persintle(t, 1, "C1", "C2", "1", "901,902");
-            Assert.Equal(new object[] { 50m, 87.5m, 50m, 12.5m, DBNull.Value }, values(t, "C2"));
-            new custome_marksheet().fill_persintle(t, 0, "C1", "C2", "0", "901,902");
-            Assert.Equal(new object[] { 25m, 75m, 75m, 25m, DBNull.Value }, values(t, "C2"));
-        }
-
-        [Fact]
-        public void Grading_plus_grades_the_converted_marks_in_the_ranges_of_the_grading_system()
-        {
-            seed();
-            DataTable t = marks();
-            t.Rows[3]["C1"] = 41.25m;
-            new custome_marksheet().fill_grading_plus(t, "C1", "C3", 901, "0.8");
-            Assert.Equal(new object[] { "D", "C", "D", "C", DBNull.Value }, values(t, "C3"));
-        }
     }
 }

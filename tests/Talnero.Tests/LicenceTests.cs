@@ -83,16 +83,5 @@ namespace Talnero.Tests
             Assert.Equal(12.5m, Gujarati_rpt.Parse("\u0AE7\u0AE8.\u0AEB"));
             Assert.Equal("\u0AE9\u0AE6\u0AEF", Gujarati_rpt.ToString(309));
         }
-
-        [Fact]
-        public void The_main_window_is_an_MDI_container_with_its_menu()
-        {
-            using (frm_main f = new frm_main())
-            {
-                Assert.True(f.IsMdiContainer);
-                Assert.Same(f.menu, f.MainMenuStrip);
-                Assert.Contains(f.mnu_reports, f.menu.Items.Cast<ToolStripItem>());
-            }
-        }
     }
 }

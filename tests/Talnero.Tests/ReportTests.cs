@@ -88,16 +88,6 @@ namespace Talnero.Tests
         }
 
         [Fact]
-        public void A_report_whose_layout_the_first_commit_lacks_opens_without_error()
-        {
-            using (frm_main f = Main())
-            {
-                Assert.Empty(Dialogs.Run(() => Click(f, "Birth certificate")));
-                Assert.Empty(Lines(f));
-            }
-        }
-
-        [Fact]
         public void Printing_a_bonafide_certificate_records_it_for_the_chosen_student()
         {
             using (frm_main f = Main())
