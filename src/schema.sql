@@ -73,7 +73,7 @@ is_show BOOLEAN
 CREATE TABLE cust_evo_marks (
 test_id INTEGER,
 student_id INTEGER,
-marks DOUBLE,
+marks DOUBLE DEFAULT 0,
 rank INTEGER,
 is_absent BOOLEAN
 );

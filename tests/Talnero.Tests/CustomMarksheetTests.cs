@@ -371,6 +371,13 @@ namespace Talnero.Tests
                 Assert.Equal("902 50", setup.Rows[0][0] + " " + setup.Rows[0][1]);
                 Assert.Equal(new[] { "9005" }, rows("SELECT student_id FROM cust_evo_marks WHERE test_id=" + id).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             }
+            Dispose();
+            f = choose("Copy Of " + name + " - Std. 5 GM", "rdo_edit_templete", 1, "listView1");
+            Assert.Empty(Dialogs.Run(() => click(f, "button1")));
+            Assert.Empty(Dialogs.Run(() => click(f, "button3")));
+            Assert.Equal(new object[] { 0m, 0m }, new[] { "C1", "C2" }.Select(c => student(f, 9005)[c]).ToArray());
+            Assert.Empty(Dialogs.Run(() => edit(ctl<DataGridView>(f, "grd_excell"), 9005, "C1", "30")));
+            Assert.Equal(30.0, Convert.ToDouble(mark(int.Parse(tests.Rows[0][0].ToString().Split('/')[0]), 9005)));
         }
 
         [Fact]
