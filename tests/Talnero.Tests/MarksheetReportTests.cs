@@ -99,6 +99,15 @@ namespace Talnero.Tests
             string saved = File.ReadAllText(file);
             Assert.Contains(@"MERGEFIELD C2}{\fldrslt «C2»}} Signature\par}", saved);
             Assert.DoesNotContain("Asha", saved);
+
+            // an individual report: the grid's first student, with the rank worked out among all the result's students
+            TestDb.sql("UPDATE cust_marksheet_mstr SET is_individual=True WHERE(project_id=2001)");
+            using (frm_main main = new frm_main())
+                Dialogs.Run(() => open_result(main, 2001), DialogResult.No, f =>
+                {
+                    if (f is frm_cust_c_mrksheet_designar) merged = ctl<DevExpress.XtraRichEdit.RichEditControl>(f, "richEditControl1").Controls.OfType<RichTextBox>().Single().Text;
+                });
+            Assert.Equal("Name: Asha Roll: 1 Maths: 45 Rank: 2 Signature", merged.Trim());
         }
 
         [Fact]

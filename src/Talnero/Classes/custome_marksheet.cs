@@ -61,28 +61,40 @@ namespace Talnero
         }
 
         /// <summary>
-        /// the template's columns in dt: with fill_marks the test marks are read into their columns first, then every
-        /// formula is worked out in the order it was made
+        /// the template's columns in dt: with fill_marks the test marks are read into their columns and every formula is
+        /// worked out, in the order it was made, over all the template's students, and the rows of dt get their values;
+        /// else the formulas are worked out over dt
         /// </summary>
         public DataTable fill_datatable(DataTable dt, string cls, int templete_id, bool fill_marks)
         {
             DataTable formulas = con.select("SELECT * FROM cust_marksheet_formula WHERE(templete_id=" + templete_id + ") ORDER BY formula_id");
+            DataTable all = fill_marks ? get_student_for_marksheet(templete_id, false) : dt;
+            List<string> columns = new List<string>();
             if (fill_marks)
             {
                 DataTable strings = con.select("SELECT col_name FROM cust_marksheet_string_datatype WHERE(templete_id=" + templete_id + ")");
                 DataTable tests = con.select("SELECT test_detail FROM cust_marksheet_testdetail WHERE(templete_id=" + templete_id + ")");
-                foreach (DataRow f in formulas.Rows) add_column(dt, f["output_column"].ToString(), strings);
+                foreach (DataRow f in formulas.Rows) { columns.Add(f["output_column"].ToString()); add_column(all, columns[columns.Count - 1], strings); }
                 foreach (DataRow t in tests.Rows)
                 {
                     string[] tc = t[0].ToString().Split('/');
                     if (tc.Length != 2) continue;
-                    add_column(dt, tc[1].Trim(), strings);
+                    columns.Add(tc[1].Trim());
+                    add_column(all, tc[1].Trim(), strings);
                     foreach (DataRow m in con.select("SELECT student_id, marks FROM cust_evo_marks WHERE(test_id=" + tc[0].Trim() + ")").Rows)
-                        foreach (DataRow r in dt.Select("student_id=" + m["student_id"]))
+                        foreach (DataRow r in all.Select("student_id=" + m["student_id"]))
                             r[tc[1].Trim()] = m["marks"];
                 }
             }
-            fill_formulas(dt, cls, templete_id, formulas, -1, con.select("SELECT * FROM grad_range"));
+            fill_formulas(all, cls, templete_id, formulas, -1, con.select("SELECT * FROM grad_range"));
+            foreach (string c in columns)
+            {
+                if (c == string.Empty || dt.Columns.Contains(c)) continue;
+                dt.Columns.Add(c, all.Columns[c].DataType);
+                foreach (DataRow r in dt.Rows)
+                    foreach (DataRow a in all.Select("student_id=" + r["student_id"]))
+                        r[c] = a[c];
+            }
             return dt;
         }
 
