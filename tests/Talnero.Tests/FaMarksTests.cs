@@ -159,7 +159,7 @@ namespace Talnero.Tests
         }
 
         [Fact]
-        public void a_mark_cleared_in_the_grid_is_cleared_in_the_table()
+        public void a_mark_cleared_in_the_grid_is_not_written_and_the_totals_keep_the_marks_stored()
         {
             data(4, 1504, true);
             using (frm_main main = new frm_main())
@@ -172,8 +172,8 @@ namespace Talnero.Tests
                 DataGridView g = show(f);
                 type(g, 3, 1, "", 4, 1);
                 ctl<Button>(f, "btn_save").PerformClick();
-                Assert.Equal("", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15041"));
-                Assert.Equal("4", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15042"));
+                Assert.Equal("4", value("SELECT marks FROM result_fa_detail WHERE student_id = 15041 AND result_pravidhi_id = 15041"));
+                Assert.Equal("8|2.0|2.0", value("SELECT total & '|' & out_of_10 & '|' & per FROM result_report_fa INNER JOIN result_fa_detail_total ON result_report_fa.student_id = result_fa_detail_total.student_id WHERE result_report_fa.student_id = 15041 AND result_report_fa.sub_id = 1504"));
             }
         }
 

@@ -564,8 +564,9 @@ namespace Talnero
                 {
                     String result_pbravidhi_id = sub_data.Rows[j][0].ToString();
                     String result_fa_detail = string.Empty;
+                    if (main_data.Rows[i][data].ToString() != "")
                     {
-                        result_fa_detail = "UPDATE result_fa_detail SET marks=" + (main_data.Rows[i][data].ToString() != "" ? sql_number(main_data.Rows[i][data]) : "NULL") + " WHERE(result_fa_detail.std_id =" + std_id + ") AND (result_fa_detail.cls_id =" + sql_number(cls_id) + ") AND (result_fa_detail.ac_year = '" + sql_text(ac_year) + "') AND (result_fa_detail.fa_kram =" + fa_kram + ")AND(result_fa_detail.student_id =" + sql_number(main_data.Rows[i][0]) + ") AND (result_fa_detail.sub_id =" + sub_id + ") AND (result_fa_detail.result_pravidhi_id =" + sql_number(result_pbravidhi_id) + ")";
+                        result_fa_detail = "UPDATE result_fa_detail SET marks=" + sql_number(main_data.Rows[i][data]) + " WHERE(result_fa_detail.std_id =" + std_id + ") AND (result_fa_detail.cls_id =" + sql_number(cls_id) + ") AND (result_fa_detail.ac_year = '" + sql_text(ac_year) + "') AND (result_fa_detail.fa_kram =" + fa_kram + ")AND(result_fa_detail.student_id =" + sql_number(main_data.Rows[i][0]) + ") AND (result_fa_detail.sub_id =" + sub_id + ") AND (result_fa_detail.result_pravidhi_id =" + sql_number(result_pbravidhi_id) + ")";
                         con.update(result_fa_detail);
                     }
                     data++;
