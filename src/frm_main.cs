@@ -102,8 +102,9 @@ namespace Talnero
             globel_variable.student_id = Convert.ToInt32(cmb_student.SelectedValue ?? 0);
             globel_variable.sem_s_date = dtp_sem_s.Value.Date;
             globel_variable.sem_e_date = dtp_sem_e.Value.Date;
-            DataTable dt = new connection().select("SELECT school_name FROM school_info");
+            DataTable dt = new connection().select("SELECT school_name, logo_banner FROM school_info");
             globel_variable.school_name = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
+            globel_variable.file_path = dt.Rows.Count > 0 ? dt.Rows[0][1].ToString() : ""; // the banner in report_image
             return open_child(new print_preview());
         }
 

@@ -108,7 +108,7 @@ namespace Talnero.report
         {
             string path = string.Empty;
             path = globel_variable.start_up_path + @"\report_image\" + globel_variable.file_path;
-            return Image.FromFile(path);
+            return Image.FromStream(System.IO.File.OpenRead(path)); // opened as a stream: Mono's FromFile takes no \ in the path
         }
 
         public static int get_marks(int student_id, int std_id, int sub_id)
