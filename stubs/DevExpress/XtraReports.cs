@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, ReportPrintTool), which does not run on
 // Mono. A report keeps its layout path and DataSource; CreateDocument makes one page a data row from the layout's
-// labels (Text and Expression "[field]"); ReportPrintTool shows the pages as text, or prints them to printed.txt.
+// labels (Text, Expression "[field]" and its TextFormatString); ReportPrintTool shows the pages as text, or prints them to printed.txt.
 // The report designer (UserDesigner: XRDesignForm) shows the open report's data rows and its pages.
 using System;
 using System.Collections.Generic;
@@ -39,7 +39,8 @@ namespace DevExpress.XtraReports.UI
                     if (binding != null)
                     {
                         Match m = Regex.Match(binding.GetAttribute("Expression"), @"^\[(\w+)\]$");
-                        text += (text == "" ? "" : " ") + (m.Success && dt.Columns.Contains(m.Groups[1].Value) ? row[m.Groups[1].Value].ToString() : "");
+                        object value = m.Success && dt.Columns.Contains(m.Groups[1].Value) ? row[m.Groups[1].Value] : "";
+                        text += (text == "" ? "" : " ") + string.Format(item.HasAttribute("TextFormatString") ? item.GetAttribute("TextFormatString") : "{0}", value);
                     }
                     page += text + Environment.NewLine;
                 }

@@ -121,6 +121,8 @@ namespace Talnero.Tests
                 Assert.Contains("Receipt No. S61/009", preview);
                 Assert.Contains("Receipt No. T61/009", preview);
                 Assert.Contains("Paid 300", preview);
+                Assert.Contains("Date " + today + Environment.NewLine, preview);
+                Assert.Contains("By Cash ", preview);
                 // the student again: only the second tuition instalment is open
                 search(f, "61");
                 Assert.Equal(1, ctl<DataGridView>(f, "grd_fee_detail").Rows.Count);
@@ -256,6 +258,8 @@ namespace Talnero.Tests
                 Assert.Equal(652L, Convert.ToInt64(acc.Rows[1]["group_id"]));
                 Assert.Equal("D65/003", rows("SELECT format FROM acc_recepit_book WHERE acc_receipt_bookID = 65").Rows[0][0]);
                 Assert.Contains("Receipt No. D65/002", File.ReadAllText(printed));
+                Assert.Contains("Date " + today + Environment.NewLine, File.ReadAllText(printed));
+                Assert.Contains("By Cash ", File.ReadAllText(printed));
                 search(f, "65");
                 DataTable ledger = (DataTable)ctl<DataGridView>(f, "grd_deposite").DataSource;
                 Assert.Equal("700.00", ledger.Rows[0]["Balance"]);
@@ -346,6 +350,8 @@ namespace Talnero.Tests
                 string text = File.ReadAllText(printed);
                 Assert.Equal(2, text.Split(new[] { "Receipt No. S69/009" }, StringSplitOptions.None).Length - 1);
                 Assert.Contains("Name Patel Ravi Mohan", text);
+                Assert.Contains("Date " + today + Environment.NewLine, text);
+                Assert.Contains("By Cash ", text);
             });
         }
     }
