@@ -44,7 +44,8 @@ namespace Talnero
             globel_variable.fee_paid = paid;
             globel_variable.fee_waived = waived;
             globel_variable.fee_balance = due - paid - waived;
-            globel_variable.fee_ruppes = "Rupees " + FormatUtils_eng.in_words((long)paid) + " Only";
+            long paise = (long)Math.Round(paid * 100) % 100;
+            globel_variable.fee_ruppes = "Rupees " + FormatUtils_eng.in_words((long)paid) + (paise > 0 ? " and Paise " + FormatUtils_eng.in_words(paise) : "") + " Only";
             globel_variable.fee_pay_mode = dt.Rows[0]["document_type_id"].ToString();
             globel_variable.fee_ref_no = dt.Rows[0]["referance_no"].ToString();
             globel_variable.fee_pay_date = dt.Rows[0]["document_date"] is DBNull ? date : Convert.ToDateTime(dt.Rows[0]["document_date"]);

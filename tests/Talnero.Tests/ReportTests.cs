@@ -52,7 +52,7 @@ namespace Talnero.Tests
                 con.insert("INSERT INTO fee_type_detail (fee_type_detail_id, fee_type_id, ac_year) VALUES(4101, 4101, '2024-2025')");
                 con.insert("INSERT INTO fee_settings (fee_setting_id, fee_type_detail_id, hapta_no, hapta_amt) VALUES(4101, 4101, 1, 1000)");
                 con.insert("INSERT INTO fee_settings (fee_setting_id, fee_type_detail_id, hapta_no, hapta_amt) VALUES(4102, 4101, 2, 1000)");
-                foreach (string r in new[] { "4101, 1000, 0, 0, 'T-41'", "4102, 800, 200, 0, 'T-41'", "4101, 500, 0, 0, 'T-42'" })
+                foreach (string r in new[] { "4101, 1000, 0, 0, 'T-41'", "4102, 800.50, 199.50, 0, 'T-41'", "4101, 500, 0, 0, 'T-42'" })
                     con.insert("INSERT INTO fee_receipt (fee_setting_id, jama_amt, mafi_amt, dand_amt, receipt_no, student_id, is_newstudent, receipt_date, document_type_id, referance_no, document_date) VALUES(" + r + ", 4101, False, format('14/06/2024','dd/MM/yyyy'), 'Cheque', 'CHQ-55', format('12/06/2024','dd/MM/yyyy'))");
                 Click(f, "Fee receipt");
                 frm_receipt_pick pick = f.MdiChildren.OfType<frm_receipt_pick>().Single();
@@ -61,8 +61,8 @@ namespace Talnero.Tests
                 pick.btn_print.PerformClick();
                 lines = Lines(f);
             }
-            foreach (string text in new[] { "T-41", "14/06/2024", "Received From : Patel Ravi Mohanbhai", "Rupees One Thousand Eight Hundred Only",
-                "For payment of Tuition - 1, Tuition - 2", "2000", "1800", "200", "0", "Cheque", "CHQ-55", "12/06/2024" })
+            foreach (string text in new[] { "T-41", "14/06/2024", "Received From : Patel Ravi Mohanbhai", "Rupees One Thousand Eight Hundred and Paise Fifty Only",
+                "For payment of Tuition - 1, Tuition - 2", "2000", "1800.5", "199.5", "0.0", "Cheque", "CHQ-55", "12/06/2024" })
                 Assert.True(lines.Count(l => l == text) == 2, text + " in " + string.Join(" ; ", lines));
         }
 
