@@ -124,7 +124,7 @@ namespace Talnero
                         bool boolSMS = true;
                         if (common.SchoolMasterId > 0)
                         {
-                            if (null != dt.Rows[0]["StudentMasterId"].ToString() && null != dt.Rows[0]["SubSchoolMasterId"].ToString() && null != dt.Rows[0]["StandardMasterId"].ToString())
+                            if ("" != dt.Rows[0]["StudentMasterId"].ToString() && "" != dt.Rows[0]["SubSchoolMasterId"].ToString() && "" != dt.Rows[0]["StandardMasterId"].ToString())
                             {
                                 if (con.insert("INSERT INTO NoticeBoards([Date],Detail,IsActive,NoticeTitle,masterid,studentMasterIDs,SubSchoolMasterId,StandardMasterId)" +
                                                "VALUES(format(NOW(),'dd/MM/yyyy'),'" + con.test_string(sms_send) + "',1,'Fee Deposit Confirmation',NULL,'" + dt.Rows[0]["StudentMasterId"].ToString() + "'," + dt.Rows[0]["SubSchoolMasterId"].ToString() +

@@ -195,14 +195,23 @@ namespace Talnero.Tests
                 DataTable q = rows("SELECT mobile_no, [text], is_sent FROM message_que WHERE mobile_no = '9876543210' ORDER BY message_que_id DESC");
                 Assert.Equal("Dear Ravi (GR 64), fee of 800 received on " + today + ". Receipt No. S64/009" + Environment.NewLine + "Amount 500" + Environment.NewLine + "Receipt No. T64/009" + Environment.NewLine + "Amount 300", q.Rows[0]["text"]);
             });
-            // a school registered with the app gets it on the notice board instead, queued for the app
+            // a school registered with the app gets it on the notice board instead, queued for the app; while the std is
+            // not in the app, the SMS is queued
             TestDb.sql("UPDATE student_gr SET StudentMasterId = 9064 WHERE student_id = 64");
-            TestDb.sql("UPDATE standard SET SubSchoolMasterId = 3, StandardMasterId = 7 WHERE std_id = 64");
             con.delete("DELETE FROM fee_receipt WHERE student_id = 64");
-            int queued = rows("SELECT * FROM message_que").Rows.Count;
             common.SchoolMasterId = 5;
+            int queued = rows("SELECT * FROM message_que").Rows.Count;
             try
             {
+                run(new frm_main(), f =>
+                {
+                    search(f, "64");
+                    Assert.DoesNotContain("error", string.Join("\n", collect(f, "500", new[] { 641 })));
+                });
+                Assert.Equal(queued + 1, rows("SELECT * FROM message_que").Rows.Count);
+                TestDb.sql("UPDATE standard SET SubSchoolMasterId = 3, StandardMasterId = 7 WHERE std_id = 64");
+                con.delete("DELETE FROM fee_receipt WHERE student_id = 64");
+                queued++;
                 run(new frm_main(), f =>
                 {
                     search(f, "64");
@@ -223,7 +232,7 @@ namespace Talnero.Tests
                 {
                     search(f, "64");
                     Assert.Contains("Do You Wish To Send SMS ?", string.Join("\n", collect(f, "500", new[] { 642 }, DialogResult.Yes)));
-                    DataTable wa = rows("SELECT mobile_no, [text], MsgType, Standard, student_name FROM waQueue WHERE [text] LIKE '%S64/011%' ORDER BY mobile_no");
+                    DataTable wa = rows("SELECT mobile_no, [text], MsgType, Standard, student_name FROM waQueue WHERE [text] LIKE '%S64/012%' ORDER BY mobile_no");
                     Assert.Equal(2, wa.Rows.Count);
                     Assert.Equal("9876500000", wa.Rows[0]["mobile_no"]);
                     Assert.Equal("5", wa.Rows[1]["Standard"]);
