@@ -74,7 +74,8 @@ namespace Talnero
             {
                 DataTable strings = con.select("SELECT col_name FROM cust_marksheet_string_datatype WHERE(templete_id=" + templete_id + ")");
                 DataTable tests = con.select("SELECT test_detail FROM cust_marksheet_testdetail WHERE(templete_id=" + templete_id + ")");
-                foreach (DataRow f in formulas.Rows) { columns.Add(f["output_column"].ToString()); add_column(all, columns[columns.Count - 1], strings); }
+                foreach (DataRow f in formulas.Rows) columns.Add(f["output_column"].ToString());
+                columns.ForEach(c => add_column(all, c, strings));
                 foreach (DataRow t in tests.Rows)
                 {
                     string[] tc = t[0].ToString().Split('/');
